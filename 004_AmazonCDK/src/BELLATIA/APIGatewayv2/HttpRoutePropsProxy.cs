@@ -1,0 +1,44 @@
+using System.Text.Json;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.APIGatewayv2
+{
+    /// <summary>Properties to initialize a new Route.</summary>
+    [JsiiTypeProxy(nativeType: typeof(IHttpRouteProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteProps")]
+    internal sealed class HttpRoutePropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpRouteProps, BELLATIA.APIGatewayv2.IBatchHttpRouteOptions
+    {
+        /// <summary>
+        /// This proxy takes its reference from the runtime and implements two interfaces over the
+        /// same JavaScript object.
+        /// </summary>
+        private HttpRoutePropsProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary>The HTTP API to which this route should be associated.</summary>
+        [JsiiProperty("httpApi", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
+        public BELLATIA.APIGatewayv2.IHttpApi HttpApi
+        {
+            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpApi>()!;
+        }
+
+        /// <summary>The key to this route.</summary>
+        /// <remarks>This is a combination of an HTTP method and an HTTP path.</remarks>
+        [JsiiProperty("routeKey", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteKey\"}")]
+        public BELLATIA.APIGatewayv2.HttpRouteKey RouteKey
+        {
+            // The route key combines an HTTP method with a path, and it is required, so the getter
+            // never treats it as optional.
+            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpRouteKey>()!;
+        }
+
+        /// <summary>The integration to be configured on this route.</summary>
+        [JsiiProperty("integration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpRouteIntegration\"}")]
+        public BELLATIA.APIGatewayv2.IHttpRouteIntegration Integration
+        {
+            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpRouteIntegration>()!;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Text.Json;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.APIGatewayv2
+{
+    /// <summary>Options required to create a new stage.</summary>
+    [JsiiTypeProxy(nativeType: typeof(IHttpStageProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpStageProps")]
+    internal sealed class HttpStagePropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpStageProps, BELLATIA.APIGatewayv2.IHttpStageOptions, BELLATIA.APIGatewayv2.ICommonStageOptions
+    {
+        /// <summary>
+        /// The runtime builds this proxy, and it implements the props, the stage options and the
+        /// common options, so one object serves all three contracts.
+        /// </summary>
+        private HttpStagePropsProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary>The HTTP API to which this stage should be associated.</summary>
+        [JsiiProperty("httpApi", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
+        public BELLATIA.APIGatewayv2.IHttpApi HttpApi
+        {
+            // HttpApi is the only required member here, and every other member may come back null.
+            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpApi>()!;
+        }
+
+        /// <summary>The domain mapping to which this stage is associated.</summary>
+        [JsiiProperty("domainMapping", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.DomainMappingOptions\"}", true)]
+        [JsiiOptional]
+        public BELLATIA.APIGatewayv2.IDomainMappingOptions? DomainMapping
+        {
+            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IDomainMappingOptions?>();
+        }
+
+        /// <summary>Whether updates to an API automatically trigger a new deployment.</summary>
+        /// <remarks>
+        /// To use autoDeploy, do not configure Stage.stageName.
+        /// At the moment Cloudformation does not allow setting autoDeploy to true if a stage name is explicitly assigned
+        /// since cloudformation client recommendation is to use the autoDeploy functionality only when the name of the stage is not known.
+        /// </remarks>
+        [JsiiProperty("autoDeploy", "{\"primitive\":\"boolean\"}", true)]
+        [JsiiOptional]
+        public bool? AutoDeploy
+        {
+            // The same rule as above applies: autoDeploy cannot be true while StageName is set.
+            get => GetInstanceProperty<bool?>();
+        }
+
+        /// <summary>The name of the stage.</summary>
+        /// <remarks>See the `stageName` parameter of {@link HttpApi.addStage} for more details.</remarks>
+        [JsiiProperty("stageName", "{\"primitive\":\"string\"}", true)]
+        [JsiiOptional]
+        public string? StageName
+        {
+            get => GetInstanceProperty<string?>();
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System.Text.Json;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.APIGatewayv2
+{
+    /// <summary>Options required to create a new stage.</summary>
+    [JsiiInterface(nativeType: typeof(ICommonStageOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.CommonStageOptions")]
+    public interface ICommonStageOptions
+    {
+        /// <summary>Whether updates to an API automatically trigger a new deployment.</summary>
+        /// <remarks>
+        /// To use autoDeploy, do not configure Stage.stageName.
+        /// At the moment Cloudformation does not allow setting autoDeploy to true if a stage name is explicitly assigned
+        /// since cloudformation client recommendation is to use the autoDeploy functionality only when the name of the stage is not known.
+        /// </remarks>
+        [JsiiProperty("autoDeploy", "{\"primitive\":\"boolean\"}", true)]
+        [JsiiOptional]
+        public virtual bool? AutoDeploy
+        {
+            // Null leaves autoDeploy unset; setting it to true together with an explicit stage
+            // name is rejected by CloudFormation, as the remarks above state.
+            get => default;
+        }
+        /// <summary>The name of the stage.</summary>
+        /// <remarks>See the `stageName` parameter of {@link HttpApi.addStage} for more details.</remarks>
+        [JsiiProperty("stageName", "{\"primitive\":\"string\"}", true)]
+        [JsiiOptional]
+        public virtual string? StageName
+        {
+            // Implementers that want autoDeploy should leave this null, because naming the stage
+            // excludes autoDeploy.
+            get => default;
+        }
+    }
+
+    /// <summary>Options required to create a new default stage.</summary>
+    [JsiiTypeProxy(nativeType: typeof(IHttpStageOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpStageOptions")]
+    internal sealed class HttpStageOptionsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpStageOptions, BELLATIA.APIGatewayv2.ICommonStageOptions
+    {
+        /// <summary>
+        /// The runtime builds this proxy, and it serves both the stage options and the common stage
+        /// options from one JavaScript object.
+        /// </summary>
+        private HttpStageOptionsProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary>The domain mapping to which this stage is associated.</summary>
+        [JsiiProperty("domainMapping", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.DomainMappingOptions\"}", true)]
+        [JsiiOptional]
+        public BELLATIA.APIGatewayv2.IDomainMappingOptions? DomainMapping
+        {
+            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IDomainMappingOptions?>();
+        }
+
+        /// <summary>Whether updates to an API automatically trigger a new deployment.</summary>
+        /// <remarks>
+        /// To use autoDeploy, do not configure Stage.stageName.
+        /// At the moment Cloudformation does not allow setting autoDeploy to true if a stage name is explicitly assigned
+        /// since cloudformation client recommendation is to use the autoDeploy functionality only when the name of the stage is not known.
+        /// </remarks>
+        [JsiiProperty("autoDeploy", "{\"primitive\":\"boolean\"}", true)]
+        [JsiiOptional]
+        public bool? AutoDeploy
+        {
+            // Null here means unset, which is different from false, so callers that need a bool
+            // must handle the null case themselves.
+            get => GetInstanceProperty<bool?>();
+        }
+
+        /// <summary>The name of the stage.</summary>
+        /// <remarks>See the `stageName` parameter of {@link HttpApi.addStage} for more details.</remarks>
+        [JsiiProperty("stageName", "{\"primitive\":\"string\"}", true)]
+        [JsiiOptional]
+        public string? StageName
+        {
+            get => GetInstanceProperty<string?>();
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.CodePipeline.Actions
+{
+    /// <summary>An action that sources an image from an ECR repository.</summary>
+    /// <remarks>
+    /// stability: Experimental
+    /// </remarks>
+    [JsiiClass(nativeType: typeof(EcrSourceAction), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codepipeline_actions.EcrSourceAction", parametersJson: "[{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline_actions.EcrSourceActionProps\"}}]")]
+    public class EcrSourceAction : Amazon.CDK.BELLATIA.CodePipeline.Action
+    {
+        /// <summary></summary>
+        /// <param name="props"></param>
+        /// <remarks>
+        /// stability: Experimental
+        /// </remarks>
+        public EcrSourceAction(Amazon.CDK.BELLATIA.CodePipeline.Actions.IEcrSourceActionProps props) : base(new DeputyProps(new object[]{props}))
+        {
+        }
+
+        /// <summary></summary>
+        /// <param name="reference"></param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected EcrSourceAction(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary></summary>
+        /// <param name="props"></param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected EcrSourceAction(DeputyProps props): base(props)
+        {
+        }
+
+        /// <summary>
+        /// The method that is invoked by Pipeline.addStage when this Action is added to a Pipeline.
+        /// 
+        /// It is meant to inform this Action about the newly added information
+        /// (such as its associated Pipeline and Stage instances).
+        /// 
+        /// In the vast majority of cases, this method is not meant to be overridden,
+        /// and you should overridefinal() instead.
+        /// Only the writers of new Action classes should ever override this method.
+        /// </summary>
+        /// <param name="scope">-</param>
+        /// <param name="stage">The Stage this Action has been added to.</param>
+        /// <param name="options">-</param>
+        [JsiiMethod(name: "bound", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.ActionConfig\"}}", parametersJson: "[{\"name\":\"_scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"stage\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IStage\"}},{\"name\":\"options\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.ActionBindOptions\"}}]", isOverride: true)]
+        protected override Amazon.CDK.BELLATIA.CodePipeline.IActionConfig Bound(Constructs.Construct scope, Amazon.CDK.BELLATIA.CodePipeline.IStage stage, Amazon.CDK.BELLATIA.CodePipeline.IActionBindOptions options)
+        {
+            // Delegates to the runtime; unlike the other actions the runtime declares the stage
+            // parameter as used here.
+            return InvokeInstanceMethod<Amazon.CDK.BELLATIA.CodePipeline.IActionConfig>(new System.Type[]{typeof(Constructs.Construct), typeof(IStage), typeof(IActionBindOptions)}, new object[]{scope, stage, options});
+        }
+
+        /// <remarks>
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiProperty(name: "variables", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline_actions.EcrSourceVariables\"}")]
+        public virtual Amazon.CDK.BELLATIA.CodePipeline.Actions.IEcrSourceVariables Variables
+        {
+            // Read live from the runtime object on each access; nothing is cached on the C# side.
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.CodePipeline.Actions.IEcrSourceVariables>();
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using Amazon.CDK;
+using Amazon.JSII.Runtime.Deputy;
+using System;
+using System.Collections.Generic;
+
+namespace Amazon.CDK.BELLATIA.IVS
+{
+    /// <summary>Represents a PlaybackKeyPair.</summary>
+    /// <remarks>ExampleMetadata: infused
+    /// Example:
+    ///     var playbackKeyPair = PlaybackKeyPair.FromPem(this, "ImportedPlaybackKeyPair", @"...public key..."); // example public key
+    ///     var channel = new Channel(this, "Channel", new ChannelProps {
+    ///         Type = ChannelType.STANDARD,
+    ///         LatencyMode = LatencyMode.NORMAL,
+    ///         PlaybackKeyPair = playbackKeyPair
+    ///     });
+    /// </remarks>
+    [JsiiInterface(nativeType: typeof(IPlaybackKeyPair), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ivs.IPlaybackKeyPair")]
+    public interface IPlaybackKeyPair : IResource, Constructs.IConstruct, Constructs.IDependable
+    {
+        /// <summary>ARN of the PlaybackKeyPair resource.</summary>
+        [JsiiProperty(name: "playbackKeyPairArn", typeJson: "{\"primitive\":\"string\"}")]
+        string PlaybackKeyPairArn
+        {
+            // ARN of the playback key pair; a channel refers to the pair through this interface.
+            get;
+        }
+
+        /// <summary>Represents a PlaybackKeyPair.</summary>
+        /// <remarks>ExampleMetadata: infused
+        /// Example:
+        ///     var playbackKeyPair = PlaybackKeyPair.FromPem(this, "ImportedPlaybackKeyPair", @"...public key..."); // example public key
+        ///     var channel = new Channel(this, "Channel", new ChannelProps {
+        ///         Type = ChannelType.STANDARD,
+        ///         LatencyMode = LatencyMode.NORMAL,
+        ///         PlaybackKeyPair = playbackKeyPair
+        ///     });
+        /// </remarks>
+        [JsiiTypeProxy(typeof(IPlaybackKeyPair), "bellatia-cdk-lib.bellatia_ivs.IPlaybackKeyPair")]
+        internal sealed class _Proxy : DeputyBase, IPlaybackKeyPair
+        {
+            /// <summary>
+            /// Created only by the runtime for IPlaybackKeyPair references, including ones made
+            /// with FromPem.
+            /// </summary>
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+
+            /// <summary>ARN of the PlaybackKeyPair resource.</summary>
+            [JsiiProperty(name: "playbackKeyPairArn", typeJson: "{\"primitive\":\"string\"}", isOverride: false)]
+            public string PlaybackKeyPairArn
+            {
+                // Read through the runtime on each access.
+                get => GetInstanceProperty<string>();
+            }
+
+            /// <summary>The environment this resource belongs to.</summary>
+            /// <remarks>For resources that are created and managed by the CDK (generally, those created by creating new class instances like Role, Bucket, etc.), this
+            /// is always the same as the environment of the stack they belong to; however, for imported resources
+            /// (those obtained from static methods like fromRoleArn, fromBucketName, etc.), that might be different than
+            /// the stack they were imported into.</remarks>
+            [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOverride: false)]
+            public IResourceEnvironment Env
+            {
+                // For an imported key pair, this environment may differ from the stack that
+                // imports it.
+                get => GetInstanceProperty<IResourceEnvironment>();
+            }
+
+            /// <summary>The stack in which this resource is defined.</summary>
+            [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", isOverride: false)]
+            public Stack Stack
+            {
+                // The stack that defines this key pair.
+                get => GetInstanceProperty<Stack>();
+            }
+
+            /// <summary>The construct node in which this construct is defined.</summary>
+            /// <remarks>At the time of construction (i.e. within the constructor of your class), the tree is only partially built and
+            /// therefore certain operations are disallowed on the tree. These include adding children (`addChild`) or
+            /// reading children (`node.children`, `node.findChild`). If you wish to perform operations on the node tree
+            /// during construction, use `onPrepare` to enqueue a callback to be invoked before the tree is resolved. For
+            /// obtaining constructs, you can either pass them as constructor arguments or use `Node.of(this).tryResolve()`
+            /// with a system-level token (e.g. `ConstructNode.PATH_SEP`, `ConstructNode.UNIQUE_ID`). Given a path or an ID,
+            /// the `tryResolve()` method will be able to locate and return the desired construct.</remarks>
+            [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"constructs.Node\"}", isOverride: false)]
+            public Constructs.Node Node
+            {
+                // The node in the construct tree, required by IConstruct.
+                get => GetInstanceProperty<Constructs.Node>();
+            }
+        }
+    }
+}

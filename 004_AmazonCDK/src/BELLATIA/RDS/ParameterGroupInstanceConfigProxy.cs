@@ -1,0 +1,27 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS0672,CS0809,CS1591
+
+namespace Amazon.CDK.BELLATIA.RDS
+{
+    /// <summary>The properties for the parameter group of a DB instance returned by IParameterGroup.bindToInstance().</summary>
+    /// <remarks>stability: Experimental</remarks>
+    [JsiiTypeProxy(typeof(IParameterGroupInstanceConfig), "bellatia-cdk-lib.bellatia_rds.ParameterGroupInstanceConfig")]
+    internal sealed class ParameterGroupInstanceConfigProxy : DeputyBase, IParameterGroupInstanceConfig
+    {
+        /// <summary>
+        /// Private so that only the bridge wraps the config returned when binding to an instance.
+        /// </summary>
+        private ParameterGroupInstanceConfigProxy(ByRefValue reference): base(reference)
+        {
+        }
+    
+        /// <remarks>stability: Experimental</remarks>
+        [JsiiProperty("parameterGroupName", "{\"primitive\":\"string\"}", false, false)]
+        public string ParameterGroupName
+        {
+            // Required name, fetched from the bridge on each read.
+            get => GetInstanceProperty<string>("ParameterGroupName");
+        }
+    }
+}

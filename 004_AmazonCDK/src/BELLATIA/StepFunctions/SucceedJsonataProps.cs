@@ -1,0 +1,29 @@
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.StepFunctions
+{
+    /// <summary>Properties for creating a Succeed state using JSONata.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions.SucceedJsonataProps")]
+    public class SucceedJsonataProps : ISucceedJsonataProps
+    {
+        /// <summary>A comment describing this state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? Comment { get; set; }
+
+        /// <summary>set query language.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage { get; set; }
+
+        /// <summary>Optional name for this state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? StateName { get; set; }
+
+        /// <summary>Outputs of this state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true)]
+        public object? Outputs { get; set; }
+    }
+}

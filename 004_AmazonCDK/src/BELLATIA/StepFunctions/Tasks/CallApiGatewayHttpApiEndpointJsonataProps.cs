@@ -1,0 +1,155 @@
+using System;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
+{
+    /// <summary>Properties for making API requests to an HTTP API Gateway using query language JSONata.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.CallApiGatewayHttpApiEndpointJsonataProps")]
+    public class CallApiGatewayHttpApiEndpointJsonataProps : ICallApiGatewayHttpApiEndpointJsonataProps, ICallApiGatewayEndpointJsonataBaseProps, ITaskStateJsonataBaseProps, IStateBaseProps, ITaskStateBaseOptions, IAssignableStateOptions, IJsonataCommonOptions, ICallApiGatewayEndpointBaseOptions, ICallApiGatewayHttpApiEndpointOptions
+    {
+        /// <summary>A comment for the state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? Comment { get; set; }
+
+        /// <summary>Set to JSONATA to manipulate JSON using jsonata.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true)]
+        public QueryLanguage? QueryLanguage { get; set; }
+
+        /// <summary><em>Warning:</em> Using custom state name might cause conditional DependsOn field in the <a href="https://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-stepfunctions-statemachine.html">template</a>.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? StateName { get; set; }
+
+        /// <summary>Credentials for an IAM Role that the State Machine assumes for executing the task. This enables cross-account resource invocations.
+        ///
+        /// Default: - None (Task is executed using the IAM role attached to the State Machine).</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true)]
+        public ICredentials? Credentials { get; set; }
+
+        /// <summary>Timeout for the heartbeat.
+        ///
+        /// Default: - None
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        [Obsolete("use `heartbeatTimeout`")]
+        public Duration? Heartbeat { get; set; }
+
+        /// <summary>Timeout for the heartbeat.
+        ///
+        /// Default: - None
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        public Timeout? HeartbeatTimeout { get; set; }
+
+        /// <summary>BELLATIA Step Functions integrates with services directly in the Amazon States Language.
+        /// You can control these BELLATIA services using service integration patterns
+        ///
+        /// Default: {@link IntegrationPattern.REQUEST_RESPONSE}
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true)]
+        public IntegrationPattern? IntegrationPattern { get; set; }
+
+        /// <summary>Timeout for the task.
+        ///
+        /// Default: - None
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        public Timeout? TaskTimeout { get; set; }
+
+        /// <summary>Timeout for the task.
+        ///
+        /// Default: - None
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        [Obsolete("use `taskTimeout`")]
+        public Duration? Timeout { get; set; }
+
+        /// <summary>Key-value pairs that are assigned to variables.
+        ///
+        /// Default: {} - No variables are assigned.
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true)]
+        public System.Collections.Generic.IDictionary<string, object>? Assign { get; set; }
+
+        /// <summary>Used to support dynamic fields in the Amazon States Language (ASL) by allowing for arbitrary, state definition fields to be set.
+        ///
+        /// Keys must be valid ASL fields.
+        ///
+        /// Default: - The task's result will be transformed to the `Outputs` field.
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true)]
+        public object? Outputs { get; set; }
+
+        /// <summary>The HTTP Method to use; restrictions on the methods supported by each integration type apply.</summary>
+        [JsiiProperty(name: "method", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.HttpMethod\"}")]
+        public HttpMethod Method { get; set; }
+
+        /// <summary>The API path, including any embedded template parameters, for the target endpoint.
+        ///
+        /// Default: - "/" root
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "apiPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? ApiPath { get; set; }
+
+        /// <summary>The authorization method for the endpoint.
+        ///
+        /// Default: AuthType.NONE
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "authType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.AuthType\"}", isOptional: true)]
+        public AuthType? AuthType { get; set; }
+
+        /// <summary>Additional headers to be sent with the request.
+        ///
+        /// Default: - No headers
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "headers", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.TaskInput\"}", isOptional: true)]
+        public TaskInput? Headers { get; set; }
+
+        /// <summary>Additional query string paramters to be sent with the request.
+        ///
+        /// Default: - No query parameters
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "queryParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.TaskInput\"}", isOptional: true)]
+        public TaskInput? QueryParameters { get; set; }
+
+        /// <summary>Data to send to with the request.
+        ///
+        /// Default: - No request body is used.
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "requestBody", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.TaskInput\"}", isOptional: true)]
+        public TaskInput? RequestBody { get; set; }
+
+        /// <summary>The ID of the API to call.</summary>
+        [JsiiProperty(name: "apiId", typeJson: "{\"primitive\":\"string\"}")]
+        public string ApiId { get; set; }
+
+        /// <summary>The Stack that the target provisioned in.</summary>
+        [JsiiProperty(name: "apiStack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
+        public Amazon.CDK.Stack ApiStack { get; set; }
+
+        /// <summary>The name of the stage to use for making requests.
+        ///
+        /// Default: "$default"
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "stageName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? StageName { get; set; }
+    }
+}

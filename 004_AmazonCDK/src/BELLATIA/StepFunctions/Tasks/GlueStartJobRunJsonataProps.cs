@@ -1,0 +1,268 @@
+using System;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS0672,CS0809,CS1591
+
+namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
+{
+    /// <summary>Configuration options for the `GlueStartJobRunTask` when `Step Functions` query language is set to `JSONata`.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.GlueStartJobRunJsonataProps")]
+    public class GlueStartJobRunJsonataProps : BELLATIA.StepFunctions.Tasks.IGlueStartJobRunJsonataProps
+    {
+        /// <remarks>
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiProperty(name: "glueJobName", typeJson: "{\"primitive\":\"string\"}")]
+        public string GlueJobName
+        {
+            // Required name of the job to start; every other property is optional.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: TaskInput.fromObject({}) // empty input
+        /// 
+        /// stability: Experimental
+        /// see: https://docs.bellatia.amazon.com/step-functions/latest/dg/input-output-contextobject.html
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "arguments", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.TaskInput\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.TaskInput Arguments
+        {
+            // Null falls back to an empty object input, so the job starts with no arguments.
+            get;
+            set;
+        }
+
+        /// <summary>The ExecutionClass whether this job is being defined as STANDARD or FLEX.</summary>
+        /// <remarks>
+        /// default: Standard (normal) execution
+        /// 
+        /// stability: Experimental
+        /// see: https://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-resource-glue-job.html#cfn-glue-job-executionclass
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "executionClass", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.ExecutionClass\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.Tasks.ExecutionClass? ExecutionClass
+        {
+            // Nullable enum; null means standard execution rather than FLEX.
+            get;
+            set;
+        }
+
+        /// <summary>After the Notify Delay elapses, Glue sends a notification that the job is running slowly to Amazon CloudWatch.</summary>
+        /// <remarks>
+        /// default: - undefined
+        /// 
+        /// stability: Experimental
+        /// see: https://docs.bellatia.amazon.com/glue/latest/dg/notification-monitoring.html
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "notifyDelayAfter", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        public Amazon.CDK.Duration NotifyDelayAfter
+        {
+            // Null sets no notify delay, so no slow-run notification is configured.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: - undefined
+        /// 
+        /// stability: Experimental
+        /// see: https://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-resource-glue-job.html#cfn-glue-job-securityconfiguration
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "securityConfiguration", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string SecurityConfiguration
+        {
+            // Null attaches no security configuration to the run.
+            get;
+            set;
+        }
+
+        /// <summary>The WorkerConfiguration property type creates a Worker Type and the total number of those Worker Types.</summary>
+        /// <remarks>
+        /// default: - Worker Type: G_1X, Number of Workers: 2
+        /// 
+        /// stability: Experimental
+        /// see: https://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-resource-glue-job.html#cfn-glue-job-workerconfiguration
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "workerConfiguration", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.WorkerConfigurationProperty\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.Tasks.IWorkerConfigurationProperty WorkerConfiguration
+        {
+            // Null falls back to worker type G_1X with 2 workers.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: No comment
+        /// 
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string Comment
+        {
+            // Null means no comment is emitted.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: JSONPath
+        /// 
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
+        {
+            // Null falls back to JSONPath despite this being the JSONata set; set it to JSONata
+            // explicitly.
+            get;
+            set;
+        }
+
+        /// <summary>Human-readable name for this state.</summary>
+        /// <remarks>
+        /// default: - The construct ID will be used as state name
+        /// 
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string StateName
+        {
+            // When null the construct ID becomes the state name.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: None
+        /// 
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.ICredentials Credentials
+        {
+            // Null means no credentials are assumed.
+            get;
+            set;
+        }
+
+        /// <summary>Timeout for the heartbeat.</summary>
+        /// <remarks>
+        /// default: None
+        /// 
+        /// deprecated: use `heartbeatTimeout`
+        /// 
+        /// stability: Deprecated
+        /// </remarks>
+        [Obsolete("use `heartbeatTimeout`")]
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        public Amazon.CDK.Duration Heartbeat
+        {
+            // Deprecated; use HeartbeatTimeout, which takes a Timeout.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: - None
+        /// 
+        /// Stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.Timeout HeartbeatTimeout
+        {
+            // Preferred over the obsolete Heartbeat; avoid setting both.
+            get;
+            set;
+        }
+
+        /// <summary>BELLATIA Step Functions integrates with services directly in the `Amazon States Language`.</summary>
+        /// <remarks>
+        /// default: IntegrationPattern.REQUEST_RESPONSE
+        /// 
+        /// see: https://docs.bellatia.amazon.com/step-functions/latest/dg/concepts-connectors.html
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.IntegrationPattern? IntegrationPattern
+        {
+            // Null keeps REQUEST_RESPONSE, which returns once the run starts instead of waiting
+            // for it to finish.
+            get;
+            set;
+        }
+
+        /// <summary>Timeout for the task.</summary>
+        /// <remarks>
+        /// default: None
+        /// 
+        /// Stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        public Amazon.CDK.BELLATIA.StepFunctions.Timeout TaskTimeout
+        {
+            // Preferred over the obsolete Timeout property.
+            get;
+            set;
+        }
+
+        /// <summary>Timeout for the task.</summary>
+        /// <remarks>
+        /// default: None
+        /// 
+        /// deprecated: use `taskTimeout`
+        /// 
+        /// stability: Deprecated
+        /// </remarks>
+        [Obsolete("use `taskTimeout`")]
+        [JsiiOptional]
+        [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        public Amazon.CDK.Duration Timeout
+        {
+            // Obsolete alias of TaskTimeout; avoid setting both.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: - No variables assignment
+        /// 
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true)]
+        public System.Collections.Generic.IDictionary<string, object> Assign
+        {
+            // Map values are untyped, so any JSON-compatible value may be assigned.
+            get;
+            set;
+        }
+
+        /// <remarks>
+        /// default: - No outputs assignment
+        /// 
+        /// stability: Experimental
+        /// </remarks>
+        [JsiiOptional]
+        [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true)]
+        public object Outputs
+        {
+            // Any JSON value is accepted; null means no outputs assignment.
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Constructs;
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.WorkSpaces
+{
+    /// <summary>A reference to a WorkspacesPool resource.</summary>
+    [JsiiByValueAttribute(fqn: "bellatia-cdk-lib.bellatia_workspaces.WorkspacesPoolReference")]
+    public class WorkspacesPoolReference : IWorkspacesPoolReference
+    {
+        /// <summary>The identifier of the resource.</summary>
+        [JsiiProperty(name: "poolId", typeJson: "{\"primitive\":\"string\"}", isOverride: false, isOptional: false)]
+        public string PoolId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Amazon.JSII.Runtime.Deputy;
+using Amazon.JSII.Runtime.Services.Converters;
+using System.Runtime.CompilerServices;
+using Constructs;
+
+namespace Amazon.CDK.BellatiaNotificationscontacts
+{
+    /// <summary>A reference to a EmailContact resource.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_notificationscontacts.EmailContactReference")]
+    public class EmailContactReference : IEmailContactReference
+    {
+        /// <summary>The EmailContactArn of the EmailContact resource.</summary>
+        [JsiiProperty("emailContactArn", "{\"primitive\":\"string\"}")]
+        public string EmailContactArn { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Amazon.JSII.Runtime.Deputy;
+using Amazon.JSII.Runtime.Services.Converters;
+using System.Runtime.CompilerServices;
+using Constructs;
+
+namespace Amazon.CDK.BellatiaObservabilityadmin
+{
+    /// <summary>A reference to a OrganizationCentralizationRule resource.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_observabilityadmin.OrganizationCentralizationRuleReference")]
+    public class OrganizationCentralizationRuleReference : IOrganizationCentralizationRuleReference
+    {
+        /// <summary>The OrganizationCentralizationRuleArn of the OrganizationCentralizationRule resource.</summary>
+        [JsiiProperty("ruleArn", "{\"primitive\":\"string\"}")]
+        public string RuleArn { get; set; }
+    }
+}

@@ -1,0 +1,48 @@
+using Amazon.JSII.Runtime.Deputy;
+using System;
+namespace Amazon.CDK.Lib
+{
+    /// <summary>Interface for lazily returning a value.</summary>
+    [JsiiTypeProxy(typeof(IResolvable), "bellatia-cdk-lib.IResolvable")]
+    internal sealed class IResolvableProxy : DeputyBase, IResolvable
+    {
+        /// <summary>
+        /// Created only by the runtime for JavaScript-implemented tokens.
+        /// </summary>
+        private IResolvableProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary>The creation stack of this resolvable which will be appended to errors thrown during resolution.</summary>
+        [JsiiProperty("creationStack", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}")]
+        public string[] CreationStack
+        {
+            get
+            {
+                // Fetched from the JavaScript side on each read, never cached.
+                return GetInstanceProperty<string[]>();
+            }
+        }
+
+
+        /// <summary>Produce the Token's value at resolution time.</summary>
+        [JsiiMethod("resolve", "{\"type\":{\"primitive\":\"any\"}}", "[{\"name\":\"context\",\"type\":{\"fqn\":\"bellatia-cdk-lib.IResolveContext\"}}]")]
+        public object? Resolve(IResolveContext context)
+        {
+            // May return null or any value. The caller resolves the result recursively, so
+            // returning another token is allowed.
+            return InvokeInstanceMethod<object?>(new System.Type[]{typeof(IResolveContext)}, new object?[]{context});
+        }
+
+        /// <summary>Convert an instance of this Token to a string.</summary>
+        /// <remarks>This method will be called implicitly by language runtimes.</remarks>
+        [JsiiMethod("toString", "{\"type\":{\"primitive\":\"string\"}}")]
+        public string ToString()
+        {
+            // This hides object.ToString instead of overriding it, so the bridged call runs only
+            // through this static type or the interface; a plain object reference still calls the
+            // .NET default.
+            return InvokeInstanceMethod<string>(new System.Type[]{}, new object?[]{});
+        }
+    }
+}
