@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Amazon.CDK;
-using Amazon.CDK.Asset.BellatiaCliV1;
 using Amazon.CDK.Asset.NodeProxyAgentV6;
 using Amazon.CDK.CloudAssembly.Schema;
 using Amazon.JSII.Runtime.Deputy;
