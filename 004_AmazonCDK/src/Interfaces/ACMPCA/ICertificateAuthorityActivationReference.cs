@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A reference to a CertificateAuthorityActivation resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificateAuthorityActivationReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.CertificateAuthorityActivationReference")]
-        internal sealed class _Proxy : DeputyBase, ICertificateAuthorityActivationReference
+        internal class _Proxy : DeputyBase, ICertificateAuthorityActivationReference
         {
             /// <summary>
             /// The runtime alone constructs this proxy. The private constructor keeps other code

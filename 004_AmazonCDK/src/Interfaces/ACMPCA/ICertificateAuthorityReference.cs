@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A reference to a CertificateAuthority resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificateAuthorityReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.CertificateAuthorityReference")]
-        internal sealed class _Proxy : DeputyBase, ICertificateAuthorityReference
+        internal class _Proxy : DeputyBase, ICertificateAuthorityReference
         {
             /// <summary>
             /// Only the runtime instantiates this proxy, around a handle to a JavaScript object.

@@ -26,7 +26,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A reference to a Certificate resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificateReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.CertificateReference")]
-        internal sealed class _Proxy : DeputyBase, ICertificateReference
+        internal class _Proxy : DeputyBase, ICertificateReference
         {
             /// <summary>
             /// The constructor is private, so the runtime creates instances only when a reference

@@ -26,7 +26,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A reference to a Permission resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(IPermissionReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.PermissionReference")]
-        internal sealed class _Proxy : DeputyBase, IPermissionReference
+        internal class _Proxy : DeputyBase, IPermissionReference
         {
             /// <summary>
             /// Only the runtime builds this proxy, to wrap a handle to an object on the JavaScript

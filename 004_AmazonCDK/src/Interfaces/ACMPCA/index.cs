@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A construct that has a CertificateAuthorityActivationRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificateAuthorityActivationRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.ICertificateAuthorityActivationRef")]
-        internal sealed class _Proxy : DeputyBase, ICertificateAuthorityActivationRef
+        internal class _Proxy : DeputyBase, ICertificateAuthorityActivationRef
         {
             /// <summary>
             /// The constructor is private, so instances exist only when the runtime wraps an object
@@ -77,7 +77,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A construct that has a CertificateAuthorityRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificateAuthorityRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.ICertificateAuthorityRef")]
-        internal sealed class _Proxy : DeputyBase, ICertificateAuthorityRef
+        internal class _Proxy : DeputyBase, ICertificateAuthorityRef
         {
             /// <summary>
             /// The runtime is the only creator of this proxy. It wraps a handle to the real
@@ -136,7 +136,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A construct that has a CertificateRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificateRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.ICertificateRef")]
-        internal sealed class _Proxy : DeputyBase, ICertificateRef
+        internal class _Proxy : DeputyBase, ICertificateRef
         {
             /// <summary>
             /// The constructor is private, and the proxy is built only by the runtime around an
@@ -196,7 +196,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
         /// <summary>A construct that has a PermissionRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(IPermissionRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_acmpca.IPermissionRef")]
-        internal sealed class _Proxy : DeputyBase, IPermissionRef
+        internal class _Proxy : DeputyBase, IPermissionRef
         {
             /// <summary>
             /// Only the runtime creates this proxy, to wrap a JavaScript-side object handle.

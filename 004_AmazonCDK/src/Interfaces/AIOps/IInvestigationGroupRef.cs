@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.AIOps
 
         /// <summary>A construct that has an InvestigationGroupRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(IInvestigationGroupRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_aiops.IInvestigationGroupRef")]
-        internal sealed class _Proxy : DeputyBase, IInvestigationGroupRef
+        internal class _Proxy : DeputyBase, IInvestigationGroupRef
         {
             /// <summary>
             /// The constructor is private because instances wrap a handle owned by the runtime, so

@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.AIOps
 
         /// <summary>A reference to a InvestigationGroup resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(IInvestigationGroupReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_aiops.InvestigationGroupReference")]
-        internal sealed class _Proxy : DeputyBase, IInvestigationGroupReference
+        internal class _Proxy : DeputyBase, IInvestigationGroupReference
         {
             /// <summary>
             /// Only the runtime constructs this proxy, around a handle to an object on the

@@ -16,7 +16,7 @@ namespace Amazon.CDK.Interfaces.AccessAnalyzer
 
         /// <summary>A construct that has an AnalyzerRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(IAnalyzerRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_accessanalyzer.IAnalyzerRef")]
-        internal sealed class _Proxy : DeputyBase, IAnalyzerRef
+        internal class _Proxy : DeputyBase, IAnalyzerRef
         {
             /// <summary>
             /// The constructor is private, and the proxy is made only by the runtime around an

@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.AccessAnalyzer
 
         /// <summary>A reference to a Analyzer resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(IAnalyzerReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_accessanalyzer.AnalyzerReference")]
-        internal sealed class _Proxy : DeputyBase, IAnalyzerReference
+        internal class _Proxy : DeputyBase, IAnalyzerReference
         {
             /// <summary>
             /// Only the runtime creates this proxy, around a handle to a JavaScript-side object.

@@ -17,7 +17,7 @@ namespace Amazon.CDK.Interfaces.AmazonMQ
 
         /// <summary>A construct that has a ConfigurationRef.</summary>
         [JsiiTypeProxy(nativeType: typeof(IConfigurationRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_amazonmq.IConfigurationRef")]
-        internal sealed class _Proxy : DeputyBase, IConfigurationRef
+        internal class _Proxy : DeputyBase, IConfigurationRef
         {
             /// <summary>
             /// The private constructor is used only by the runtime, which builds this proxy around

@@ -24,7 +24,7 @@ namespace Amazon.CDK.Interfaces.AmazonMQ
 
         /// <summary>A reference to a Configuration resource.</summary>
         [JsiiTypeProxy(nativeType: typeof(IConfigurationReference), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_amazonmq.ConfigurationReference")]
-        internal sealed class _Proxy : DeputyBase, IConfigurationReference
+        internal class _Proxy : DeputyBase, IConfigurationReference
         {
             /// <summary>
             /// This proxy is created by the runtime only when a reference object comes back from
