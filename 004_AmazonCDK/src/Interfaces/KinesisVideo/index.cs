@@ -1,6 +1,5 @@
 using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Values;
 using Constructs;
 
 namespace Amazon.CDK.Interfaces.KinesisVideo

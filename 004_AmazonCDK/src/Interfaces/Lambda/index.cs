@@ -1,7 +1,6 @@
 using System;
 using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Values;
 using Constructs;
 
 namespace Amazon.CDK.Interfaces.Lambda

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a InboundExternalLink resource.
     /// </summary>
-    [JsiiInterface(nameof(IInboundExternalLinkRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IInboundExternalLinkRef")]
+    [JsiiInterface(typeof(IInboundExternalLinkRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IInboundExternalLinkRef")]
     public interface IInboundExternalLinkRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IInboundExternalLinkReference of this InboundExternalLink.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a InboundExternalLink resource.
     /// </summary>
-    [JsiiInterface(nameof(IInboundExternalLinkReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.InboundExternalLinkReference")]
+    [JsiiInterface(typeof(IInboundExternalLinkReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.InboundExternalLinkReference")]
     public interface IInboundExternalLinkReference
     {
         /// <summary>The ARN of the InboundExternalLink resource.</summary>

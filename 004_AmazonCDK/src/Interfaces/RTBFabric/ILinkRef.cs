@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a Link resource.
     /// </summary>
-    [JsiiInterface(nameof(ILinkRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.ILinkRef")]
+    [JsiiInterface(typeof(ILinkRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.ILinkRef")]
     public interface ILinkRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The ILinkReference of this Link.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a Link resource.
     /// </summary>
-    [JsiiInterface(nameof(ILinkReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.LinkReference")]
+    [JsiiInterface(typeof(ILinkReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.LinkReference")]
     public interface ILinkReference
     {
         /// <summary>The ARN of the Link resource.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a OutboundExternalLink resource.
     /// </summary>
-    [JsiiInterface(nameof(IOutboundExternalLinkRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IOutboundExternalLinkRef")]
+    [JsiiInterface(typeof(IOutboundExternalLinkRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IOutboundExternalLinkRef")]
     public interface IOutboundExternalLinkRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IOutboundExternalLinkReference of this OutboundExternalLink.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a OutboundExternalLink resource.
     /// </summary>
-    [JsiiInterface(nameof(IOutboundExternalLinkReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.OutboundExternalLinkReference")]
+    [JsiiInterface(typeof(IOutboundExternalLinkReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.OutboundExternalLinkReference")]
     public interface IOutboundExternalLinkReference
     {
         /// <summary>The ARN of the OutboundExternalLink resource.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a RequesterGateway resource.
     /// </summary>
-    [JsiiInterface(nameof(IRequesterGatewayRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IRequesterGatewayRef")]
+    [JsiiInterface(typeof(IRequesterGatewayRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IRequesterGatewayRef")]
     public interface IRequesterGatewayRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IRequesterGatewayReference of this RequesterGateway.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a RequesterGateway resource.
     /// </summary>
-    [JsiiInterface(nameof(IRequesterGatewayReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.RequesterGatewayReference")]
+    [JsiiInterface(typeof(IRequesterGatewayReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.RequesterGatewayReference")]
     public interface IRequesterGatewayReference
     {
         /// <summary>The ARN of the RequesterGateway resource.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a ResponderGateway resource.
     /// </summary>
-    [JsiiInterface(nameof(IResponderGatewayRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IResponderGatewayRef")]
+    [JsiiInterface(typeof(IResponderGatewayRef), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.IResponderGatewayRef")]
     public interface IResponderGatewayRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IResponderGatewayReference of this ResponderGateway.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RTBFabric
     /// <summary>
     /// A reference to a ResponderGateway resource.
     /// </summary>
-    [JsiiInterface(nameof(IResponderGatewayReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.ResponderGatewayReference")]
+    [JsiiInterface(typeof(IResponderGatewayReference), "bellatia-cdk-lib.interfaces.bellatia_rtbfabric.ResponderGatewayReference")]
     public interface IResponderGatewayReference
     {
         /// <summary>The ARN of the ResponderGateway resource.</summary>

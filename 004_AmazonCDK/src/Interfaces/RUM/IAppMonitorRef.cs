@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RUM
     /// <summary>
     /// A reference to a AppMonitor resource.
     /// </summary>
-    [JsiiInterface(nameof(IAppMonitorRef), "bellatia-cdk-lib.interfaces.bellatia_rum.IAppMonitorRef")]
+    [JsiiInterface(typeof(IAppMonitorRef), "bellatia-cdk-lib.interfaces.bellatia_rum.IAppMonitorRef")]
     public interface IAppMonitorRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IAppMonitorReference of this AppMonitor.</summary>

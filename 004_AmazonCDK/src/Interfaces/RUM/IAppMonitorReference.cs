@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.RUM
     /// <summary>
     /// A reference to a AppMonitor resource.
     /// </summary>
-    [JsiiInterface(nameof(IAppMonitorReference), "bellatia-cdk-lib.interfaces.bellatia_rum.AppMonitorReference")]
+    [JsiiInterface(typeof(IAppMonitorReference), "bellatia-cdk-lib.interfaces.bellatia_rum.AppMonitorReference")]
     public interface IAppMonitorReference
     {
         /// <summary>The application monitor name of the AppMonitor.</summary>

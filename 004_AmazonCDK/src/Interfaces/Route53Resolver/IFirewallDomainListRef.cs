@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.Route53Resolver
     /// <summary>
     /// A reference to a FirewallDomainList resource.
     /// </summary>
-    [JsiiInterface(nameof(IFirewallDomainListRef), "bellatia-cdk-lib.interfaces.bellatia_route53resolver.IFirewallDomainListRef")]
+    [JsiiInterface(typeof(IFirewallDomainListRef), "bellatia-cdk-lib.interfaces.bellatia_route53resolver.IFirewallDomainListRef")]
     public interface IFirewallDomainListRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IFirewallDomainListReference of this FirewallDomainList.</summary>

@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.Route53Resolver
     /// <summary>
     /// A reference to a FirewallDomainList resource.
     /// </summary>
-    [JsiiInterface(nameof(IFirewallDomainListReference), "bellatia-cdk-lib.interfaces.bellatia_route53resolver.FirewallDomainListReference")]
+    [JsiiInterface(typeof(IFirewallDomainListReference), "bellatia-cdk-lib.interfaces.bellatia_route53resolver.FirewallDomainListReference")]
     public interface IFirewallDomainListReference
     {
         /// <summary>The ARN of the FirewallDomainList resource.</summary>

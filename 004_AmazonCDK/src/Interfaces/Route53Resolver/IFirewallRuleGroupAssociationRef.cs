@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.Route53Resolver
     /// <summary>
     /// A reference to a FirewallRuleGroupAssociation resource.
     /// </summary>
-    [JsiiInterface(nameof(IFirewallRuleGroupAssociationRef), "bellatia-cdk-lib.interfaces.bellatia_route53resolver.IFirewallRuleGroupAssociationRef")]
+    [JsiiInterface(typeof(IFirewallRuleGroupAssociationRef), "bellatia-cdk-lib.interfaces.bellatia_route53resolver.IFirewallRuleGroupAssociationRef")]
     public interface IFirewallRuleGroupAssociationRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IFirewallRuleGroupAssociationReference of this FirewallRuleGroupAssociation.</summary>

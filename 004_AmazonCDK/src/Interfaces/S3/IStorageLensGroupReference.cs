@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.S3
     /// <summary>
     /// A reference to a Storage Lens Group resource.
     /// </summary>
-    [JsiiInterface(nameof(IStorageLensGroupReference), "bellatia-cdk-lib.interfaces.bellatia_s3.StorageLensGroupReference")]
+    [JsiiInterface(typeof(IStorageLensGroupReference), "bellatia-cdk-lib.interfaces.bellatia_s3.StorageLensGroupReference")]
     public interface IStorageLensGroupReference
     {
         /// <summary>The ARN of the Storage Lens Group resource.</summary>

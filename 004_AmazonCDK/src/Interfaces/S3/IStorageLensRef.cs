@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.S3
     /// <summary>
     /// A reference to a StorageLens resource.
     /// </summary>
-    [JsiiInterface(nameof(IStorageLensRef), "bellatia-cdk-lib.interfaces.bellatia_s3.IStorageLensRef")]
+    [JsiiInterface(typeof(IStorageLensRef), "bellatia-cdk-lib.interfaces.bellatia_s3.IStorageLensRef")]
     public interface IStorageLensRef : Constructs.IConstruct, Constructs.IDependable, IEnvironmentAware
     {
         /// <summary>The IStorageLensReference of this Storage Lens.</summary>

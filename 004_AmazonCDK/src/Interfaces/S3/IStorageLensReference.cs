@@ -5,7 +5,7 @@ namespace Amazon.CDK.Interfaces.S3
     /// <summary>
     /// A reference to a Storage Lens resource.
     /// </summary>
-    [JsiiInterface(nameof(IStorageLensReference), "bellatia-cdk-lib.interfaces.bellatia_s3.StorageLensReference")]
+    [JsiiInterface(typeof(IStorageLensReference), "bellatia-cdk-lib.interfaces.bellatia_s3.StorageLensReference")]
     public interface IStorageLensReference
     {
         /// <summary>The Id of the Storage Lens resource.</summary>

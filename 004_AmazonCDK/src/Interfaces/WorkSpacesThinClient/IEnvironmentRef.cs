@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesThinClient
 {
     /// <summary>Indicates that this resource can be referenced as a Environment.</summary>
     [JsiiInterface(nativeType: typeof(IEnvironmentRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesthinclient.IEnvironmentRef")]
-    public interface IEnvironmentRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IEnvironmentRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a Environment resource.</summary>
         [JsiiProperty(name: "environmentRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesthinclient.EnvironmentReference\"}")]
@@ -50,10 +50,10 @@ namespace Amazon.CDK.Interfaces.WorkSpacesThinClient
 
             /// <summary>The environment this resource belongs to.</summary>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Env is fetched per access and is never stored.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
         }
     }

@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a Portal.</summary>
     [JsiiInterface(nativeType: typeof(IPortalRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.IPortalRef")]
-    public interface IPortalRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IPortalRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a Portal resource.</summary>
         [JsiiProperty(name: "portalRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.PortalReference\"}")]
@@ -49,10 +49,10 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 
             /// <summary>The environment this resource belongs to.</summary>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Env is fetched per access and is not cached.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
         }
     }

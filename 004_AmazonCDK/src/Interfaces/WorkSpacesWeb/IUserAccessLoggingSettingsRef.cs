@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a UserAccessLoggingSettings.</summary>
     [JsiiInterface(nativeType: typeof(IUserAccessLoggingSettingsRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.IUserAccessLoggingSettingsRef")]
-    public interface IUserAccessLoggingSettingsRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IUserAccessLoggingSettingsRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a UserAccessLoggingSettings resource.</summary>
         [JsiiProperty(name: "userAccessLoggingSettingsRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.UserAccessLoggingSettingsReference\"}")]
@@ -51,10 +51,10 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 
             /// <summary>The environment this resource belongs to.</summary>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Env is not cached, so each read crosses the runtime boundary.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
         }
     }

@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 {
     /// <summary>Indicates that this resource can be referenced as a Volume.</summary>
     [JsiiInterface(nativeType: typeof(IVolumeRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.IVolumeRef")]
-    public interface IVolumeRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IVolumeRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a Volume resource.</summary>
         [JsiiProperty(name: "volumeRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.VolumeReference\"}")]
@@ -51,10 +51,10 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 
             /// <summary>The environment this resource belongs to.</summary>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Env is fetched anew on each access and never cached.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
         }
     }

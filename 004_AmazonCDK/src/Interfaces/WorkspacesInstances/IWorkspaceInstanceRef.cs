@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 {
     /// <summary>Indicates that this resource can be referenced as a WorkspaceInstance.</summary>
     [JsiiInterface(nativeType: typeof(IWorkspaceInstanceRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.IWorkspaceInstanceRef")]
-    public interface IWorkspaceInstanceRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IWorkspaceInstanceRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a WorkspaceInstance resource.</summary>
         [JsiiProperty(name: "workspaceInstanceRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.WorkspaceInstanceReference\"}")]
@@ -49,10 +49,10 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 
             /// <summary>The environment this resource belongs to.</summary>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Env is not cached, so each access goes back to the runtime.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
         }
     }
