@@ -52,7 +52,7 @@ namespace Amazon.JSII.Runtime
             lock (_properties) return _properties.TryGetValue(name, out var value) ? value : null;
         }
 
-        internal void Set(string name, object? value)
+        public void Set(string name, object? value)
         {
             lock (_properties) _properties[name] = value;
         }
