@@ -1,0 +1,55 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.EC2
+{
+    /// <summary>A VPC endpoint.</summary>
+    [JsiiInterface(nativeType: typeof(IVpcEndpoint), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.IVpcEndpoint")]
+    public interface IVpcEndpoint : Amazon.CDK.IResource
+    {
+        [JsiiProperty(name: "vpcEndpointId", typeJson: "{\"primitive\":\"string\"}")]
+        string VpcEndpointId
+        {
+            get;
+        }
+
+        [JsiiTypeProxy(nativeType: typeof(IVpcEndpoint), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.IVpcEndpoint")]
+        internal sealed class _Proxy : DeputyBase, IVpcEndpoint
+        {
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+
+            [JsiiProperty(name: "vpcEndpointId", typeJson: "{\"primitive\":\"string\"}")]
+            public string VpcEndpointId
+            {
+                get => GetInstanceProperty<string>()!;
+            }
+
+            [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
+            {
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
+            }
+
+            [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
+            public Amazon.CDK.Stack Stack
+            {
+                get => GetInstanceProperty<Amazon.CDK.Stack>()!;
+            }
+
+            [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"constructs.Node\"}")]
+            public Constructs.Node Node
+            {
+                get => GetInstanceProperty<Constructs.Node>()!;
+            }
+
+            [JsiiMethod(name: "applyRemovalPolicy", parametersJson: "[{\"name\":\"policy\",\"type\":{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}}]")]
+            public void ApplyRemovalPolicy(Amazon.CDK.RemovalPolicy policy)
+            {
+                InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.RemovalPolicy)}, new object?[]{policy});
+            }
+        }
+    }
+}
