@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.CloudAssembly.Schema;
 
 
 namespace Amazon.CDK.CloudAssemblySchema

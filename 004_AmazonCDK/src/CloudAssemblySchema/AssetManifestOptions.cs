@@ -1,4 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.CloudAssembly.Schema;
 
 
 namespace Amazon.CDK.CloudAssemblySchema

@@ -1,4 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.CloudAssembly.Schema;
 
 namespace Amazon.CDK.CloudAssemblySchema
 {
@@ -20,7 +21,7 @@ namespace Amazon.CDK.CloudAssemblySchema
         /// JavaScript satisfies the whole interface.
         /// </summary>
         [JsiiTypeProxy(nativeType: typeof(IAssetManifestProperties), fullyQualifiedName: "bellatia-cdk-lib.cloud_assembly_schema.AssetManifestProperties")]
-        internal sealed class _Proxy : DeputyBase, IAssetManifestProperties
+        internal class _Proxy : DeputyBase, IAssetManifestProperties
         {
             /// <summary>
             /// Only the runtime instantiates this proxy, to wrap an object handle.

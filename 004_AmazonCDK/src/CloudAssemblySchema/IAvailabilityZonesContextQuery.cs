@@ -1,4 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.CloudAssembly.Schema;
 using System.Collections.Generic;
 
 namespace Amazon.CDK.CloudAssemblySchema
@@ -15,7 +16,7 @@ namespace Amazon.CDK.CloudAssemblySchema
         /// declares none.
         /// </summary>
         [JsiiTypeProxy(nativeType: typeof(IAvailabilityZonesContextQuery), fullyQualifiedName: "bellatia-cdk-lib.cloud_assembly_schema.AvailabilityZonesContextQuery")]
-        internal sealed class _Proxy : DeputyBase, IAvailabilityZonesContextQuery
+        internal class _Proxy : DeputyBase, IAvailabilityZonesContextQuery
         {
             /// <summary>
             /// The constructor is private, so instances come only from the runtime wrapping an

@@ -17,7 +17,7 @@ namespace Amazon.CDK.CloudAssemblySchema
 
         /// <summary>Represents a cloud assembly directory.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICloudAssembly), fullyQualifiedName: "bellatia-cdk-lib.cloud_assembly_schema.ICloudAssembly")]
-        internal sealed class _Proxy : DeputyBase, ICloudAssembly
+        internal class _Proxy : DeputyBase, ICloudAssembly
         {
             /// <summary>
             /// Only the runtime creates this proxy, around a handle to an object on the JavaScript

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Constructs;
 using Stack = Amazon.CDK.Lib.Stack;
 using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Node = Constructs.Node;
 namespace Amazon.CDK.Lib
 {
