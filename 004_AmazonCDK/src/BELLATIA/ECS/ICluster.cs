@@ -30,12 +30,6 @@ namespace Amazon.CDK.BELLATIA.ECS
             {
                 get => GetInstanceProperty<Amazon.CDK.Stack>()!;
             }
-
-            [JsiiMethod(name: "applyRemovalPolicy", parametersJson: "[{\"name\":\"policy\",\"type\":{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}}]")]
-            public void ApplyRemovalPolicy(Amazon.CDK.RemovalPolicy policy)
-            {
-                InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.RemovalPolicy)}, new object[]{policy});
-            }
         }
     }
 }
