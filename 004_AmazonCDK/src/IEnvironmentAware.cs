@@ -1,7 +1,7 @@
 using Amazon.JSII.Runtime.Deputy;
 
 
-namespace Amazon.CDK
+namespace Amazon.CDK.Interfaces
 {
     /// <summary>Implementing this interface signals that a class is aware of the environment it's being deployed into.</summary>
     /// <remarks>stability: Stable</remarks>

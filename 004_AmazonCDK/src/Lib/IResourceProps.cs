@@ -1,5 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
-namespace Amazon.CDK.Lib
+namespace Amazon.CDK
 {
     /// <summary>Construction properties for {@link Resource}.</summary>
     [JsiiInterface(typeof(IResourceProps), "bellatia-cdk-lib.ResourceProps")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesThinClient
 {
     /// <summary>Indicates that this resource can be referenced as a Environment.</summary>
     [JsiiInterface(nativeType: typeof(IEnvironmentRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesthinclient.IEnvironmentRef")]
-    public interface IEnvironmentRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IEnvironmentRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a Environment resource.</summary>
         [JsiiProperty(name: "environmentRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesthinclient.EnvironmentReference\"}")]

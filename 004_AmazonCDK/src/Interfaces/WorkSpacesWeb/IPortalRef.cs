@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a Portal.</summary>
     [JsiiInterface(nativeType: typeof(IPortalRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.IPortalRef")]
-    public interface IPortalRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IPortalRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a Portal resource.</summary>
         [JsiiProperty(name: "portalRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.PortalReference\"}")]

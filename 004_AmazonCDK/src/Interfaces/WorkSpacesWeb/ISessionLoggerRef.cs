@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a SessionLogger.</summary>
     [JsiiInterface(nativeType: typeof(ISessionLoggerRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.ISessionLoggerRef")]
-    public interface ISessionLoggerRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface ISessionLoggerRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a SessionLogger resource.</summary>
         [JsiiProperty(name: "sessionLoggerRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.SessionLoggerReference\"}")]

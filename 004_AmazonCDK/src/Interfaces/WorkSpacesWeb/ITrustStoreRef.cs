@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a TrustStore.</summary>
     [JsiiInterface(nativeType: typeof(ITrustStoreRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.ITrustStoreRef")]
-    public interface ITrustStoreRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface ITrustStoreRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a TrustStore resource.</summary>
         [JsiiProperty(name: "trustStoreRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.TrustStoreReference\"}")]

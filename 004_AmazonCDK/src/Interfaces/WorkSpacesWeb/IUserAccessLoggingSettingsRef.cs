@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a UserAccessLoggingSettings.</summary>
     [JsiiInterface(nativeType: typeof(IUserAccessLoggingSettingsRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.IUserAccessLoggingSettingsRef")]
-    public interface IUserAccessLoggingSettingsRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IUserAccessLoggingSettingsRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a UserAccessLoggingSettings resource.</summary>
         [JsiiProperty(name: "userAccessLoggingSettingsRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.UserAccessLoggingSettingsReference\"}")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkSpacesWeb
 {
     /// <summary>Indicates that this resource can be referenced as a UserSettings.</summary>
     [JsiiInterface(nativeType: typeof(IUserSettingsRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesweb.IUserSettingsRef")]
-    public interface IUserSettingsRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IUserSettingsRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a UserSettings resource.</summary>
         [JsiiProperty(name: "userSettingsRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesweb.UserSettingsReference\"}")]

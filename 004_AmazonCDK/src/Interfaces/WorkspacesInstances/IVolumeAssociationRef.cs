@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 {
     /// <summary>Indicates that this resource can be referenced as a VolumeAssociation.</summary>
     [JsiiInterface(nativeType: typeof(IVolumeAssociationRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.IVolumeAssociationRef")]
-    public interface IVolumeAssociationRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IVolumeAssociationRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a VolumeAssociation resource.</summary>
         [JsiiProperty(name: "volumeAssociationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.VolumeAssociationReference\"}")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 {
     /// <summary>Indicates that this resource can be referenced as a Volume.</summary>
     [JsiiInterface(nativeType: typeof(IVolumeRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.IVolumeRef")]
-    public interface IVolumeRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IVolumeRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a Volume resource.</summary>
         [JsiiProperty(name: "volumeRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.VolumeReference\"}")]

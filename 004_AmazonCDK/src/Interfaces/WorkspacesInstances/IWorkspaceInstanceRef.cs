@@ -6,7 +6,7 @@ namespace Amazon.CDK.Interfaces.WorkspacesInstances
 {
     /// <summary>Indicates that this resource can be referenced as a WorkspaceInstance.</summary>
     [JsiiInterface(nativeType: typeof(IWorkspaceInstanceRef), fullyQualifiedName: "bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.IWorkspaceInstanceRef")]
-    public interface IWorkspaceInstanceRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.IEnvironmentAware
+    public interface IWorkspaceInstanceRef : Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware
     {
         /// <summary>A reference to a WorkspaceInstance resource.</summary>
         [JsiiProperty(name: "workspaceInstanceRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_workspacesinstances.WorkspaceInstanceReference\"}")]
