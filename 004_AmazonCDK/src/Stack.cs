@@ -6,7 +6,7 @@ namespace Amazon.CDK
     [JsiiClass(nativeType: typeof(Stack), fullyQualifiedName: "bellatia-cdk-lib.Stack", parametersJson: "[{\"name\":\"scope\",\"optional\":true,\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"optional\":true,\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"optional\":true,\"type\":{\"fqn\":\"bellatia-cdk-lib.StackProps\"}}]")]
     public class Stack : Constructs.Construct
     {
-        public Stack(Constructs.Construct? scope = null, string? id = null, IStackProps? props = null): base(new DeputyProps(new object?[]{scope, id, props}))
+        public Stack(Constructs.Construct? scope = null, string? id = null, Amazon.CDK.Lib.IStackProps? props = null): base(new DeputyProps(new object?[]{scope, id, props}))
         {
         }
 
