@@ -17,11 +17,11 @@ using Amazon.JSII.Runtime.Deputy; using System; namespace Amazon.CDK.BELLATIA.Au
 		/// </summary>
 		/// <param name="renderOptions">the options to render the creation policy.</param>
 		[JsiiMethod(name: "renderCreationPolicy", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.CfnCreationPolicy\"}}", parametersJson: "[{\"name\":\"renderOptions\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.RenderSignalsOptions\"}}]")]
-		public override Amazon.CDK.Lib.ICfnCreationPolicy RenderCreationPolicy(IRenderSignalsOptions renderOptions)
+		public override Amazon.CDK.ICfnCreationPolicy RenderCreationPolicy(IRenderSignalsOptions renderOptions)
 		{
 			// The type array must match the parameter list exactly, one IRenderSignalsOptions, so
 			// the runtime can pick the right overload.
-			return InvokeInstanceMethod<Amazon.CDK.Lib.ICfnCreationPolicy>(new System.Type[]{typeof(IRenderSignalsOptions)}, new object?[]{renderOptions});
+			return InvokeInstanceMethod<Amazon.CDK.ICfnCreationPolicy>(new System.Type[]{typeof(IRenderSignalsOptions)}, new object?[]{renderOptions});
 		}
 	}
 }

@@ -44,10 +44,10 @@ using Amazon.JSII.Runtime.Deputy; using System; namespace Amazon.CDK.BELLATIA.Au
 		/// </summary>
 		[JsiiOptional]
 		[JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-		public Amazon.CDK.Lib.Duration? Timeout
+		public Amazon.CDK.Duration? Timeout
 		{
 			// Null means no timeout was given; the proxy supplies no default duration.
-			get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+			get => GetInstanceProperty<Amazon.CDK.Duration?>();
 		}
 	}
 }

@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.Collections.Generic;
 using Constructs;
-using Stack = Amazon.CDK.Lib.Stack;
+using Stack = Amazon.CDK.Stack;
 using Amazon.CDK.Lib;
 namespace Amazon.CDK.Lib
 {

@@ -1,7 +1,7 @@
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
 using Constructs;
-using Stack = Amazon.CDK.Lib.Stack;
+using Stack = Amazon.CDK.Stack;
 using Amazon.CDK.Lib;
 using Amazon.CDK.Interfaces;
 using Node = Constructs.Node;

@@ -52,10 +52,10 @@ namespace Amazon.CDK.BELLATIA.APIGateway
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("cacheTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration CacheTtl
+        public Amazon.CDK.Duration CacheTtl
         {
             // The duration stays a jsii Duration object; null falls back to the cache default TTL.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Specifies whether responses should be cached and returned for requests.</summary>

@@ -52,20 +52,20 @@ namespace Amazon.CDK.BELLATIA.APIGateway
         /// stability: Experimental
         /// </remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false, false)]
-        public override Amazon.CDK.Lib.IResourceEnvironment Env
+        public override Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <remarks>
         /// stability: Experimental
         /// </remarks>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false, false)]
-        public override Amazon.CDK.Lib.Stack Stack
+        public override Amazon.CDK.Stack Stack
         {
             // Declared non-optional in its attribute, so a missing value here is not expected as a
             // normal case.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <remarks>

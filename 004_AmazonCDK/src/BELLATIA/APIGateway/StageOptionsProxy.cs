@@ -182,10 +182,10 @@ namespace Amazon.CDK.BELLATIA.APIGateway
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("cacheTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration? CacheTtl
+        public Amazon.CDK.Duration? CacheTtl
         {
             // Null means the documented default of five minutes applies.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Indicates whether responses are cached and returned for requests.</summary>

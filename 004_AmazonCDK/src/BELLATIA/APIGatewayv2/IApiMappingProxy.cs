@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 {
     /// <summary>Represents an API mapping.</summary>
     [JsiiTypeProxy(nativeType: typeof(IApiMapping), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.IApiMapping")]
-    internal sealed class IApiMappingProxy : DeputyBase, BELLATIA.APIGatewayv2.IApiMapping, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IApiMappingProxy : DeputyBase, BELLATIA.APIGatewayv2.IApiMapping, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// The runtime builds this proxy from a reference to an object that lives in the JavaScript
@@ -29,16 +29,16 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>The environment this resource belongs to.</summary>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.</summary>

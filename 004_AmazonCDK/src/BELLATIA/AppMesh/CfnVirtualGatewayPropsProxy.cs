@@ -51,10 +51,10 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// <summary>``BELLATIA::AppMesh::VirtualGateway.Tags``.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Non-nullable in C#, but the metadata marks it optional, so null is possible.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
     }
 }

@@ -69,9 +69,9 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "tags", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }
@@ -684,9 +684,9 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "idle", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration? Idle
+        public Amazon.CDK.Duration? Idle
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>per request timeout.</summary>
@@ -696,9 +696,9 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "perRequest", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration? PerRequest
+        public Amazon.CDK.Duration? PerRequest
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
     }
 }
@@ -800,9 +800,9 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "interval", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration? Interval
+        public Amazon.CDK.Duration? Interval
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The destination path for the health check request.</summary>
@@ -848,9 +848,9 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration? Timeout
+        public Amazon.CDK.Duration? Timeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The number of consecutive failed health checks that must occur before declaring a virtual node unhealthy.</summary>

@@ -119,11 +119,11 @@ namespace Amazon.CDK.BELLATIA.AppStream
         /// <summary>``BELLATIA::AppStream::Stack.Tags``.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Declared non-nullable in C# but marked optional in the jsii metadata, so null is
             // still possible at runtime.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
 
         /// <summary>``BELLATIA::AppStream::Stack.UserSettings``.</summary>

@@ -44,19 +44,19 @@ namespace Amazon.CDK.BELLATIA.AppSync
         /// If not, we have no information available,
         /// and this property will be `undefined`.</remarks>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOverride: false, isOptional: false)]
-        public override Amazon.CDK.Lib.IResourceEnvironment Env
+        public override Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // Declared non-optional, although the remarks say it may be undefined for resources
             // created outside the CDK.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>the stack in which this resource is defined.</summary>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", isOverride: false, isOptional: false)]
-        public override Amazon.CDK.Lib.Stack Stack
+        public override Amazon.CDK.Stack Stack
         {
             // Read on each access from the JavaScript object.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.</summary>

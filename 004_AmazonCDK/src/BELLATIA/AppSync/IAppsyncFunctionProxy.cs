@@ -39,18 +39,18 @@ namespace Amazon.CDK.BELLATIA.AppSync
         /// If not, we have no information available,
         /// and this property will be `undefined`.</remarks>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOverride: false, isOptional: false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // Declared non-optional even though the remarks allow it to be undefined for imported
             // resources.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>the stack in which this resource is defined.</summary>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", isOverride: false, isOptional: false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.</summary>

@@ -31,19 +31,19 @@ namespace Amazon.CDK.BELLATIA.ApplicationAutoScaling
 
         [JsiiOptional]
         [JsiiProperty(name: "scaleInCooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration ScaleInCooldown
+        public Amazon.CDK.Duration ScaleInCooldown
         {
             // A Duration object reference; null when no cooldown was given.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]
         [JsiiProperty(name: "scaleOutCooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration ScaleOutCooldown
+        public Amazon.CDK.Duration ScaleOutCooldown
         {
             // Kept separate from ScaleInCooldown so each scaling direction can take its own
             // cooldown.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

@@ -36,9 +36,9 @@ namespace Amazon.CDK.BELLATIA.ApplicationAutoScaling
             /// <summary>The environment this resource belongs to.</summary>
             /// <remarks>For resources that are created and managed by the CDK (generally, those created by creating new class instances like Role, Bucket, etc.), this is always the same as the environment of the stack they belong to; however, for imported resources (those obtained from static methods like fromRoleArn, fromBucketName, etc.), that might be different than the stack they were imported into.</remarks>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
 
             /// <summary>The stack in which this resource is defined.</summary>

@@ -88,11 +88,11 @@ namespace Amazon.CDK.BELLATIA.ApplicationInsights
         /// <summary>An array of key value tags.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "tags", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // A plain array of CfnTag, with no IResolvable in the union, unlike the list members
             // above.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
     }
 }

@@ -57,11 +57,11 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
         /// defined instances do not signal success within the pause time.</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "pauseTime", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration PauseTime
+        public Amazon.CDK.Duration PauseTime
         {
             // Declared non-nullable, yet the property is optional, so callers should still expect
             // null when no pause time was given.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Specifies the Auto Scaling processes to suspend during a stack update.</summary>

@@ -37,19 +37,19 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
         /// <summary>Grace period after scaling activity.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "cooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? Cooldown
+        public Amazon.CDK.Duration? Cooldown
         {
             // Null means no cooldown was set for this action.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The estimated time for the instance to be ready.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "estimatedInstanceWarmup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? EstimatedInstanceWarmup
+        public Amazon.CDK.Duration? EstimatedInstanceWarmup
         {
             // Null means no warm-up estimate was given.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The aggregation type for the cloudwatch metrics.</summary>

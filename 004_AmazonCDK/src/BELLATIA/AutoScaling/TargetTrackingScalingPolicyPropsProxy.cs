@@ -66,10 +66,10 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
         /// <summary>Period after a scale in activity completes before another scale in activity can start.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "cooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration Cooldown
+        public Amazon.CDK.Duration Cooldown
         {
             // Declared non-nullable although optional, so callers should expect null when unset.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Indicates whether scale in by the target tracking policy is disabled.</summary>
@@ -89,10 +89,10 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
         /// <remarks>Without a value, AutoScaling will estimate a warm-up period based on the min-adjustment step size.</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "estimatedInstanceWarmup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration EstimatedInstanceWarmup
+        public Amazon.CDK.Duration EstimatedInstanceWarmup
         {
             // Declared non-nullable although optional, so callers should expect null when unset.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

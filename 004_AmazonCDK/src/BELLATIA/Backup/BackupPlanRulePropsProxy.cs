@@ -31,23 +31,23 @@ namespace Amazon.CDK.BELLATIA.Backup
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "completionWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration CompletionWindow
+        public Amazon.CDK.Duration CompletionWindow
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>(nameof(CompletionWindow));
+            get => GetInstanceProperty<Amazon.CDK.Duration>(nameof(CompletionWindow));
         }
 
         [JsiiOptional]
         [JsiiProperty(name: "deleteAfter", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration DeleteAfter
+        public Amazon.CDK.Duration DeleteAfter
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>(nameof(DeleteAfter));
+            get => GetInstanceProperty<Amazon.CDK.Duration>(nameof(DeleteAfter));
         }
 
         [JsiiOptional]
         [JsiiProperty(name: "moveToColdStorageAfter", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration MoveToColdStorageAfter
+        public Amazon.CDK.Duration MoveToColdStorageAfter
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>(nameof(MoveToColdStorageAfter));
+            get => GetInstanceProperty<Amazon.CDK.Duration>(nameof(MoveToColdStorageAfter));
         }
 
         [JsiiOptional]
@@ -73,9 +73,9 @@ namespace Amazon.CDK.BELLATIA.Backup
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "startWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration StartWindow
+        public Amazon.CDK.Duration StartWindow
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>(nameof(StartWindow));
+            get => GetInstanceProperty<Amazon.CDK.Duration>(nameof(StartWindow));
         }
     }
 }

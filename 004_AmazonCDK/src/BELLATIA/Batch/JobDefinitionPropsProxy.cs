@@ -64,9 +64,9 @@ namespace Amazon.CDK.BELLATIA.Batch
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration Timeout
+        public Amazon.CDK.Duration Timeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>(nameof(Timeout));
+            get => GetInstanceProperty<Amazon.CDK.Duration>(nameof(Timeout));
         }
     }
 }

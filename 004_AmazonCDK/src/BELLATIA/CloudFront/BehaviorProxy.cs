@@ -46,11 +46,11 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("defaultTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration DefaultTtl
+        public Amazon.CDK.Duration DefaultTtl
         {
             // The return type is not marked nullable, yet the property is optional. When the value
             // is unset, the result can still be null at run time, so check it before use.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>The forwarded values configuration for the behavior.</summary>
@@ -84,19 +84,19 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// <summary>The maximum amount of time, in seconds, that objects stay in CloudFront caches before CloudFront forwards another request to your origin.</summary>
         [JsiiOptional]
         [JsiiProperty("maxTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration MaxTtl
+        public Amazon.CDK.Duration MaxTtl
         {
             // This is the same kind of optional Duration as DefaultTtl, without a nullable marker,
             // so expect null when it is unset.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>The minimum amount of time that you want objects to stay in CloudFront caches before CloudFront queries your origin to see whether the object has been updated.</summary>
         [JsiiOptional]
         [JsiiProperty("minTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration MinTtl
+        public Amazon.CDK.Duration MinTtl
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>A path pattern is used to specify the set of files to which this behavior applies. This property represents the path pattern. For example *.jpg. The path pattern is relative to the BaseUrl of the CacheBehavior's origin. Note this BaseUrl is not the same as the DomainName that CloudFront serves the files at.</summary>

@@ -81,11 +81,11 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("defaultTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration DefaultTtl
+        public Amazon.CDK.Duration DefaultTtl
         {
             // The type is not marked nullable, yet the property is optional, so null can come back
             // when it is unset. The default of one day is applied later, not here.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Whether you want CloudFront to include the Brotli compression format in the Accept-Encoding HTTP header.</summary>
@@ -151,11 +151,11 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("maxTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration MaxTtl
+        public Amazon.CDK.Duration MaxTtl
         {
             // Unset can give null here. The stated default is 31536000 seconds, which is 365 ×
             // 86400, one year.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>The minimum amount of time, in seconds, that you want objects to stay in the CloudFront cache before CloudFront sends another request to the origin to see if the object has been updated.</summary>
@@ -171,11 +171,11 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("minTtl", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration MinTtl
+        public Amazon.CDK.Duration MinTtl
         {
             // Unset can give null. The stated default is zero seconds, so objects may be sent back
             // to the origin straight away unless the origin's cache headers say otherwise.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Determines whether any URL query strings in viewer requests are included in the cache key and automatically included in requests that CloudFront sends to the origin.</summary>

@@ -190,10 +190,10 @@ namespace Amazon.CDK.BELLATIA.CodeBuild
         /// <remarks>For valid values, see the timeoutInMinutes field in the BELLATIA CodeBuild User Guide.</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? Timeout
+        public Amazon.CDK.Duration? Timeout
         {
             // Duration object from the core library rather than a plain number of minutes.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>VPC network to place codebuild network interfaces.</summary>

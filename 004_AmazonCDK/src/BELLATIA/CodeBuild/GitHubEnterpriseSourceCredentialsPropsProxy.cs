@@ -18,11 +18,11 @@ namespace Amazon.CDK.BELLATIA.CodeBuild
 
         /// <summary>The personal access token to use.</summary>
         [JsiiProperty(name: "accessToken", typeJson: "{\"fqn\":\"bellatia-cdk-lib.SecretValue\"}")]
-        public Amazon.CDK.Lib.SecretValue AccessToken
+        public Amazon.CDK.SecretValue AccessToken
         {
             // SecretValue rather than a plain string, so the token stays a secret reference
             // instead of a literal value.
-            get => GetInstanceProperty<Amazon.CDK.Lib.SecretValue>()!;
+            get => GetInstanceProperty<Amazon.CDK.SecretValue>()!;
         }
     }
 }

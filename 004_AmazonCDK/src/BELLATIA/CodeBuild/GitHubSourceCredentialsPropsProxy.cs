@@ -18,10 +18,10 @@ namespace Amazon.CDK.BELLATIA.CodeBuild
 
         /// <summary>The personal access token to use.</summary>
         [JsiiProperty(name: "accessToken", typeJson: "{\"fqn\":\"bellatia-cdk-lib.SecretValue\"}")]
-        public Amazon.CDK.Lib.SecretValue AccessToken
+        public Amazon.CDK.SecretValue AccessToken
         {
             // Required; wrapped in SecretValue so the token is not handled as a plain string.
-            get => GetInstanceProperty<Amazon.CDK.Lib.SecretValue>()!;
+            get => GetInstanceProperty<Amazon.CDK.SecretValue>()!;
         }
     }
 }

@@ -59,9 +59,9 @@ namespace Amazon.CDK.BELLATIA.CodeCommit
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
         /// <summary>(experimental) The JSON block of configuration information for each trigger.</summary>
         /// <remarks>experimental</remarks>

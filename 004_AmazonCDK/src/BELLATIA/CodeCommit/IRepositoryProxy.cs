@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.CodeCommit
     /// <summary>(experimental) A CodeCommit repository.</summary>
     /// <remarks>experimental</remarks>
     [JsiiTypeProxy(typeof(IRepository), "bellatia-cdk-lib.bellatia_codecommit.IRepository")]
-    internal sealed class IRepositoryProxy : DeputyBase, BELLATIA.CodeCommit.IRepository, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IRepositoryProxy : DeputyBase, BELLATIA.CodeCommit.IRepository, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// This proxy stands for any object implementing the repository interface, so it also

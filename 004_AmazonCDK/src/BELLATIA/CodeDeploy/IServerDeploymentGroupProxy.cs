@@ -72,16 +72,16 @@ namespace Amazon.CDK.BELLATIA.CodeDeploy
         }
 
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // Env, Stack and Node come from the shared resource contracts.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"constructs.Node\"}")]

@@ -99,10 +99,10 @@ namespace Amazon.CDK.BELLATIA.CodePipeline
         /// <summary>The optional resource associated with this Action (some deploy Actions take a resource, like a CloudFormation Stack).</summary>
         [JsiiOptional]
         [JsiiProperty("resource", "{\"fqn\":\"bellatia-cdk-lib.IResource\"}", true, false)]
-        public Amazon.CDK.Lib.IResource? Resource
+        public Amazon.CDK.IResource? Resource
         {
             // Optional resource such as a stack; null for actions that take none.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResource>();
+            get => GetInstanceProperty<Amazon.CDK.IResource>();
         }
 
         /// <summary>The service role that is assumed during execution of action.</summary>

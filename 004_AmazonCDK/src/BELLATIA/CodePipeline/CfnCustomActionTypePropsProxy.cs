@@ -87,10 +87,10 @@ namespace Amazon.CDK.BELLATIA.CodePipeline
         /// <summary>`BELLATIA::CodePipeline::CustomActionType.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
             // Tags are a plain array of tag structs with no token allowed at this level.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }

@@ -21,11 +21,11 @@ namespace Amazon.CDK.BELLATIA.CodeStar
 
         /// <summary>The OAuth token used for authorization with GitHub.</summary>
         [JsiiProperty("accessToken", "{\"fqn\":\"bellatia-cdk-lib.SecretValue\"}", false, false)]
-        public Amazon.CDK.Lib.SecretValue AccessToken
+        public Amazon.CDK.SecretValue AccessToken
         {
             // Each read fetches the value from the runtime again and nothing is cached, so two
             // reads can return different wrapper objects.
-            get => GetInstanceProperty<Amazon.CDK.Lib.SecretValue>()!;
+            get => GetInstanceProperty<Amazon.CDK.SecretValue>()!;
         }
 
         /// <summary>The S3 bucket where the initial contents of the repository will be uploaded.</summary>

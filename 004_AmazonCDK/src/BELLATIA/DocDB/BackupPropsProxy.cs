@@ -15,10 +15,10 @@ namespace Amazon.CDK.BELLATIA.DocDB
 
         /// <summary>How many days to retain the backup.</summary>
         [Amazon.JSII.Runtime.Deputy.JsiiProperty("retention", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", false, false)]
-        public Amazon.CDK.Lib.Duration Retention
+        public Amazon.CDK.Duration Retention
         {
             // A Duration rather than a raw day count, so the unit conversion happens downstream.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>A daily time range in 24-hour UTC format in which backups preferably execute.</summary>

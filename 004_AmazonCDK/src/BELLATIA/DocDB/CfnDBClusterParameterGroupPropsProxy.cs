@@ -51,10 +51,10 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// `BELLATIA::DocDB::DBClusterParameterGroup.Tags`.
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Null means no tags are set.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
     }
 }

@@ -209,11 +209,11 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// <summary>`BELLATIA::DocDB::DBCluster.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Elements are proxies of CfnTag objects in the runtime, not copies built on the .NET
             // side.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
 
         /// <remarks>

@@ -87,10 +87,10 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// <summary>`BELLATIA::DocDB::DBInstance.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Null when no tags were set on the runtime object.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
     }
 }

@@ -198,10 +198,10 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// <default>- Retain cluster.</default>
         [JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true, false)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // Nullable enum; null means the cluster is retained, per the default.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
 
         /// <remarks>

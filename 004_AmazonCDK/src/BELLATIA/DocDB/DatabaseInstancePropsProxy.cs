@@ -119,10 +119,10 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// <default>RemovalPolicy.Retain</default>
         [JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true, false)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // Null means RemovalPolicy.Retain, per the default.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
     }
 }

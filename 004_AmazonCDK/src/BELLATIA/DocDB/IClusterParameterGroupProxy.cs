@@ -64,10 +64,10 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// </remarks>
         /// <summary>The environment this resource belongs to.</summary>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false, false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // Inherited resource member giving the environment the group belongs to.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <remarks>
@@ -75,9 +75,9 @@ namespace Amazon.CDK.BELLATIA.DocDB
         /// </remarks>
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false, false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <remarks>

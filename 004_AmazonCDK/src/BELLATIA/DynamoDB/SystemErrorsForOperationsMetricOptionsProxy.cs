@@ -81,11 +81,11 @@ namespace Amazon.CDK.BELLATIA.DynamoDB
         /// </remarks>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty("period", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration Period
+        public Amazon.CDK.Duration Period
         {
             // Null here means the five-minute default applies downstream, not a zero-length
             // period.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Region which this metric comes from.</summary>

@@ -82,10 +82,10 @@ namespace Amazon.CDK.BELLATIA.DynamoDB
         /// <remarks>Default: RemovalPolicy.RETAIN</remarks>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true, false)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // Null means the retain default applies, so the table survives removal of the stack.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
 
         /// <summary>Regions where replica tables will be created.</summary>

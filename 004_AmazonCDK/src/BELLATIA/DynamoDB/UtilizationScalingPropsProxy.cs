@@ -46,18 +46,18 @@ namespace Amazon.CDK.BELLATIA.DynamoDB
         /// <summary>Period after a scale in activity completes before another scale in activity can start.</summary>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty("scaleInCooldown", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration ScaleInCooldown
+        public Amazon.CDK.Duration ScaleInCooldown
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>Period after a scale out activity completes before another scale out activity can start.</summary>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty("scaleOutCooldown", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration ScaleOutCooldown
+        public Amazon.CDK.Duration ScaleOutCooldown
         {
             // Both cooldowns are nullable references; null means no cooldown was specified.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

@@ -37,18 +37,18 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <strong>Stability</strong>: Stable
         /// </remarks>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOptional: false, isOverride: false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <remarks>
         /// <strong>Stability</strong>: Stable
         /// </remarks>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", isOptional: false, isOverride: false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <remarks>
@@ -86,18 +86,18 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <strong>Stability</strong>: Stable
         /// </remarks>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOptional: false, isOverride: false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <remarks>
         /// <strong>Stability</strong>: Stable
         /// </remarks>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", isOptional: false, isOverride: false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <remarks>
@@ -365,9 +365,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         [Obsolete()]
         [JsiiOptional]
         [JsiiProperty(name: "ignoreMode", typeJson: "{\"fqn\":\"bellatia-cdk-lib.IgnoreMode\"}", isOptional: true, isOverride: false)]
-        public System.Nullable<Amazon.CDK.Lib.IgnoreMode> IgnoreMode
+        public System.Nullable<Amazon.CDK.IgnoreMode> IgnoreMode
         {
-            get => GetInstanceProperty<System.Nullable<Amazon.CDK.Lib.IgnoreMode>>();
+            get => GetInstanceProperty<System.Nullable<Amazon.CDK.IgnoreMode>>();
         }
 
         /// <remarks>
@@ -385,9 +385,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "assetHashType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.AssetHashType\"}", isOptional: true, isOverride: false)]
-        public System.Nullable<Amazon.CDK.Lib.AssetHashType> AssetHashType
+        public System.Nullable<Amazon.CDK.AssetHashType> AssetHashType
         {
-            get => GetInstanceProperty<System.Nullable<Amazon.CDK.Lib.AssetHashType>>();
+            get => GetInstanceProperty<System.Nullable<Amazon.CDK.AssetHashType>>();
         }
 
         /// <remarks>
@@ -395,9 +395,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "bundling", typeJson: "{\"fqn\":\"bellatia-cdk-lib.BundlingOptions\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.IBundlingOptions Bundling
+        public Amazon.CDK.IBundlingOptions Bundling
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IBundlingOptions>();
+            get => GetInstanceProperty<Amazon.CDK.IBundlingOptions>();
         }
     }
 
@@ -579,9 +579,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         [Obsolete()]
         [JsiiOptional]
         [JsiiProperty(name: "ignoreMode", typeJson: "{\"fqn\":\"bellatia-cdk-lib.IgnoreMode\"}", isOptional: true, isOverride: false)]
-        public System.Nullable<Amazon.CDK.Lib.IgnoreMode> IgnoreMode
+        public System.Nullable<Amazon.CDK.IgnoreMode> IgnoreMode
         {
-            get => GetInstanceProperty<System.Nullable<Amazon.CDK.Lib.IgnoreMode>>();
+            get => GetInstanceProperty<System.Nullable<Amazon.CDK.IgnoreMode>>();
         }
 
         /// <remarks>
@@ -599,9 +599,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "assetHashType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.AssetHashType\"}", isOptional: true, isOverride: false)]
-        public System.Nullable<Amazon.CDK.Lib.AssetHashType> AssetHashType
+        public System.Nullable<Amazon.CDK.AssetHashType> AssetHashType
         {
-            get => GetInstanceProperty<System.Nullable<Amazon.CDK.Lib.AssetHashType>>();
+            get => GetInstanceProperty<System.Nullable<Amazon.CDK.AssetHashType>>();
         }
 
         /// <remarks>
@@ -609,9 +609,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "bundling", typeJson: "{\"fqn\":\"bellatia-cdk-lib.BundlingOptions\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.IBundlingOptions Bundling
+        public Amazon.CDK.IBundlingOptions Bundling
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IBundlingOptions>();
+            get => GetInstanceProperty<Amazon.CDK.IBundlingOptions>();
         }
     }
 

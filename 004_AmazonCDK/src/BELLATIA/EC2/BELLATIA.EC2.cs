@@ -440,7 +440,7 @@ namespace Amazon.CDK.BELLATIA.EC2
 
     /// <summary>A Flow Log.</summary>
     [JsiiTypeProxy(typeof(IFlowLog), "bellatia-cdk-lib.bellatia_ec2.IFlowLog")]
-    internal sealed class IFlowLogProxy : DeputyBase, IFlowLog, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IFlowLogProxy : DeputyBase, IFlowLog, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// Built only by the runtime from an engine reference. The extra interfaces let this proxy
@@ -462,16 +462,16 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>The environment this resource belongs to.</summary>
         /// <remarks>For resources that are created and managed in a Stack (those created by creating <code>new Xxx()</code>), this is always the same as the environment of the stack they belong to; For referenced resources (those obtained from higher level constructs that points to underlying resources), the environment is explicitly passed when <code>import</code> it.</remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <summary>The tree node.</summary>
@@ -484,7 +484,7 @@ namespace Amazon.CDK.BELLATIA.EC2
 
     /// <summary>Interface for gateway endpoints.</summary>
     [JsiiTypeProxy(typeof(IGatewayVpcEndpoint), "bellatia-cdk-lib.bellatia_ec2.IGatewayVpcEndpoint")]
-    internal sealed class IGatewayVpcEndpointProxy : DeputyBase, IGatewayVpcEndpoint, IVpcEndpoint, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IGatewayVpcEndpointProxy : DeputyBase, IGatewayVpcEndpoint, IVpcEndpoint, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// Built only by the runtime from an engine reference.
@@ -505,16 +505,16 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>The environment this resource belongs to.</summary>
         /// <remarks>For resources that are created and managed in a Stack (those created by creating <code>new Xxx()</code>), this is always the same as the environment of the stack they belong to; For referenced resources (those obtained from higher level constructs that points to underlying resources), the environment is explicitly passed when <code>import</code> it.</remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <summary>The tree node.</summary>
@@ -546,7 +546,7 @@ namespace Amazon.CDK.BELLATIA.EC2
 
     /// <summary>An EC2 instance.</summary>
     [JsiiTypeProxy(typeof(IInstance), "bellatia-cdk-lib.bellatia_ec2.IInstance")]
-    internal sealed class IInstanceProxy : DeputyBase, IInstance, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable, IConnectable, Amazon.CDK.BELLATIA.IAM.IGrantable
+    internal sealed class IInstanceProxy : DeputyBase, IInstance, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable, IConnectable, Amazon.CDK.BELLATIA.IAM.IGrantable
     {
         /// <summary>
         /// Built only by the runtime from an engine reference. This one proxy satisfies resource,
@@ -605,16 +605,16 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>The environment this resource belongs to.</summary>
         /// <remarks>For resources that are created and managed in a Stack (those created by creating <code>new Xxx()</code>), this is always the same as the environment of the stack they belong to; For referenced resources (those obtained from higher level constructs that points to underlying resources), the environment is explicitly passed when <code>import</code> it.</remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <summary>The tree node.</summary>
@@ -642,7 +642,7 @@ namespace Amazon.CDK.BELLATIA.EC2
 
     /// <summary>Interface for interface endpoints.</summary>
     [JsiiTypeProxy(typeof(IInterfaceVpcEndpoint), "bellatia-cdk-lib.bellatia_ec2.IInterfaceVpcEndpoint")]
-    internal sealed class IInterfaceVpcEndpointProxy : DeputyBase, IInterfaceVpcEndpoint, IVpcEndpoint, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable, IConnectable
+    internal sealed class IInterfaceVpcEndpointProxy : DeputyBase, IInterfaceVpcEndpoint, IVpcEndpoint, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable, IConnectable
     {
         /// <summary>
         /// Built only by the runtime from an engine reference.
@@ -663,16 +663,16 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>The environment this resource belongs to.</summary>
         /// <remarks>For resources that are created and managed in a Stack (those created by creating <code>new Xxx()</code>), this is always the same as the environment of the stack they belong to; For referenced resources (those obtained from higher level constructs that points to underlying resources), the environment is explicitly passed when <code>import</code> it.</remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>();
+            get => GetInstanceProperty<Amazon.CDK.Stack>();
         }
 
         /// <summary>The tree node.</summary>

@@ -50,10 +50,10 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>`BELLATIA::EC2::PrefixList.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
             // Null when no tags were given.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }

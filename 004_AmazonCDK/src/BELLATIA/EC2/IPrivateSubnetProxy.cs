@@ -24,12 +24,12 @@ namespace Amazon.CDK.BELLATIA.EC2
 
         /// <summary>
         /// Exposed as IDependable, so other code can depend on it instead of reading a value. The
-        /// name is fully qualified as Amazon.CDK.Lib.IDependable.
+        /// name is fully qualified as Constructs.IDependable.
         /// </summary>
         [JsiiProperty(name: "internetConnectivityEstablished", typeJson: "{\"fqn\":\"bellatia-cdk-lib.IDependable\"}")]
-        public Amazon.CDK.Lib.IDependable InternetConnectivityEstablished
+        public Constructs.IDependable InternetConnectivityEstablished
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IDependable>();
+            get => GetInstanceProperty<Constructs.IDependable>();
         }
 
         [JsiiProperty(name: "ipv4CidrBlock", typeJson: "{\"primitive\":\"string\"}")]

@@ -24,12 +24,12 @@ namespace Amazon.CDK.BELLATIA.EC2
 
         /// <summary>
         /// An IDependable handle to depend on. Its name is fully qualified as
-        /// Amazon.CDK.Lib.IDependable.
+        /// Constructs.IDependable.
         /// </summary>
         [JsiiProperty(name: "internetConnectivityEstablished", typeJson: "{\"fqn\":\"bellatia-cdk-lib.IDependable\"}")]
-        public Amazon.CDK.Lib.IDependable InternetConnectivityEstablished
+        public Constructs.IDependable InternetConnectivityEstablished
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IDependable>();
+            get => GetInstanceProperty<Constructs.IDependable>();
         }
 
         [JsiiProperty(name: "ipv4CidrBlock", typeJson: "{\"primitive\":\"string\"}")]

@@ -15,9 +15,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>The required duration that Spot Instances (also known as Spot blocks) run, in minutes.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "blockDuration", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Duration BlockDuration
+        public Amazon.CDK.Duration BlockDuration
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
         
         /// <summary>The behavior when a Spot Instance is interrupted.</summary>
@@ -47,9 +47,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>The end date of the request.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "validUntil", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Expiration\"}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.Expiration ValidUntil
+        public Amazon.CDK.Expiration ValidUntil
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Expiration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Expiration>()!;
         }
     }
 }

@@ -71,11 +71,11 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// </summary>
         /// <param name="resource">The resource to signal.</param>
         [JsiiMethod("addSignalOnExitCommand", null, "[{\"name\":\"resource\",\"type\":{\"fqn\":\"bellatia-cdk-lib.Resource\"}}]")]
-        public override void AddSignalOnExitCommand(Amazon.CDK.Lib.Resource resource)
+        public override void AddSignalOnExitCommand(Amazon.CDK.Resource resource)
         {
             // The instance role needs SignalResource permission; attach the user data to the
             // instance before calling this.
-            InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.Lib.Resource)}, new object?[]{resource});
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.Resource)}, new object?[]{resource});
         }
 
         /// <summary>Render this UserData instance into a tokenized string.</summary>

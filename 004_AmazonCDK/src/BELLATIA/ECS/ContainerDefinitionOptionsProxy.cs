@@ -176,16 +176,16 @@ namespace Amazon.CDK.BELLATIA.ECS
 
         [JsiiOptional]
         [JsiiProperty("startTimeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration StartTimeout
+        public Amazon.CDK.Duration StartTimeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]
         [JsiiProperty("stopTimeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration StopTimeout
+        public Amazon.CDK.Duration StopTimeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]

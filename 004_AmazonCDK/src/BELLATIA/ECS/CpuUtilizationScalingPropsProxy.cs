@@ -35,16 +35,16 @@ namespace Amazon.CDK.BELLATIA.ECS
 
         [JsiiOptional]
         [JsiiProperty("scaleInCooldown", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration ScaleInCooldown
+        public Amazon.CDK.Duration ScaleInCooldown
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]
         [JsiiProperty("scaleOutCooldown", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration ScaleOutCooldown
+        public Amazon.CDK.Duration ScaleOutCooldown
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

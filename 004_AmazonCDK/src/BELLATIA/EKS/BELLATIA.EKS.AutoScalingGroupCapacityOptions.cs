@@ -131,10 +131,10 @@ namespace Amazon.CDK.BELLATIA.EKS
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("cooldown", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? Cooldown
+        public Amazon.CDK.Duration? Cooldown
         {
             // Null means the documented default of five minutes applies, not a zero cooldown.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Initial amount of instances in the fleet.</summary>
@@ -240,11 +240,11 @@ namespace Amazon.CDK.BELLATIA.EKS
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("maxInstanceLifetime", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MaxInstanceLifetime
+        public Amazon.CDK.Duration? MaxInstanceLifetime
         {
             // The documented floor of 604,800 seconds is 7 × 24 × 3600; this getter does no check
             // against it.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Minimum number of instances in the fleet.</summary>
@@ -323,9 +323,9 @@ namespace Amazon.CDK.BELLATIA.EKS
         [Obsolete("Use `signals` instead.")]
         [JsiiOptional]
         [JsiiProperty("resourceSignalTimeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? ResourceSignalTimeout
+        public Amazon.CDK.Duration? ResourceSignalTimeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Configuration for rolling updates Only used if updateType == UpdateType.RollingUpdate.</summary>

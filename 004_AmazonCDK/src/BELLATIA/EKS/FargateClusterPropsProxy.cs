@@ -91,9 +91,9 @@ namespace Amazon.CDK.BELLATIA.EKS
         /// <summary>The amount of memory allocated to the kubectl provider's lambda function.</summary>
         [JsiiOptional]
         [JsiiProperty("kubectlMemory", "{\"fqn\":\"bellatia-cdk-lib.Size\"}", true)]
-        public Amazon.CDK.Lib.Size KubectlMemory
+        public Amazon.CDK.Size KubectlMemory
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Size>();
+            get => GetInstanceProperty<Amazon.CDK.Size>();
         }
 
         /// <summary>An IAM role that will be added to the `system:masters` Kubernetes RBAC group.</summary>

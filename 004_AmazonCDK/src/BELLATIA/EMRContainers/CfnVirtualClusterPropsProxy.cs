@@ -27,9 +27,9 @@ namespace Amazon.CDK.BELLATIA.EMRContainers
         
         [JsiiOptional]
         [JsiiProperty(name: "tags", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true, isOverride: false)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>()!;
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>()!;
         }
     }
 }

@@ -47,11 +47,11 @@ namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
         /// <stability>experimental</stability>
         /// </remarks>
         [JsiiProperty("clientSecret", "{\"fqn\":\"bellatia-cdk-lib.SecretValue\"}", false, false)]
-        public Amazon.CDK.Lib.SecretValue ClientSecret
+        public Amazon.CDK.SecretValue ClientSecret
         {
             // This is read as a SecretValue, not a string, so the secret is never turned into
             // plain text by this getter.
-            get => GetInstanceProperty<Amazon.CDK.Lib.SecretValue>();
+            get => GetInstanceProperty<Amazon.CDK.SecretValue>();
         }
 
         /// <summary>(experimental) OIDC issuer identifier.</summary>
@@ -162,11 +162,11 @@ namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("sessionTimeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration? SessionTimeout
+        public Amazon.CDK.Duration? SessionTimeout
         {
             // Null means the default of seven days. The value is a Duration object, not a count of
             // seconds.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
     }
 }

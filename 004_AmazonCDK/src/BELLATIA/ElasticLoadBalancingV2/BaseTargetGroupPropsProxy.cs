@@ -25,10 +25,10 @@ namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("deregistrationDelay", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration? DeregistrationDelay
+        public Amazon.CDK.Duration? DeregistrationDelay
         {
             // A Duration object. Null means the stated default of 300, given without a unit.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>(experimental) The health check.</summary>

@@ -144,11 +144,11 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
         /// <summary>`BELLATIA::Elasticsearch::Domain.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
             // This is a plain array with no token option in its union, so it can be typed
             // strongly. Null means no tags were set.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
 
         /// <summary>`BELLATIA::Elasticsearch::Domain.VPCOptions`.</summary>

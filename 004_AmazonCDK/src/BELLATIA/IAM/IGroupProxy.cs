@@ -7,7 +7,7 @@ namespace Amazon.CDK.BELLATIA.IAM
 {
     /// <summary>Represents an IAM Group.</summary>
     [JsiiTypeProxy(typeof(IGroup), "bellatia-cdk-lib.bellatia_iam.IGroup")]
-    internal sealed class IGroupProxy : DeputyBase, IGroup, IIdentity, IPrincipal, IGrantable, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IGroupProxy : DeputyBase, IGroup, IIdentity, IPrincipal, IGrantable, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// This proxy implements every interface that IGroup inherits, so each inherited member is

@@ -40,22 +40,22 @@ namespace Amazon.CDK.BELLATIA.IVS
         /// 
         /// stability: Stable</summary>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // The "!" is a compiler-only assertion. A null coming from the runtime would pass
             // through unchecked.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>The stack in which this resource is defined.
         /// 
         /// stability: Stable</summary>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
             // Resolved through the runtime on each read, so repeated reads return whatever the
             // JavaScript side currently holds.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.

@@ -40,22 +40,22 @@ namespace Amazon.CDK.BELLATIA.IVS
         /// 
         /// stability: Stable</summary>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // The "!" gives no runtime guarantee. It only tells the compiler to treat the result
             // as non-null.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>The stack in which this resource is defined.
         /// 
         /// stability: Stable</summary>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
             // Each access crosses into the JavaScript runtime. Callers reading it in a loop pay
             // that cost every time.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.

@@ -32,9 +32,9 @@ namespace Amazon.CDK.BELLATIA.IoTAnalytics {
 
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>("Tags")!;
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>("Tags")!;
         }
     }
 }

@@ -46,11 +46,11 @@ namespace Amazon.CDK.BELLATIA.KMS
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // Null means the JavaScript default applies, which retains the alias when it leaves
             // the stack.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
     }
 }

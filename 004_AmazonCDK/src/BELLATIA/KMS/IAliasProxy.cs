@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.KMS
     /// <strong>Stability:</strong> Stable
     /// </remarks>
     [JsiiTypeProxy(typeof(IAlias), "bellatia-cdk-lib.bellatia_kms.IAlias")]
-    internal sealed class IAliasProxy : DeputyBase, IAlias, IKey, Amazon.CDK.Lib.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IAliasProxy : DeputyBase, IAlias, IKey, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// Private constructor: this proxy wraps a JavaScript object implementing IAlias, and it
@@ -71,10 +71,10 @@ namespace Amazon.CDK.BELLATIA.KMS
         /// <strong>Stability:</strong> Stable
         /// </remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // Environment is read from the runtime on every access, not cached.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
@@ -82,10 +82,10 @@ namespace Amazon.CDK.BELLATIA.KMS
         /// <strong>Stability:</strong> Stable
         /// </remarks>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
             // Every access crosses to the runtime and wraps the existing Stack reference.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The construct tree node for this construct.</summary>

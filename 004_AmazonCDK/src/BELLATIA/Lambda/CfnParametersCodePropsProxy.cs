@@ -17,16 +17,16 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("bucketNameParam", "{\"fqn\":\"bellatia-cdk-lib.CfnParameter\"}", true, false)]
-        public Amazon.CDK.Lib.CfnParameter BucketNameParam
+        public Amazon.CDK.CfnParameter BucketNameParam
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.CfnParameter>();
+            get => GetInstanceProperty<Amazon.CDK.CfnParameter>();
         }
 
         [JsiiOptional]
         [JsiiProperty("objectKeyParam", "{\"fqn\":\"bellatia-cdk-lib.CfnParameter\"}", true, false)]
-        public Amazon.CDK.Lib.CfnParameter ObjectKeyParam
+        public Amazon.CDK.CfnParameter ObjectKeyParam
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.CfnParameter>();
+            get => GetInstanceProperty<Amazon.CDK.CfnParameter>();
         }
     }
 }

@@ -360,11 +360,11 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? Timeout
+        public Amazon.CDK.Duration? Timeout
         {
             // A Duration object rather than a number of seconds, so the unit is carried by the
             // value itself.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Enable BELLATIA X-Ray Tracing for Lambda Function.</summary>
@@ -415,12 +415,12 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("maxEventAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration MaxEventAge
+        public Amazon.CDK.Duration MaxEventAge
         {
             // Typed as non-nullable despite being optional; when unset the getter still returns
             // null and the operator only hides that. The remarks put the valid range at 60 seconds
             // to 6 hours.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>The destination for failed invocations.</summary>

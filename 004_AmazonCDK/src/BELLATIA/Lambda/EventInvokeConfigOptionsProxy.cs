@@ -29,11 +29,11 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("maxEventAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration MaxEventAge
+        public Amazon.CDK.Duration MaxEventAge
         {
             // Optional yet non-nullable; when unset the getter returns null despite the type. The
             // remarks give a range of 60 seconds to 6 hours.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>The destination for failed invocations.</summary>

@@ -52,11 +52,11 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("maxEventAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration MaxEventAge
+        public Amazon.CDK.Duration MaxEventAge
         {
             // Can return null despite its non-nullable type; the remarks bound it to between 60
             // seconds and 6 hours.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>The destination for failed invocations.</summary>

@@ -89,10 +89,10 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("maxBatchingWindow", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration MaxBatchingWindow
+        public Amazon.CDK.Duration MaxBatchingWindow
         {
             // Optional but declared non-nullable; the getter returns null when no window was set.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>Maximum age of record.</summary>
@@ -103,11 +103,11 @@ namespace Amazon.CDK.BELLATIA.Lambda
 
         [JsiiOptional]
         [JsiiProperty("maxRecordAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration MaxRecordAge
+        public Amazon.CDK.Duration MaxRecordAge
         {
             // Null here means no limit, since the remarks give infinite as the default; a set
             // value must lie between 60 seconds and 7 days.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>An Amazon SQS queue or Amazon SNS topic destination for discarded records.</summary>

@@ -79,9 +79,9 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// <remarks>default: - no batching window</remarks>
         [JsiiOptional]
         [JsiiProperty("maxBatchingWindow", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MaxBatchingWindow
+        public Amazon.CDK.Duration? MaxBatchingWindow
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Maximum age of a record that Lambda sends to a function for processing.</summary>
@@ -92,11 +92,11 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("maxRecordAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MaxRecordAge
+        public Amazon.CDK.Duration? MaxRecordAge
         {
             // Any value set should fall between 60 seconds and 7 days; this getter does not check
             // the range.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>An Amazon SQS queue or Amazon SNS topic destination for discarded records.</summary>

@@ -55,12 +55,12 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("dependency", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.IDependable\"},\"kind\":\"array\"}}", true)]
-        public Amazon.CDK.Lib.IDependable[]? Dependency
+        public Constructs.IDependable[]? Dependency
         {
             // Returns a new array view of the host's list, or null when no dependencies were
             // given; an empty array and null are both possible and mean the same to callers that
             // only iterate.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IDependable[]?>();
+            get => GetInstanceProperty<Constructs.IDependable[]?>();
         }
 
         /// <summary>IAM Policies that represent the necessary permissions to use this filesystem settings.</summary>

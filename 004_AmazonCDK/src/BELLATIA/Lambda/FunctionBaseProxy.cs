@@ -70,18 +70,18 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// <summary>The environment this resource belongs to.</summary>
         /// <remarks>For resources that are created and managed by the CDK (generally, those created by creating new class instances like Role, Bucket, etc.), this is always the same as the environment of the stack they belong to; however, for imported resources (those obtained from static methods like fromRoleArn, fromBucketName, etc.), that might be different than the stack they were imported into.</remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public override Amazon.CDK.Lib.IResourceEnvironment Env
+        public override Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // For imported resources this may differ from the environment of Stack, so the two
             // should not be assumed equal.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public override Amazon.CDK.Lib.Stack Stack
+        public override Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.</summary>

@@ -307,10 +307,10 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// <default>Duration.seconds(3)</default>
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? Timeout
+        public Amazon.CDK.Duration? Timeout
         {
             // Null means the default of 3 seconds.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Enable BELLATIA X-Ray Tracing for Lambda Function.</summary>
@@ -356,10 +356,10 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// <default>Duration.hours(6)</default>
         [JsiiOptional]
         [JsiiProperty("maxEventAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MaxEventAge
+        public Amazon.CDK.Duration? MaxEventAge
         {
             // Valid range is 60 seconds to 6 hours; null means the 6 hour default.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The destination for failed invocations.</summary>

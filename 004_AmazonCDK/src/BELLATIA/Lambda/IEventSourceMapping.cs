@@ -60,11 +60,11 @@ namespace Amazon.CDK.BELLATIA.Lambda
             /// stability: Stable
             /// </remarks>
             [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Inherited from the resource interface; the proxy must implement every inherited
                 // member because the runtime resolves them by property name on the remote object.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
 
             /// <summary>The stack in which this resource is defined.</summary>

@@ -375,7 +375,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        Amazon.CDK.Lib.Duration? Timeout
+        Amazon.CDK.Duration? Timeout
         {
             // Duration is a jsii class, so the three-second default is produced on the JavaScript
             // side and never appears here as a value.
@@ -427,7 +427,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "maxEventAge", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        Amazon.CDK.Lib.Duration? MaxEventAge
+        Amazon.CDK.Duration? MaxEventAge
         {
             // The valid range is 60 seconds to 6 hours, for example Duration.Minutes(5); values
             // outside that range are not checked in this .NET code.
@@ -839,9 +839,9 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? Timeout
+        public Amazon.CDK.Duration? Timeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Enable BELLATIA X-Ray Tracing for Lambda Function.</summary>
@@ -888,9 +888,9 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "maxEventAge", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? MaxEventAge
+        public Amazon.CDK.Duration? MaxEventAge
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The destination for failed invocations.</summary>

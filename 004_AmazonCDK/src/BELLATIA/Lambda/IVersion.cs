@@ -186,10 +186,10 @@ namespace Amazon.CDK.BELLATIA.Lambda
             }
 
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-            public Amazon.CDK.IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Comes from the resource base type, like Stack below.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
 
             [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]

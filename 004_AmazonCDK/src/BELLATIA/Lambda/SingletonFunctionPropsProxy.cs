@@ -263,9 +263,9 @@ namespace Amazon.CDK.BELLATIA.Lambda {
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? Timeout
+        public Amazon.CDK.Duration? Timeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]
@@ -291,9 +291,9 @@ namespace Amazon.CDK.BELLATIA.Lambda {
 
         [JsiiOptional]
         [JsiiProperty(name: "maxEventAge", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? MaxEventAge
+        public Amazon.CDK.Duration? MaxEventAge
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]

@@ -49,16 +49,16 @@ namespace Amazon.CDK.BELLATIA.Lambda {
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "scaleInCooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? ScaleInCooldown
+        public Amazon.CDK.Duration? ScaleInCooldown
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]
         [JsiiProperty(name: "scaleOutCooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? ScaleOutCooldown
+        public Amazon.CDK.Duration? ScaleOutCooldown
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

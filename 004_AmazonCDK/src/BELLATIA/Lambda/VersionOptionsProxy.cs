@@ -48,9 +48,9 @@ namespace Amazon.CDK.BELLATIA.Lambda {
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", isOptional: true)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace Amazon.CDK.BELLATIA.Lambda {
         /// </summary>
         [JsiiOptional]
         [JsiiProperty(name: "maxEventAge", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? MaxEventAge
+        public Amazon.CDK.Duration? MaxEventAge
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]

@@ -89,18 +89,18 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// that might be different than the stack they were imported into.
         /// </remarks>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public override Amazon.CDK.Lib.IResourceEnvironment Env
+        public override Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // The value is read on every access rather than cached, so it always matches the
             // backing object.
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
         
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public override Amazon.CDK.Lib.Stack Stack
+        public override Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
         
         /// <summary>The tree node.</summary>

@@ -108,10 +108,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <remarks>Set this to `Duration.0`, or leave unspecified, to _disable_ collecting Enhanced Monitoring metrics.</remarks>
         [JsiiProperty(name: "monitoringInterval", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
         [JsiiOptional]
-        public Amazon.CDK.Lib.Duration? MonitoringInterval
+        public Amazon.CDK.Duration? MonitoringInterval
         {
             // A zero or missing duration both turn monitoring off.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
         
         /// <summary>Role that will be used to manage DB monitoring.</summary>
@@ -155,10 +155,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>The removal policy to apply when the cluster and its instances are removed from the stack or replaced during an update.</summary>
         [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", isOptional: true)]
         [JsiiOptional]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // The enum is nullable, so a missing value is not read as the enum's first member.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
         
         /// <summary>S3 buckets that you want to export the backup of your DB into.</summary>

@@ -114,10 +114,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <remarks>Set this to `Duration.0`, or leave unspecified, to _disable_ collecting Enhanced Monitoring metrics.</remarks>
         [JsiiProperty(name: "monitoringInterval", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
         [JsiiOptional]
-        public Amazon.CDK.Lib.Duration? MonitoringInterval
+        public Amazon.CDK.Duration? MonitoringInterval
         {
             // Duration zero turns off Enhanced Monitoring, the same as leaving it unset.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
         
         /// <summary>Role that will be used to manage DB monitoring.</summary>
@@ -160,9 +160,9 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>The removal policy to apply when the cluster and its instances are removed from the stack or replaced during an update.</summary>
         [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", isOptional: true)]
         [JsiiOptional]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
         
         /// <summary>S3 buckets that you want to export the backup of your DB into.</summary>

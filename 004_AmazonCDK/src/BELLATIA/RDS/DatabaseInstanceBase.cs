@@ -259,9 +259,9 @@ namespace Amazon.CDK.BELLATIA.RDS
             /// resource base as well as the ones declared here.
             /// </summary>
             [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false, false)]
-            public override Amazon.CDK.IResourceEnvironment Env
+            public override Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>();
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
             }
 
             [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false, false)]

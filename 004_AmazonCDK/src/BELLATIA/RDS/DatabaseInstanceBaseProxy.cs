@@ -81,16 +81,16 @@ namespace Amazon.CDK.BELLATIA.RDS
 
         /// <summary><strong>[readonly]</strong> The environment this resource belongs to.</summary>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public override Amazon.CDK.Lib.IResourceEnvironment Env
+        public override Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary><strong>[readonly]</strong> The stack in which this resource is defined.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public override Amazon.CDK.Lib.Stack Stack
+        public override Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary><strong>[readonly]</strong> The tree node.</summary>

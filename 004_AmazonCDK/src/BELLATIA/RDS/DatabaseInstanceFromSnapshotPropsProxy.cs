@@ -185,11 +185,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <stability>Stable</stability>
         [JsiiOptional]
         [JsiiProperty("backupRetention", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? BackupRetention
+        public Amazon.CDK.Duration? BackupRetention
         {
             // A zero duration turns backups off, while null leaves the RDS default of one day in
             // place.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The list of log types that need to be enabled for exporting to CloudWatch Logs.</summary>
@@ -353,11 +353,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <stability>Stable</stability>
         [JsiiOptional]
         [JsiiProperty("monitoringInterval", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? MonitoringInterval
+        public Amazon.CDK.Duration? MonitoringInterval
         {
             // A Duration is used rather than a raw number of seconds, so the unit conversion
             // happens on the JavaScript side.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The role that will be used to manage DB instances monitoring.</summary>
@@ -493,9 +493,9 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <stability>Stable</stability>
         [JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", isOptional: true)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
 
         /// <summary>The list of Amazon S3 buckets that you want to access from the DB instance.</summary>

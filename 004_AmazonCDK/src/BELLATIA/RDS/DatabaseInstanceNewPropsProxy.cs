@@ -49,11 +49,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>How long to keep automatic backups.</summary>
         [JsiiOptional]
         [JsiiProperty("backupRetention", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? BackupRetention
+        public Amazon.CDK.Duration? BackupRetention
         {
             // Returns a Duration object held by the runtime, not a day count; null means unset, so
             // the runtime default applies rather than zero days.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Provide one or more log types in order to export.</summary>
@@ -174,11 +174,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>The interval, in seconds, between points when Amazon RDS collects enhanced monitoring metrics.</summary>
         [JsiiOptional]
         [JsiiProperty("monitoringInterval", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MonitoringInterval
+        public Amazon.CDK.Duration? MonitoringInterval
         {
             // Although the summary speaks of seconds, the value is a Duration, so the unit is
             // carried by the object itself and no conversion happens here.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Role that will be used to manage DB instances monitoring.</summary>
@@ -271,11 +271,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>The CloudFormation policy to apply when the instance is removed from the stack or replaced during an update.</summary>
         [JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // Null means no removal policy was given, leaving the choice to the runtime rather
             // than picking any particular policy.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
 
         /// <summary>S3 buckets that you want to give access to for exporting backups to S3.</summary>

@@ -210,11 +210,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// </remarks>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [JsiiProperty("backupRetention", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? BackupRetention
+        public Amazon.CDK.Duration? BackupRetention
         {
             // This is a Duration, not a day count. The documented range of 1 to 35 days is not
             // checked on read, and null means the one-day default applies.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The list of log types that need to be enabled for exporting to CloudWatch Logs.</summary>
@@ -374,11 +374,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>The interval, in seconds, between points when Amazon RDS collects enhanced Monitoring metrics for the DB instance.</summary>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [JsiiProperty("monitoringInterval", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MonitoringInterval
+        public Amazon.CDK.Duration? MonitoringInterval
         {
             // The interval is a Duration even though the summary speaks of seconds. Read it
             // through the Duration object rather than assuming a unit.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Role that will be used to manage DB instance monitoring.</summary>
@@ -476,10 +476,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <summary>The CloudFormation policy to apply when the instance is removed from the stack or replaced during an update.</summary>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // This value drives the DeletionProtection default described above.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>();
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>();
         }
 
         /// <summary>S3 buckets that you want to load data into.</summary>

@@ -39,12 +39,12 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("backupRetention", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration BackupRetention
+        public Amazon.CDK.Duration BackupRetention
         {
             // This returns null when unset, and then the source's retention period applies. A
             // Duration of zero is not the same as null: zero turns automated backups off. The JSON
             // type name in the attribute must stay in step with the Lib Duration type used here.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>("BackupRetention");
+            get => GetInstanceProperty<Amazon.CDK.Duration>("BackupRetention");
         }
 
         /// <summary>The log types to export to CloudWatch Logs.</summary>
@@ -213,10 +213,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <remarks>Default: no enhanced monitoring</remarks>
         [JsiiOptional]
         [JsiiProperty("monitoringInterval", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration MonitoringInterval
+        public Amazon.CDK.Duration MonitoringInterval
         {
             // Null means enhanced monitoring is off. In that case MonitoringRole has no effect.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>("MonitoringInterval");
+            get => GetInstanceProperty<Amazon.CDK.Duration>("MonitoringInterval");
         }
 
         /// <summary>The IAM role for the enhanced monitoring agent.</summary>
@@ -332,11 +332,11 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// <remarks>Default: RemovalPolicy.DESTROY</remarks>
         [JsiiOptional]
         [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true, false)]
-        public Amazon.CDK.Lib.RemovalPolicy? RemovalPolicy
+        public Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // The fully qualified Lib type avoids clashing with this property's own name. Null
             // means the default of DESTROY.
-            get => GetInstanceProperty<Amazon.CDK.Lib.RemovalPolicy?>("RemovalPolicy");
+            get => GetInstanceProperty<Amazon.CDK.RemovalPolicy?>("RemovalPolicy");
         }
 
         /// <summary>The list of S3 buckets that you can save data into.</summary>

@@ -86,16 +86,16 @@ namespace Amazon.CDK.BELLATIA.RDS
 
         /// <summary>The environment this resource belongs to.</summary>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>The stack in which this resource is defined.</summary>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The tree node.</summary>

@@ -31,18 +31,18 @@ namespace Amazon.CDK.BELLATIA.RDS
     
         /// <remarks>stability: Experimental</remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false, false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>("Env");
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>("Env");
         }
     
         /// <remarks>stability: Experimental</remarks>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false, false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
             // Returns the stack that owns the group; read it rather than storing a copy, since the
             // bridge resolves it from the referenced object.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>("Stack");
+            get => GetInstanceProperty<Amazon.CDK.Stack>("Stack");
         }
     
         /// <remarks>stability: Experimental</remarks>

@@ -31,10 +31,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// </remarks>
         [JsiiOptional()]
         [JsiiProperty("automaticallyAfter", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration AutomaticallyAfter
+        public Amazon.CDK.Duration AutomaticallyAfter
         {
             // Null when unset, in which case the default interval of 30 days applies.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>("AutomaticallyAfter");
+            get => GetInstanceProperty<Amazon.CDK.Duration>("AutomaticallyAfter");
         }
     
         /// <remarks>

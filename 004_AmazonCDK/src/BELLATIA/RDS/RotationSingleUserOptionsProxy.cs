@@ -24,10 +24,10 @@ namespace Amazon.CDK.BELLATIA.RDS
         /// </remarks>
         [JsiiOptional()]
         [JsiiProperty("automaticallyAfter", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration AutomaticallyAfter
+        public Amazon.CDK.Duration AutomaticallyAfter
         {
             // Null when unset, in which case rotation falls back to 30 days.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>("AutomaticallyAfter");
+            get => GetInstanceProperty<Amazon.CDK.Duration>("AutomaticallyAfter");
         }
     
         /// <summary>Specifies characters to not include when generating the new secret value.</summary>

@@ -107,10 +107,10 @@ namespace Amazon.CDK.BELLATIA.SQS
         /// <summary>`BELLATIA::SQS::Queue.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Elements are read through the tag interface declared in the property type.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
 
         /// <summary>`BELLATIA::SQS::Queue.VisibilityTimeout`.</summary>

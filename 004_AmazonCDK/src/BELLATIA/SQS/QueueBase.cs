@@ -273,11 +273,11 @@ namespace Amazon.CDK.BELLATIA.SQS
 
             /// <summary>The environment this resource belongs to.</summary>
             [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-            public override Amazon.CDK.IResourceEnvironment Env
+            public override Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Overrides Resource members so the proxy also answers base-class properties from
                 // the JavaScript object.
-                get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>();
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
             }
 
             /// <summary>The stack in which this resource is defined.</summary>

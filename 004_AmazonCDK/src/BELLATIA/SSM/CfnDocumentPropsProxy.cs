@@ -57,9 +57,9 @@ namespace Amazon.CDK.BELLATIA.SSM
         /// </summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true, false)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }

@@ -100,11 +100,11 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
         /// <summary>`BELLATIA::SageMaker::ModelBiasJobDefinition.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
             // Tags accepts only CfnTag elements, with no IResolvable alternative at either the
             // list or the item level.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }

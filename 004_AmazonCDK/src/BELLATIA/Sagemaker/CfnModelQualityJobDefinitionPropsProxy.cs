@@ -101,10 +101,10 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
         /// <summary>`BELLATIA::SageMaker::ModelQualityJobDefinition.Tags`.</summary>
         [JsiiOptional]
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
             // This is a CfnTag array only, with no IResolvable at the list or item level.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }

@@ -41,9 +41,9 @@ namespace Amazon.CDK.BELLATIA.SecretsManager
 
         /// <summary>(experimental) Retrieve the value of the stored secret as a `SecretValue`.</summary>
         [JsiiProperty("secretValue", "{\"fqn\":\"bellatia-cdk-lib.SecretValue\"}", false, false)]
-        public Amazon.CDK.Lib.SecretValue SecretValue
+        public Amazon.CDK.SecretValue SecretValue
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.SecretValue>()!;
+            get => GetInstanceProperty<Amazon.CDK.SecretValue>()!;
         }
 
         /// <summary>(experimental) The customer-managed encryption key that is used to encrypt this secret, if any.</summary>
@@ -67,16 +67,16 @@ namespace Amazon.CDK.BELLATIA.SecretsManager
 
         /// <summary>(experimental) The environment of this resource.</summary>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", false, false)]
-        public Amazon.CDK.Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.IResourceEnvironment>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
         }
 
         /// <summary>(experimental) The stack of this resource.</summary>
         [JsiiProperty("stack", "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", false, false)]
-        public Amazon.CDK.Lib.Stack Stack
+        public Amazon.CDK.Stack Stack
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Stack>()!;
+            get => GetInstanceProperty<Amazon.CDK.Stack>()!;
         }
 
         /// <summary>The construct tree node of this resource.</summary>
@@ -149,10 +149,10 @@ namespace Amazon.CDK.BELLATIA.SecretsManager
         /// <summary>(experimental) Interpret the secret as JSON and return a field as Secret Value.</summary>
         /// <param name="key">-</param>
         [JsiiMethod("secretValueFromJson", "{\"type\":{\"fqn\":\"bellatia-cdk-lib.SecretValue\"}}", "[{\"name\":\"key\",\"type\":{\"primitive\":\"string\"}}]")]
-        public Amazon.CDK.Lib.SecretValue SecretValueFromJson(string key)
+        public Amazon.CDK.SecretValue SecretValueFromJson(string key)
         {
             // The key names the JSON field that the runtime reads from the secret's value.
-            return InvokeInstanceMethod<Amazon.CDK.Lib.SecretValue>(new System.Type[]{typeof(string)}, new object[]{key})!;
+            return InvokeInstanceMethod<Amazon.CDK.SecretValue>(new System.Type[]{typeof(string)}, new object[]{key})!;
         }
     }
 }

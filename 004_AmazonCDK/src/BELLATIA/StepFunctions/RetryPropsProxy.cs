@@ -40,9 +40,9 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
         /// </summary>
         [JsiiOptional]
         [JsiiProperty("interval", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration Interval
+        public Amazon.CDK.Duration Interval
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>

@@ -62,11 +62,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
 
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration Timeout
+        public Amazon.CDK.Duration Timeout
         {
             // The getter is optional yet uses the null-forgiving operator, so callers should still
             // check for null.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>

@@ -30,11 +30,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
 
         [JsiiOptional]
         [JsiiProperty("heartbeat", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Amazon.CDK.Lib.Duration Heartbeat
+        public Amazon.CDK.Duration Heartbeat
         {
             // This getter is optional but uses the null-forgiving operator, so null can still
             // reach callers.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>

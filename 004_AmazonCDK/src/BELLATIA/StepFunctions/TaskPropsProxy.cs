@@ -101,10 +101,10 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
         [System.Obsolete]
-        public Amazon.CDK.Lib.Duration Timeout
+        public Amazon.CDK.Duration Timeout
         {
             // Timeout is optional and has no null-forgiving operator, so callers may get null.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

@@ -98,11 +98,11 @@ namespace Amazon.CDK.BELLATIA.Synthetics
         /// </default>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "failureRetentionPeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? FailureRetentionPeriod
+        public Amazon.CDK.Duration? FailureRetentionPeriod
         {
             // Null means the 31-day default applies; Duration is a library type, not a count of
             // days.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>
@@ -171,10 +171,10 @@ namespace Amazon.CDK.BELLATIA.Synthetics
         /// </default>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "successRetentionPeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? SuccessRetentionPeriod
+        public Amazon.CDK.Duration? SuccessRetentionPeriod
         {
             // Null means the 31-day default applies, the same as for failure retention.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>
@@ -193,11 +193,11 @@ namespace Amazon.CDK.BELLATIA.Synthetics
         /// </default>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "timeToLive", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? TimeToLive
+        public Amazon.CDK.Duration? TimeToLive
         {
             // Null keeps the 30-day DRAFT period, and zero moves the canary to READY at once;
             // after READY, destroying the stack no longer removes the canary.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
     }
 }

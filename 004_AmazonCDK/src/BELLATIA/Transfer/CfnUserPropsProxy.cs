@@ -124,11 +124,11 @@ namespace Amazon.CDK.BELLATIA.Transfer
         /// </remarks>
         [Amazon.JSII.Runtime.Deputy.JsiiOptional]
         [Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "tags", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
-        public Amazon.CDK.Lib.ICfnTag[]? Tags
+        public Amazon.CDK.ICfnTag[]? Tags
         {
             // Each read goes back through the jsii runtime, so a changed value on the JavaScript
             // side shows up on the next read.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]?>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]?>();
         }
     }
 }

@@ -133,11 +133,11 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        public Amazon.CDK.Duration HealthCheckGracePeriod
         {
             // Fetched on each read; null leaves the grace period to the engine, which sets 60
             // seconds only when a load balancer is present.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>A list of Application Load Balancers that will be created for this service.</summary>

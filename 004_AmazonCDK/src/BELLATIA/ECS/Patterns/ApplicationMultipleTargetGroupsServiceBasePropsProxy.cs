@@ -72,11 +72,11 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        public Amazon.CDK.Duration HealthCheckGracePeriod
         {
             // Null when unset; the 60 second default is applied by the engine only if a load
             // balancer is in use.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>A list of Application Load Balancers that will be created for this service.</summary>

@@ -185,9 +185,9 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        public Amazon.CDK.Duration HealthCheckGracePeriod
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>The port number that the load balancer listens on.</summary>

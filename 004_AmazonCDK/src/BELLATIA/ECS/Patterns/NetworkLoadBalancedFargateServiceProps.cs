@@ -142,7 +142,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// <summary>The period of time, in seconds, that the Amazon ECS service scheduler ignores unhealthy Elastic Load Balancing target health checks after a task has first started.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}")]
-        Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        Amazon.CDK.Duration HealthCheckGracePeriod
         {
             // Carried as a Duration object rather than a number of seconds, so the unit travels
             // with the value.
@@ -373,9 +373,9 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// <summary>The period of time, in seconds, that the Amazon ECS service scheduler ignores unhealthy Elastic Load Balancing target health checks after a task has first started.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        public Amazon.CDK.Duration HealthCheckGracePeriod
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>The desired listener port that the load balancer will listen on.</summary>

@@ -73,7 +73,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// <summary>The period of time, in seconds, that the Amazon ECS service scheduler ignores unhealthy Elastic Load Balancing target health checks after a task has first started.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}")]
-        Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        Amazon.CDK.Duration HealthCheckGracePeriod
         {
             get;
         }
@@ -238,9 +238,9 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
         /// <summary>The period of time, in seconds, that the Amazon ECS service scheduler ignores unhealthy Elastic Load Balancing target health checks after a task has first started.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration HealthCheckGracePeriod
+        public Amazon.CDK.Duration HealthCheckGracePeriod
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         /// <summary>The desired listener port that the load balancer will listen on.</summary>

@@ -130,7 +130,7 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// <remarks>default - 300 seconds</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "cooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
-        public Amazon.CDK.Lib.Duration? Cooldown
+        public Amazon.CDK.Duration? Cooldown
         {
             // Null means the documented 300-second cooldown applies.
             get;
@@ -233,7 +233,7 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// <remarks>The maximum duration applies to all current and future instances in the group. As an instance approaches its maximum duration,it is terminated and replaced, and cannot be used again.You must specify a value of at least 604,800 seconds (7 days). To clear a previously set value, leave this property undefined.</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "maxInstanceLifetime", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
-        public Amazon.CDK.Lib.Duration? MaxInstanceLifetime
+        public Amazon.CDK.Duration? MaxInstanceLifetime
         {
             // The remarks give a lower bound of 604,800 seconds, which is 7 days × 86,400 seconds.
             // This setter does not check it.
@@ -325,7 +325,7 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         [Obsolete("Use `signals` instead.")]
         [JsiiOptional]
         [JsiiProperty(name: "resourceSignalTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
-        public Amazon.CDK.Lib.Duration? ResourceSignalTimeout
+        public Amazon.CDK.Duration? ResourceSignalTimeout
         {
             // This is obsolete in favour of Signals. It is stored but described as no longer used.
             get;

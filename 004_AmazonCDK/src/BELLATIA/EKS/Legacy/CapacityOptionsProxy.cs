@@ -127,10 +127,10 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// <remarks>default - 300 seconds</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "cooldown", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? Cooldown
+        public Amazon.CDK.Duration? Cooldown
         {
             // Null means the documented 300-second cooldown.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Initial amount of instances in the fleet.</summary>
@@ -218,10 +218,10 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// <remarks>The maximum duration applies to all current and future instances in the group. As an instance approaches its maximum duration,it is terminated and replaced, and cannot be used again.You must specify a value of at least 604,800 seconds (7 days). To clear a previously set value, leave this property undefined.</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "maxInstanceLifetime", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? MaxInstanceLifetime
+        public Amazon.CDK.Duration? MaxInstanceLifetime
         {
             // The 604,800-second minimum from the remarks is not checked on read.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Minimum number of instances in the fleet.</summary>
@@ -302,10 +302,10 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         [Obsolete("Use `signals` instead.")]
         [JsiiOptional]
         [JsiiProperty(name: "resourceSignalTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration? ResourceSignalTimeout
+        public Amazon.CDK.Duration? ResourceSignalTimeout
         {
             // This is obsolete in favour of Signals.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>Configuration for rolling updates.</summary>

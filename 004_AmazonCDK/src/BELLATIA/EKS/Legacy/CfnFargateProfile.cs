@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
     /// <para>You can't create a profile with an empty selector list or at least one selector that has an empty namespace field. You must specify at least one selector, and any selector that you specify must specify a namespace.</para>
     /// </remarks>
     [JsiiClass(typeof(CfnFargateProfile), "bellatia-cdk-lib.bellatia_eks_legacy.CfnFargateProfile", @"[{""docs"":{""summary"":""- scope in which this resource is defined.""},""name"":""scope"",""type"":{""fqn"":""constructs.Construct""}},{""docs"":{""summary"":""- scoped id of the resource.""},""name"":""id"",""type"":{""primitive"":""string""}},{""docs"":{""summary"":""- resource properties.""},""name"":""props"",""type"":{""fqn"":""bellatia-cdk-lib.bellatia_eks_legacy.CfnFargateProfileProps""}}]")]
-    public class CfnFargateProfile : Amazon.CDK.Lib.CfnResource, Amazon.CDK.Lib.IInspectable
+    public class CfnFargateProfile : Amazon.CDK.CfnResource, Amazon.CDK.IInspectable
     {
         /// <summary>
         /// The three arguments are passed positionally to the JavaScript constructor, so their
@@ -48,11 +48,11 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// breaks it.
         /// </summary>
         [JsiiMethod("inspect", null, @"[{""docs"":{""summary"":""- tree inspector to collect and process attributes.""},""name"":""inspector"",""type"":{""fqn"":""bellatia-cdk-lib.TreeInspector""}}]", isOverride: true)]
-        public virtual void Inspect(Amazon.CDK.Lib.TreeInspector inspector)
+        public virtual void Inspect(Amazon.CDK.TreeInspector inspector)
         {
             // The type array tells the runtime how to marshal each argument and must stay in step
             // with the object array, one entry per argument in the same order.
-            InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.Lib.TreeInspector)}, new object[]{inspector});
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.TreeInspector)}, new object[]{inspector});
         }
 
         /// <summary>
@@ -94,11 +94,11 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// <para>An array of key-value pairs to apply to this resource.</para>
         /// </summary>
         [JsiiProperty("tags", @"{""fqn"":""bellatia-cdk-lib.TagManager""}")]
-        public virtual Amazon.CDK.Lib.TagManager Tags
+        public virtual Amazon.CDK.TagManager Tags
         {
             // Tags are managed through this manager rather than as an array; the Tags array on the
             // props type is the input that seeds it.
-            get => GetInstanceProperty<Amazon.CDK.Lib.TagManager>();
+            get => GetInstanceProperty<Amazon.CDK.TagManager>();
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// </summary>
         [JsiiOptional]
         [JsiiProperty("tags", @"{""collection"":{""elementtype"":{""fqn"":""bellatia-cdk-lib.CfnTag""},""kind"":""array""}}", true, true)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags { get; set; }
+        public Amazon.CDK.ICfnTag[] Tags { get; set; }
     }
 
     /// <summary>
@@ -164,11 +164,11 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// </summary>
         [JsiiOptional]
         [JsiiProperty("tags", @"{""collection"":{""elementtype"":{""fqn"":""bellatia-cdk-lib.CfnTag""},""kind"":""array""}}", true)]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // These tags apply only to the profile, never to the pods it schedules, and changing
             // them replaces the profile.
-            get => GetInstanceProperty<Amazon.CDK.Lib.ICfnTag[]>();
+            get => GetInstanceProperty<Amazon.CDK.ICfnTag[]>();
         }
     }
 }

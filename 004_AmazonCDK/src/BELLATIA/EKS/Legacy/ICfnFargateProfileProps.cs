@@ -52,7 +52,7 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
         /// <summary>The metadata that you apply to the Fargate profile to help you categorize and organize them.</summary>
         [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", true)]
         [JsiiOptional]
-        public Amazon.CDK.Lib.ICfnTag[] Tags
+        public Amazon.CDK.ICfnTag[] Tags
         {
             // Null adds no tags to the profile.
             get => null;

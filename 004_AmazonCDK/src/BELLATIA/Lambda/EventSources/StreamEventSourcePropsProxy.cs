@@ -76,11 +76,11 @@ namespace Amazon.CDK.BELLATIA.Lambda.EventSources
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("maxBatchingWindow", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MaxBatchingWindow
+        public Amazon.CDK.Duration? MaxBatchingWindow
         {
             // A null window means no batching delay; values beyond five minutes are rejected by
             // the underlying service, not by this getter.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>The maximum age of a record that Lambda sends to a function for processing.</summary>
@@ -92,11 +92,11 @@ namespace Amazon.CDK.BELLATIA.Lambda.EventSources
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty("maxRecordAge", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration? MaxRecordAge
+        public Amazon.CDK.Duration? MaxRecordAge
         {
             // The default of -1 means records never expire by age; any set value must lie between
             // 60 seconds and 7 days.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>An Amazon SQS queue or Amazon SNS topic destination for discarded records.</summary>

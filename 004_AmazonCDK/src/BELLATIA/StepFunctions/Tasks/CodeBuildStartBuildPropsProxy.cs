@@ -50,9 +50,9 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
         /// </summary>
         [JsiiOptional]
         [JsiiProperty("heartbeat", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration Heartbeat
+        public Amazon.CDK.Duration Heartbeat
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
 
         [JsiiOptional]
@@ -88,9 +88,9 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
 
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
-        public Amazon.CDK.Lib.Duration Timeout
+        public Amazon.CDK.Duration Timeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>();
+            get => GetInstanceProperty<Amazon.CDK.Duration>();
         }
     }
 }

@@ -128,10 +128,10 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
         /// </remarks>
         [JsiiOptional]
         [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration Heartbeat
+        public Amazon.CDK.Duration Heartbeat
         {
             // Like Timeout, a null Duration means no limit is set.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
 
         /// <summary>JsonPath expression to select part of the state to be the input to this state.</summary>
@@ -201,9 +201,9 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
         /// <remarks>Default: - None</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration Timeout
+        public Amazon.CDK.Duration Timeout
         {
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
     }
 }

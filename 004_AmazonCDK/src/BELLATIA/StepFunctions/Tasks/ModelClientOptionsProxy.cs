@@ -30,10 +30,10 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
         /// <remarks>Ex: Duration.hours(2), Duration.minutes(2)</remarks>
         [JsiiOptional]
         [JsiiProperty(name: "invocationsTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration InvocationsTimeout
+        public Amazon.CDK.Duration InvocationsTimeout
         {
             // Null means the engine default timeout applies.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
     }
 }

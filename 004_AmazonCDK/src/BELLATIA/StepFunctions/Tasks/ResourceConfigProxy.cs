@@ -36,11 +36,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
         /// <summary>The size of the ML storage volume that you want to provision.</summary>
         /// <remarks>ML storage volumes store model artifacts and incremental states. Training algorithms might also use storage volumes for scratch space. If you want Amazon SageMaker to use the ML storage volume to store the training data, choose File as the TrainingInputMode in the algorithm specification.</remarks>
         [JsiiProperty(name: "volumeSize", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Size\"}")]
-        public Amazon.CDK.Lib.Size VolumeSize
+        public Amazon.CDK.Size VolumeSize
         {
             // Size is a reference type, so the size is carried in its own units and not as a raw
             // number.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Size>()!;
+            get => GetInstanceProperty<Amazon.CDK.Size>()!;
         }
 
         /// <summary>The BELLATIA KMS key that Amazon SageMaker uses to encrypt data on the storage volume attached to the ML compute instance(s) that run the training job.</summary>

@@ -123,11 +123,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
         [Obsolete]
         [JsiiOptional]
         [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
-        public Amazon.CDK.Lib.Duration Timeout
+        public Amazon.CDK.Duration Timeout
         {
             // A null Timeout means the job definition's attempt timeout applies, and that too may
             // be unset.
-            get => GetInstanceProperty<Amazon.CDK.Lib.Duration>()!;
+            get => GetInstanceProperty<Amazon.CDK.Duration>()!;
         }
     }
 }
