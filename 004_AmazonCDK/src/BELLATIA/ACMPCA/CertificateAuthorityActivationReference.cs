@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.ACMPCA
 {
     /// <summary>Represents a CertificateAuthorityActivation.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_acmpca.CertificateAuthorityActivationReference")]
-    public class CertificateAuthorityActivationReference : Amazon.CDK.BELLATIA.ACMPCA.ICertificateAuthorityActivationReference
+    public class CertificateAuthorityActivationReference : Amazon.CDK.Interfaces.ACMPCA.ICertificateAuthorityActivationReference
     {
         /// <summary>The ARN of the activated CertificateAuthority.</summary>
         [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]

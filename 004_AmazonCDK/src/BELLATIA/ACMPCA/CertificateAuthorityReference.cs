@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.ACMPCA
 {
     /// <summary>Represents a CertificateAuthority.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_acmpca.CertificateAuthorityReference")]
-    public class CertificateAuthorityReference : Amazon.CDK.BELLATIA.ACMPCA.ICertificateAuthorityReference
+    public class CertificateAuthorityReference : Amazon.CDK.Interfaces.ACMPCA.ICertificateAuthorityReference
     {
         /// <summary>The CertificateAuthority's ARN.</summary>
         [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]

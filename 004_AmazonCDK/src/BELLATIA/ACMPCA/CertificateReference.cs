@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.ACMPCA
 {
     /// <summary>Represents a Certificate.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_acmpca.CertificateReference")]
-    public class CertificateReference : Amazon.CDK.BELLATIA.ACMPCA.ICertificateReference
+    public class CertificateReference : Amazon.CDK.Interfaces.ACMPCA.ICertificateReference
     {
         /// <summary>The Certificate's ARN.</summary>
         [JsiiProperty(name: "certificateArn", typeJson: "{\"primitive\":\"string\"}")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.ACMPCA
 {
     /// <summary>Represents a Permission.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_acmpca.PermissionReference")]
-    public class PermissionReference : Amazon.CDK.BELLATIA.ACMPCA.IPermissionReference
+    public class PermissionReference : Amazon.CDK.Interfaces.ACMPCA.IPermissionReference
     {
         /// <summary>The ARN of the CertificateAuthority that issues the permission.</summary>
         [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.AccessAnalyzer
 {
     /// <summary>Represents an IAM Access Analyzer.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_accessanalyzer.AnalyzerReference")]
-    public class AnalyzerReference : Amazon.CDK.BELLATIA.AccessAnalyzer.IAnalyzerReference
+    public class AnalyzerReference : Amazon.CDK.Interfaces.AccessAnalyzer.IAnalyzerReference
     {
         /// <summary>The ARN of the Analyzer.</summary>
         [JsiiProperty(name: "analyzerArn", typeJson: "{\"primitive\":\"string\"}")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.AmazonMQ
 {
     /// <summary>Represents an Amazon MQ configuration.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_amazonmq.ConfigurationReference")]
-    public class ConfigurationReference : Amazon.CDK.BELLATIA.AmazonMQ.IConfigurationReference
+    public class ConfigurationReference : Amazon.CDK.Interfaces.AmazonMQ.IConfigurationReference
     {
         /// <summary>The ARN of the Amazon MQ configuration.</summary>
         [JsiiProperty(name: "configurationArn", typeJson: "{\"primitive\":\"string\"}")]

@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.AmplifyUIBuilder
 {
     /// <summary>Represents an Amplify UI Builder theme.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_amplifyuibuilder.ThemeReference")]
-    public class ThemeReference : Amazon.CDK.BELLATIA.AmplifyUIBuilder.IThemeReference
+    public class ThemeReference : Amazon.CDK.Interfaces.AmplifyUIBuilder.IThemeReference
     {
         /// <summary>The unique ID for the Amplify app associated with the theme.</summary>
         [JsiiProperty(name: "appId", typeJson: "{\"primitive\":\"string\"}")]

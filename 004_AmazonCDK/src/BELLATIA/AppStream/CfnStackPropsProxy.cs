@@ -1,7 +1,6 @@
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using static Amazon.CDK.BELLATIA.AppStream.CfnStack;
 
 namespace Amazon.CDK.BELLATIA.AppStream
 {

@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.Athena
     {
         /// <summary>A reference to a CapacityReservation resource.</summary>
         [JsiiProperty(name: "capacityReservationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_athena.CapacityReservationReference\"}")]
-        Amazon.CDK.BELLATIA.Athena.ICapacityReservationReference CapacityReservationRef
+        Amazon.CDK.Interfaces.Athena.ICapacityReservationReference CapacityReservationRef
         {
             // Holds the identifying ARN of the capacity reservation, which the proxy reads from
             // JavaScript.
@@ -29,11 +29,11 @@ namespace Amazon.CDK.BELLATIA.Athena
 
             /// <summary>A reference to a CapacityReservation resource.</summary>
             [JsiiProperty(name: "capacityReservationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_athena.CapacityReservationReference\"}")]
-            public Amazon.CDK.BELLATIA.Athena.ICapacityReservationReference CapacityReservationRef
+            public Amazon.CDK.Interfaces.Athena.ICapacityReservationReference CapacityReservationRef
             {
                 // Fetched from the runtime on each read; the null-forgiving operator performs no
                 // check.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.Athena.ICapacityReservationReference>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.Athena.ICapacityReservationReference>()!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.Athena
     {
         /// <summary>A reference to a DataCatalog resource.</summary>
         [JsiiProperty(name: "dataCatalogRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_athena.DataCatalogReference\"}")]
-        Amazon.CDK.BELLATIA.Athena.IDataCatalogReference DataCatalogRef
+        Amazon.CDK.Interfaces.Athena.IDataCatalogReference DataCatalogRef
         {
             // Identifies the catalog by name through the nested reference object.
             get;
@@ -27,11 +27,11 @@ namespace Amazon.CDK.BELLATIA.Athena
 
             /// <summary>A reference to a DataCatalog resource.</summary>
             [JsiiProperty(name: "dataCatalogRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_athena.DataCatalogReference\"}")]
-            public Amazon.CDK.BELLATIA.Athena.IDataCatalogReference DataCatalogRef
+            public Amazon.CDK.Interfaces.Athena.IDataCatalogReference DataCatalogRef
             {
                 // Resolved from JavaScript on each access, with the null-forgiving operator adding
                 // no check.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.Athena.IDataCatalogReference>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.Athena.IDataCatalogReference>()!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

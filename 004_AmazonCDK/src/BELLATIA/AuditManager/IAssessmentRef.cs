@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.AuditManager
     {
         /// <summary>A reference to a Assessment resource.</summary>
         [JsiiProperty(name: "assessmentRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_auditmanager.AssessmentReference\"}")]
-        Amazon.CDK.BELLATIA.AuditManager.IAssessmentReference AssessmentRef
+        Amazon.CDK.Interfaces.AuditManager.IAssessmentReference AssessmentRef
         {
             // Carries both the ARN and the Id of the assessment, so consumers can use whichever
             // form a target needs.
@@ -29,11 +29,11 @@ namespace Amazon.CDK.BELLATIA.AuditManager
 
             /// <summary>A reference to a Assessment resource.</summary>
             [JsiiProperty(name: "assessmentRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_auditmanager.AssessmentReference\"}")]
-            public Amazon.CDK.BELLATIA.AuditManager.IAssessmentReference AssessmentRef
+            public Amazon.CDK.Interfaces.AuditManager.IAssessmentReference AssessmentRef
             {
                 // Each access goes through the runtime; the non-null assertion only silences the
                 // compiler.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.AuditManager.IAssessmentReference>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.AuditManager.IAssessmentReference>()!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>
