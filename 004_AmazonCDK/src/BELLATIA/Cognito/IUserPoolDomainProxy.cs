@@ -1,6 +1,6 @@
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 
 #pragma warning disable CS0672,CS0809,CS1591
 
