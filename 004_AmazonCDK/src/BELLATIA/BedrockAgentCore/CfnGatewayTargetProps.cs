@@ -1,7 +1,6 @@
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.Runtime.CompilerServices;
-using ConstructsInterfaces = Constructs.Interfaces;
 
 namespace Amazon.CDK.BELLATIA.BedrockAgentCore
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.CDK;
-using Amazon.CDK.Cxapi;
 
 namespace Amazon.CDK.BELLATIA.CertificateManager
 {

@@ -2,7 +2,7 @@ using Amazon.CDK;
 using Amazon.CDK.BELLATIA.Cloud9;
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Constructs;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Amazon.CDK.BELLATIA.IAM;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 
 
