@@ -39,5 +39,13 @@ namespace Amazon.CDK.BELLATIA.EC2
             // Null leaves the local path to the engine's default.
             get => GetInstanceProperty<string?>();
         }
+
+        /// <summary>The region of the S3 Bucket.</summary>
+        [JsiiOptional]
+        [JsiiProperty("region", "{\"primitive\":\"string\"}", true)]
+        public string? Region
+        {
+            get => GetInstanceProperty<string?>();
+        }
     }
 }
