@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Comprehend
 {
     /// <summary>Represents a Document Classifier.</summary>
     [JsiiInterface(typeof(IDocumentClassifierRef), "bellatia-cdk-lib.bellatia_comprehend.IDocumentClassifierRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_comprehend")]
     public interface IDocumentClassifierRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a DocumentClassifier resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Comprehend
 {
     /// <summary>A reference to a DocumentClassifier resource.</summary>
     [JsiiInterface(typeof(IDocumentClassifierReference), "bellatia-cdk-lib.bellatia_comprehend.DocumentClassifierReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_comprehend")]
     public interface IDocumentClassifierReference
     {
         /// <summary>The ARN of the DocumentClassifier resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a BELLATIA::Config::ConfigRule.</summary>
     [JsiiInterface(typeof(IConfigRuleRef), "bellatia-cdk-lib.bellatia_config.IConfigRuleRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConfigRuleRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a ConfigRule resource.</summary>

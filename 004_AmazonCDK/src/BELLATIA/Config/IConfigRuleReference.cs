@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a ConfigRule resource.</summary>
     [JsiiInterface(typeof(IConfigRuleReference), "bellatia-cdk-lib.bellatia_config.ConfigRuleReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConfigRuleReference
     {
         /// <summary>The ConfigRuleArn of the ConfigRule resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents an BELLATIA::Config::ConfigurationAggregator.</summary>
     [JsiiInterface(typeof(IConfigurationAggregatorRef), "bellatia-cdk-lib.bellatia_config.IConfigurationAggregatorRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConfigurationAggregatorRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a ConfigurationAggregator resource.</summary>

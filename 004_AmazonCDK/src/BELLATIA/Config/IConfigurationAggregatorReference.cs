@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a ConfigurationAggregator resource.</summary>
     [JsiiInterface(typeof(IConfigurationAggregatorReference), "bellatia-cdk-lib.bellatia_config.ConfigurationAggregatorReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConfigurationAggregatorReference
     {
         /// <summary>The ConfigurationAggregatorArn of the ConfigurationAggregator resource.</summary>

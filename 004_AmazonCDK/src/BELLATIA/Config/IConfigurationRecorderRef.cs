@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a BELLATIA::Config::ConfigurationRecorder.</summary>
     [JsiiInterface(typeof(IConfigurationRecorderRef), "bellatia-cdk-lib.bellatia_config.IConfigurationRecorderRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConfigurationRecorderRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a ConfigurationRecorder resource.</summary>

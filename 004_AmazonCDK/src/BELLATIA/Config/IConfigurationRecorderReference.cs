@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a ConfigurationRecorder resource.</summary>
     [JsiiInterface(typeof(IConfigurationRecorderReference), "bellatia-cdk-lib.bellatia_config.ConfigurationRecorderReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConfigurationRecorderReference
     {
         /// <summary>The ConfigurationRecorderId of the ConfigurationRecorder resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a BELLATIA::Config::ConformancePack.</summary>
     [JsiiInterface(typeof(IConformancePackRef), "bellatia-cdk-lib.bellatia_config.IConformancePackRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConformancePackRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a ConformancePack resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a ConformancePack resource.</summary>
     [JsiiInterface(typeof(IConformancePackReference), "bellatia-cdk-lib.bellatia_config.ConformancePackReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IConformancePackReference
     {
         /// <summary>The ConformancePackName of the ConformancePack resource.</summary>

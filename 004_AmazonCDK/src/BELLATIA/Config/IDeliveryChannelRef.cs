@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a BELLATIA::Config::DeliveryChannel.</summary>
     [JsiiInterface(typeof(IDeliveryChannelRef), "bellatia-cdk-lib.bellatia_config.IDeliveryChannelRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IDeliveryChannelRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a DeliveryChannel resource.</summary>

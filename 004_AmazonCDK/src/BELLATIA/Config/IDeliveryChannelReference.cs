@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a DeliveryChannel resource.</summary>
     [JsiiInterface(typeof(IDeliveryChannelReference), "bellatia-cdk-lib.bellatia_config.DeliveryChannelReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IDeliveryChannelReference
     {
         /// <summary>The DeliveryChannelId of the DeliveryChannel resource.</summary>

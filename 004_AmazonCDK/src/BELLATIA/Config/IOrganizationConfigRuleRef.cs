@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a Organizations BELLATIA Config rule.</summary>
     [JsiiInterface(typeof(IOrganizationConfigRuleRef), "bellatia-cdk-lib.bellatia_config.IOrganizationConfigRuleRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IOrganizationConfigRuleRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a OrganizationConfigRule resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a OrganizationConfigRule resource.</summary>
     [JsiiInterface(typeof(IOrganizationConfigRuleReference), "bellatia-cdk-lib.bellatia_config.OrganizationConfigRuleReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IOrganizationConfigRuleReference
     {
         /// <summary>The OrganizationConfigRuleId of the OrganizationConfigRule resource.</summary>

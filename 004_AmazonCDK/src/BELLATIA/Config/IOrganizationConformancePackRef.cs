@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a BELLATIA Config organization conformance pack.</summary>
     [JsiiInterface(typeof(IOrganizationConformancePackRef), "bellatia-cdk-lib.bellatia_config.IOrganizationConformancePackRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IOrganizationConformancePackRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a OrganizationConformancePack resource.</summary>

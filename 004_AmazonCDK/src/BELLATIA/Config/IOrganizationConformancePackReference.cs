@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a OrganizationConformancePack resource.</summary>
     [JsiiInterface(typeof(IOrganizationConformancePackReference), "bellatia-cdk-lib.bellatia_config.OrganizationConformancePackReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IOrganizationConformancePackReference
     {
         /// <summary>The OrganizationConformancePackName of the OrganizationConformancePack resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents a BELLATIA::Config::RemediationConfiguration.</summary>
     [JsiiInterface(typeof(IRemediationConfigurationRef), "bellatia-cdk-lib.bellatia_config.IRemediationConfigurationRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IRemediationConfigurationRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a RemediationConfiguration resource.</summary>

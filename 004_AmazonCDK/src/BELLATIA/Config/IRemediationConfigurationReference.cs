@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a RemediationConfiguration resource.</summary>
     [JsiiInterface(typeof(IRemediationConfigurationReference), "bellatia-cdk-lib.bellatia_config.RemediationConfigurationReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IRemediationConfigurationReference
     {
         /// <summary>The RemediationConfigurationId of the RemediationConfiguration resource.</summary>

@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>Represents BELLATIA Config stored query.</summary>
     [JsiiInterface(typeof(IStoredQueryRef), "bellatia-cdk-lib.bellatia_config.IStoredQueryRef")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IStoredQueryRef : Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>A reference to a StoredQuery resource.</summary>

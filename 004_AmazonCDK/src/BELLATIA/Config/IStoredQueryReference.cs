@@ -6,7 +6,6 @@ namespace Amazon.CDK.BELLATIA.Config
 {
     /// <summary>A reference to a StoredQuery resource.</summary>
     [JsiiInterface(typeof(IStoredQueryReference), "bellatia-cdk-lib.bellatia_config.StoredQueryReference")]
-    [TypeScriptModule("bellatia-cdk-lib.bellatia_config")]
     public interface IStoredQueryReference
     {
         /// <summary>The QueryName of the StoredQuery resource.</summary>
