@@ -1,6 +1,6 @@
 using Amazon.CDK.BELLATIA.EC2;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
 {
     /// <remarks>stability: experimental</remarks>

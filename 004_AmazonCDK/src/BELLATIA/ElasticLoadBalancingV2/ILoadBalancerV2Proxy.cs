@@ -1,5 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
 {
     /// <summary>Represents a load balancer.</summary>

@@ -39,18 +39,16 @@ namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
 
         /// <remarks>stability: experimental</remarks>
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOverride: false)]
-        public Lib.IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            // The environment and stack types are qualified with Lib here, but they name the same
-            // types as in the other files.
-            get => GetInstanceProperty<Lib.IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <remarks>stability: experimental</remarks>
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}", isOverride: false)]
-        public Lib.Stack Stack
+        public Stack Stack
         {
-            get => GetInstanceProperty<Lib.Stack>();
+            get => GetInstanceProperty<Stack>();
         }
 
         /// <remarks>stability: experimental</remarks>

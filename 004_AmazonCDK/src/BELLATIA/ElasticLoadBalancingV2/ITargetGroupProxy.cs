@@ -1,5 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
+using Constructs;
 namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2
 {
     /// <remarks>stability: experimental</remarks>
