@@ -1,3 +1,4 @@
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using Amazon.CDK.Lib;

@@ -1,5 +1,6 @@
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 

@@ -1,4 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.Interfaces.KinesisVideo;
 using Constructs;
 namespace Amazon.CDK.BELLATIA.KinesisVideo
 {
