@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.SSO
     {
         /// <summary>A reference to a ApplicationAssignment resource.</summary>
         [JsiiProperty("applicationAssignmentRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.ApplicationAssignmentReference\"}")]
-        Amazon.CDK.BELLATIA.SSO.IApplicationAssignmentReference ApplicationAssignmentRef
+        Amazon.CDK.Interfaces.SSO.IApplicationAssignmentReference ApplicationAssignmentRef
         {
             // The reference object carries the three values that together identify an assignment,
             // rather than a single ARN.
@@ -30,11 +30,11 @@ namespace Amazon.CDK.BELLATIA.SSO
 
             /// <summary>A reference to a ApplicationAssignment resource.</summary>
             [JsiiProperty("applicationAssignmentRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.ApplicationAssignmentReference\"}")]
-            public Amazon.CDK.BELLATIA.SSO.IApplicationAssignmentReference ApplicationAssignmentRef
+            public Amazon.CDK.Interfaces.SSO.IApplicationAssignmentReference ApplicationAssignmentRef
             {
                 // Each read is a runtime call, and a null result is not caught here despite the
                 // operator.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.SSO.IApplicationAssignmentReference>("ApplicationAssignmentRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.SSO.IApplicationAssignmentReference>("ApplicationAssignmentRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.SSO
     {
         /// <summary>A reference to a Application resource.</summary>
         [JsiiProperty("applicationRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.ApplicationReference\"}")]
-        Amazon.CDK.BELLATIA.SSO.IApplicationReference ApplicationRef
+        Amazon.CDK.Interfaces.SSO.IApplicationReference ApplicationRef
         {
             // The nested reference exposes only the application ARN.
             get;
@@ -29,11 +29,11 @@ namespace Amazon.CDK.BELLATIA.SSO
 
             /// <summary>A reference to a Application resource.</summary>
             [JsiiProperty("applicationRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.ApplicationReference\"}")]
-            public Amazon.CDK.BELLATIA.SSO.IApplicationReference ApplicationRef
+            public Amazon.CDK.Interfaces.SSO.IApplicationReference ApplicationRef
             {
                 // This is fetched through the bridge on each access, with no null check at
                 // runtime.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.SSO.IApplicationReference>("ApplicationRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.SSO.IApplicationReference>("ApplicationRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.SSO
     {
         /// <summary>A reference to a Assignment resource.</summary>
         [JsiiProperty("assignmentRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.AssignmentReference\"}")]
-        Amazon.CDK.BELLATIA.SSO.IAssignmentReference AssignmentRef
+        Amazon.CDK.Interfaces.SSO.IAssignmentReference AssignmentRef
         {
             // The nested reference is identified by six values, with no single ARN.
             get;
@@ -28,10 +28,10 @@ namespace Amazon.CDK.BELLATIA.SSO
 
             /// <summary>A reference to a Assignment resource.</summary>
             [JsiiProperty("assignmentRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.AssignmentReference\"}")]
-            public Amazon.CDK.BELLATIA.SSO.IAssignmentReference AssignmentRef
+            public Amazon.CDK.Interfaces.SSO.IAssignmentReference AssignmentRef
             {
                 // This is read across the bridge each time; a null would reach callers unchecked.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.SSO.IAssignmentReference>("AssignmentRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.SSO.IAssignmentReference>("AssignmentRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

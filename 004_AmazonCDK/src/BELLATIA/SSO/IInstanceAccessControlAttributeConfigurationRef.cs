@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.SSO
     {
         /// <summary>A reference to a InstanceAccessControlAttributeConfiguration resource.</summary>
         [JsiiProperty("instanceAccessControlAttributeConfigurationRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.InstanceAccessControlAttributeConfigurationReference\"}")]
-        Amazon.CDK.BELLATIA.SSO.IInstanceAccessControlAttributeConfigurationReference InstanceAccessControlAttributeConfigurationRef
+        Amazon.CDK.Interfaces.SSO.IInstanceAccessControlAttributeConfigurationReference InstanceAccessControlAttributeConfigurationRef
         {
             // The inner reference holds only an instance ARN, because this configuration is
             // identified by the instance it belongs to.
@@ -30,11 +30,11 @@ namespace Amazon.CDK.BELLATIA.SSO
 
             /// <summary>A reference to a InstanceAccessControlAttributeConfiguration resource.</summary>
             [JsiiProperty("instanceAccessControlAttributeConfigurationRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.InstanceAccessControlAttributeConfigurationReference\"}")]
-            public Amazon.CDK.BELLATIA.SSO.IInstanceAccessControlAttributeConfigurationReference InstanceAccessControlAttributeConfigurationRef
+            public Amazon.CDK.Interfaces.SSO.IInstanceAccessControlAttributeConfigurationReference InstanceAccessControlAttributeConfigurationRef
             {
                 // This is fetched through the runtime on each access, and a null passes the
                 // operator unchecked.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.SSO.IInstanceAccessControlAttributeConfigurationReference>("InstanceAccessControlAttributeConfigurationRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.SSO.IInstanceAccessControlAttributeConfigurationReference>("InstanceAccessControlAttributeConfigurationRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

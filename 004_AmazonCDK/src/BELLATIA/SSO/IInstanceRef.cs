@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.SSO
     {
         /// <summary>A reference to a Instance resource.</summary>
         [JsiiProperty("instanceRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.InstanceReference\"}")]
-        Amazon.CDK.BELLATIA.SSO.IInstanceReference InstanceRef
+        Amazon.CDK.Interfaces.SSO.IInstanceReference InstanceRef
         {
             // The nested reference carries just the instance ARN, the same value other Identity
             // Center references take as InstanceArn.
@@ -29,10 +29,10 @@ namespace Amazon.CDK.BELLATIA.SSO
 
             /// <summary>A reference to a Instance resource.</summary>
             [JsiiProperty("instanceRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.InstanceReference\"}")]
-            public Amazon.CDK.BELLATIA.SSO.IInstanceReference InstanceRef
+            public Amazon.CDK.Interfaces.SSO.IInstanceReference InstanceRef
             {
                 // Every access crosses the bridge, and a null result is not caught at runtime.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.SSO.IInstanceReference>("InstanceRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.SSO.IInstanceReference>("InstanceRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.SSO
     {
         /// <summary>A reference to a PermissionSet resource.</summary>
         [JsiiProperty("permissionSetRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.PermissionSetReference\"}")]
-        Amazon.CDK.BELLATIA.SSO.IPermissionSetReference PermissionSetRef
+        Amazon.CDK.Interfaces.SSO.IPermissionSetReference PermissionSetRef
         {
             // The nested reference needs both the instance ARN and the permission set ARN.
             get;
@@ -29,10 +29,10 @@ namespace Amazon.CDK.BELLATIA.SSO
 
             /// <summary>A reference to a PermissionSet resource.</summary>
             [JsiiProperty("permissionSetRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_sso.PermissionSetReference\"}")]
-            public Amazon.CDK.BELLATIA.SSO.IPermissionSetReference PermissionSetRef
+            public Amazon.CDK.Interfaces.SSO.IPermissionSetReference PermissionSetRef
             {
                 // This is fetched across the bridge on every read, with no runtime null guard.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.SSO.IPermissionSetReference>("PermissionSetRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.SSO.IPermissionSetReference>("PermissionSetRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

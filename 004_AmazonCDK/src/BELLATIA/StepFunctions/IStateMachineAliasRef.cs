@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
     {
         /// <summary>A reference to a StateMachineAlias resource.</summary>
         [JsiiProperty("stateMachineAliasRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.StateMachineAliasReference\"}")]
-        Amazon.CDK.BELLATIA.StepFunctions.IStateMachineAliasReference StateMachineAliasRef
+        Amazon.CDK.Interfaces.StepFunctions.IStateMachineAliasReference StateMachineAliasRef
         {
             // The alias reference is separate from version references, so code taking one type
             // will not accept the other.
@@ -30,11 +30,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
 
             /// <summary>A reference to a StateMachineAlias resource.</summary>
             [JsiiProperty("stateMachineAliasRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.StateMachineAliasReference\"}")]
-            public Amazon.CDK.BELLATIA.StepFunctions.IStateMachineAliasReference StateMachineAliasRef
+            public Amazon.CDK.Interfaces.StepFunctions.IStateMachineAliasReference StateMachineAliasRef
             {
                 // The lookup goes through the bridge, and the trailing operator does not guard
                 // against null.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.StepFunctions.IStateMachineAliasReference>("StateMachineAliasRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.StepFunctions.IStateMachineAliasReference>("StateMachineAliasRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

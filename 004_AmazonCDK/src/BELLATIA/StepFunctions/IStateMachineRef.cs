@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
     {
         /// <summary>A reference to a StateMachine resource.</summary>
         [JsiiProperty("stateMachineRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.StateMachineReference\"}")]
-        Amazon.CDK.BELLATIA.StepFunctions.IStateMachineReference StateMachineRef
+        Amazon.CDK.Interfaces.StepFunctions.IStateMachineReference StateMachineRef
         {
             // Implementers return the inner reference object rather than an ARN string, so callers
             // reach the ARN through one more property.
@@ -30,11 +30,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
 
             /// <summary>A reference to a StateMachine resource.</summary>
             [JsiiProperty("stateMachineRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.StateMachineReference\"}")]
-            public Amazon.CDK.BELLATIA.StepFunctions.IStateMachineReference StateMachineRef
+            public Amazon.CDK.Interfaces.StepFunctions.IStateMachineReference StateMachineRef
             {
                 // Every read crosses into the JavaScript runtime, and the null-forgiving operator
                 // adds no runtime check, so a null value passes through.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.StepFunctions.IStateMachineReference>("StateMachineRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.StepFunctions.IStateMachineReference>("StateMachineRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
     {
         /// <summary>A reference to a StateMachineVersion resource.</summary>
         [JsiiProperty("stateMachineVersionRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.StateMachineVersionReference\"}")]
-        Amazon.CDK.BELLATIA.StepFunctions.IStateMachineVersionReference StateMachineVersionRef
+        Amazon.CDK.Interfaces.StepFunctions.IStateMachineVersionReference StateMachineVersionRef
         {
             // This points at a version resource, not at the state machine it was published from.
             get;
@@ -29,11 +29,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
 
             /// <summary>A reference to a StateMachineVersion resource.</summary>
             [JsiiProperty("stateMachineVersionRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.StateMachineVersionReference\"}")]
-            public Amazon.CDK.BELLATIA.StepFunctions.IStateMachineVersionReference StateMachineVersionRef
+            public Amazon.CDK.Interfaces.StepFunctions.IStateMachineVersionReference StateMachineVersionRef
             {
                 // The null-forgiving operator only silences the compiler; a null from the runtime
                 // reaches the caller unchanged.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.StepFunctions.IStateMachineVersionReference>("StateMachineVersionRef")!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.StepFunctions.IStateMachineVersionReference>("StateMachineVersionRef")!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Services.Converters;
 
 #pragma warning disable CS0672,CS0809
 

@@ -1,5 +1,6 @@
 using Constructs;
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.Interfaces.Wisdom;
 
 namespace Amazon.CDK.BELLATIA.Wisdom
 {
