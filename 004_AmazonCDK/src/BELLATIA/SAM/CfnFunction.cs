@@ -766,5 +766,251 @@ namespace Amazon.CDK.BELLATIA.SAM
                 }
             }
         }
+
+        /// <summary>Names a function for a SAM policy template.</summary>
+        [JsiiInterface(nativeType: typeof(IFunctionSAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.FunctionSAMPTProperty")]
+        public interface IFunctionSAMPTProperty
+        {
+            [JsiiProperty("functionName", "{\"primitive\":\"string\"}", false, true)]
+            string FunctionName
+            {
+                get;
+            }
+
+            /// <summary>Names a function for a SAM policy template.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IFunctionSAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.FunctionSAMPTProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IFunctionSAMPTProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("functionName", "{\"primitive\":\"string\"}", false, true)]
+                public string FunctionName
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>Names an identity for a SAM policy template.</summary>
+        [JsiiInterface(nativeType: typeof(IIdentitySAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.IdentitySAMPTProperty")]
+        public interface IIdentitySAMPTProperty
+        {
+            [JsiiProperty("identityName", "{\"primitive\":\"string\"}", false, true)]
+            string IdentityName
+            {
+                get;
+            }
+
+            /// <summary>Names an identity for a SAM policy template.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IIdentitySAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.IdentitySAMPTProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IIdentitySAMPTProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("identityName", "{\"primitive\":\"string\"}", false, true)]
+                public string IdentityName
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>Names a KMS key for a SAM policy template.</summary>
+        [JsiiInterface(nativeType: typeof(IKeySAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.KeySAMPTProperty")]
+        public interface IKeySAMPTProperty
+        {
+            [JsiiProperty("keyId", "{\"primitive\":\"string\"}", false, true)]
+            string KeyId
+            {
+                get;
+            }
+
+            /// <summary>Names a KMS key for a SAM policy template.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IKeySAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.KeySAMPTProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IKeySAMPTProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("keyId", "{\"primitive\":\"string\"}", false, true)]
+                public string KeyId
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>Names a CloudWatch log group for a SAM policy template.</summary>
+        [JsiiInterface(nativeType: typeof(ILogGroupSAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.LogGroupSAMPTProperty")]
+        public interface ILogGroupSAMPTProperty
+        {
+            [JsiiProperty("logGroupName", "{\"primitive\":\"string\"}", false, true)]
+            string LogGroupName
+            {
+                get;
+            }
+
+            /// <summary>Names a CloudWatch log group for a SAM policy template.</summary>
+            [JsiiTypeProxy(nativeType: typeof(ILogGroupSAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.LogGroupSAMPTProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.ILogGroupSAMPTProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("logGroupName", "{\"primitive\":\"string\"}", false, true)]
+                public string LogGroupName
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>Configuration settings for provisioned concurrency.</summary>
+        [JsiiInterface(nativeType: typeof(IProvisionedConcurrencyConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.ProvisionedConcurrencyConfigProperty")]
+        public interface IProvisionedConcurrencyConfigProperty
+        {
+            [JsiiProperty("provisionedConcurrentExecutions", "{\"primitive\":\"string\"}", false, true)]
+            string ProvisionedConcurrentExecutions
+            {
+                get;
+            }
+
+            /// <summary>Configuration settings for provisioned concurrency.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IProvisionedConcurrencyConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.ProvisionedConcurrencyConfigProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IProvisionedConcurrencyConfigProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("provisionedConcurrentExecutions", "{\"primitive\":\"string\"}", false, true)]
+                public string ProvisionedConcurrentExecutions
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>Gives your function permission to perform restricted actions on the given queue.</summary>
+        [JsiiInterface(nativeType: typeof(IQueueSAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.QueueSAMPTProperty")]
+        public interface IQueueSAMPTProperty
+        {
+            [JsiiProperty("queueName", "{\"primitive\":\"string\"}", false, true)]
+            string QueueName
+            {
+                get;
+            }
+
+            /// <summary>Gives your function permission to perform restricted actions on the given queue.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IQueueSAMPTProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.QueueSAMPTProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IQueueSAMPTProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("queueName", "{\"primitive\":\"string\"}", false, true)]
+                public string QueueName
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>The S3 key filter object that BELLATIA SAM uses to filter a notification for an Amazon S3 bucket.</summary>
+        [JsiiInterface(nativeType: typeof(IS3KeyFilterProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterProperty")]
+        public interface IS3KeyFilterProperty
+        {
+            [JsiiProperty("rules", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterRuleProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", false, true)]
+            object Rules
+            {
+                get;
+            }
+
+            /// <summary>The S3 key filter object that BELLATIA SAM uses to filter a notification for an Amazon S3 bucket.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IS3KeyFilterProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IS3KeyFilterProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("rules", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterRuleProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", false, true)]
+                public object Rules
+                {
+                    get => GetInstanceProperty<object>()!;
+                }
+            }
+        }
+
+        /// <summary>Specifies an Amazon S3 rule that triggers a Lambda function.</summary>
+        [JsiiInterface(nativeType: typeof(IS3KeyFilterRuleProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterRuleProperty")]
+        public interface IS3KeyFilterRuleProperty
+        {
+            [JsiiProperty("name", "{\"primitive\":\"string\"}", false, true)]
+            string Name
+            {
+                get;
+            }
+
+            [JsiiProperty("value", "{\"primitive\":\"string\"}", false, true)]
+            string Value
+            {
+                get;
+            }
+
+            /// <summary>Specifies an Amazon S3 rule that triggers a Lambda function.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IS3KeyFilterRuleProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterRuleProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IS3KeyFilterRuleProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("name", "{\"primitive\":\"string\"}", false, true)]
+                public string Name
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+
+                [JsiiProperty("value", "{\"primitive\":\"string\"}", false, true)]
+                public string Value
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>The object that contains the notification filter for triggering a Lambda function.</summary>
+        [JsiiInterface(nativeType: typeof(IS3NotificationFilterProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.S3NotificationFilterProperty")]
+        public interface IS3NotificationFilterProperty
+        {
+            [JsiiProperty("s3Key", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", false, true)]
+            object S3Key
+            {
+                get;
+            }
+
+            /// <summary>The object that contains the notification filter for triggering a Lambda function.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IS3NotificationFilterProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_sam.CfnFunction.S3NotificationFilterProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SAM.CfnFunction.IS3NotificationFilterProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty("s3Key", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_sam.CfnFunction.S3KeyFilterProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", false, true)]
+                public object S3Key
+                {
+                    get => GetInstanceProperty<object>()!;
+                }
+            }
+        }
     }
 }

@@ -8,6 +8,10 @@ namespace Amazon.CDK.BELLATIA.WorkSpaces
     [JsiiByValueAttribute(fqn: "bellatia-cdk-lib.bellatia_workspaces.WorkspacesPoolReference")]
     public class WorkspacesPoolReference : IWorkspacesPoolReference
     {
+        /// <summary>The ARN of the resource.</summary>
+        [JsiiProperty(name: "poolArn", typeJson: "{\"primitive\":\"string\"}", isOverride: false, isOptional: false)]
+        public string PoolArn { get; set; }
+
         /// <summary>The identifier of the resource.</summary>
         [JsiiProperty(name: "poolId", typeJson: "{\"primitive\":\"string\"}", isOverride: false, isOptional: false)]
         public string PoolId { get; set; }

@@ -1,4 +1,3 @@
-using Amazon.CDK.BELLATIA.Evidently;
 using Constructs;
 using Amazon.JSII.Runtime.Deputy;
 
