@@ -3,7 +3,6 @@ using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.Runtime.CompilerServices;
 using static Amazon.CDK.BELLATIA.APIGateway.ICfnApiV2Props;
-using APIGatewayV2 = Amazon.CDK.BELLATIA.APIGatewayV2;
 namespace Amazon.CDK.BELLATIA.APIGateway
 {
     /// <summary>Properties for defining a `CfnApiV2`.</summary>

@@ -1,4 +1,5 @@
 using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 

@@ -81,7 +81,7 @@ namespace Amazon.CDK.BELLATIA.APIGateway
         {
             // Nullable so that an unset value stays apart from an explicit false. Disabling this
             // endpoint leaves a custom domain as the only route clients can use.
-            get;
+            get => null;
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Options used to create an ApiMapping resource.</summary>
     [JsiiInterface(nativeType: typeof(IHttpApiMappingProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpApiMappingProps")]
@@ -11,7 +11,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
     {
         /// <summary>The api to which this Mapping is applied.</summary>
         [JsiiProperty("api", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
-        BELLATIA.APIGatewayv2.IHttpApi Api
+        BELLATIA.Apigatewayv2.IHttpApi Api
         {
             // Api and DomainName have no default body and are required, while the two members
             // below default to null and may be left out.
@@ -19,7 +19,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         }
         /// <summary>The domain name.</summary>
         [JsiiProperty("domainName", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IDomainName\"}")]
-        BELLATIA.APIGatewayv2.IDomainName DomainName
+        BELLATIA.Apigatewayv2.IDomainName DomainName
         {
             get;
         }
@@ -36,7 +36,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>The API stage.</summary>
         [JsiiProperty("stage", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpStage\"}", true)]
         [JsiiOptional]
-        public virtual BELLATIA.APIGatewayv2.IHttpStage? Stage
+        public virtual BELLATIA.Apigatewayv2.IHttpStage? Stage
         {
             get => default;
         }
@@ -44,7 +44,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
     /// <summary>Options used to create an ApiMapping resource.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpApiMappingProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpApiMappingProps")]
-    internal sealed class HttpApiMappingPropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpApiMappingProps
+    internal sealed class HttpApiMappingPropsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpApiMappingProps
     {
         private HttpApiMappingPropsProxy(ByRefValue reference): base(reference)
         {
@@ -52,16 +52,16 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>The api to which this Mapping is applied.</summary>
         [JsiiProperty("api", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
-        public BELLATIA.APIGatewayv2.IHttpApi Api
+        public BELLATIA.Apigatewayv2.IHttpApi Api
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpApi>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpApi>()!;
         }
 
         /// <summary>The domain name.</summary>
         [JsiiProperty("domainName", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IDomainName\"}")]
-        public BELLATIA.APIGatewayv2.IDomainName DomainName
+        public BELLATIA.Apigatewayv2.IDomainName DomainName
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IDomainName>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IDomainName>()!;
         }
 
         /// <summary>The API mapping key.</summary>
@@ -77,9 +77,9 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>The API stage.</summary>
         [JsiiProperty("stage", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpStage\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.IHttpStage? Stage
+        public BELLATIA.Apigatewayv2.IHttpStage? Stage
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpStage?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpStage?>();
         }
     }
 }

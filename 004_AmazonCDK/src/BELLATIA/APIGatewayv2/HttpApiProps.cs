@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Properties to initialize a HTTP API.</summary>
     [JsiiInterface(nativeType: typeof(IHttpApiProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpApiProps")]
@@ -21,7 +21,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>Specifies a CORS configuration for an API.</summary>
         [JsiiProperty("corsPreflight", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.CorsPreflightOptions\"}", true)]
         [JsiiOptional]
-        public virtual BELLATIA.APIGatewayv2.ICorsPreflightOptions? CorsPreflight
+        public virtual BELLATIA.Apigatewayv2.ICorsPreflightOptions? CorsPreflight
         {
             get => default;
         }
@@ -37,14 +37,14 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>Default domain mapping for the API.</summary>
         [JsiiProperty("defaultDomainMapping", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.DefaultDomainMappingOptions\"}", true)]
         [JsiiOptional]
-        public virtual BELLATIA.APIGatewayv2.IDefaultDomainMappingOptions? DefaultDomainMapping
+        public virtual BELLATIA.Apigatewayv2.IDefaultDomainMappingOptions? DefaultDomainMapping
         {
             get => default;
         }
         /// <summary>An integration that will be configured on the catch-all route ($default).</summary>
-        [JsiiProperty("defaultIntegration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpRouteIntegration\"}", true)]
+        [JsiiProperty("defaultIntegration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteIntegration\"}", true)]
         [JsiiOptional]
-        public virtual BELLATIA.APIGatewayv2.IHttpRouteIntegration? DefaultIntegration
+        public virtual BELLATIA.Apigatewayv2.HttpRouteIntegration? DefaultIntegration
         {
             get => default;
         }
@@ -68,7 +68,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
     /// <summary>Properties to initialize a HTTP API.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpApiProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpApiProps")]
-    internal sealed class HttpApiPropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpApiProps
+    internal sealed class HttpApiPropsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpApiProps
     {
         /// <summary>
         /// The runtime builds this proxy when a props object comes back from the JavaScript side,
@@ -89,9 +89,9 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>Specifies a CORS configuration for an API.</summary>
         [JsiiProperty("corsPreflight", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.CorsPreflightOptions\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.ICorsPreflightOptions? CorsPreflight
+        public BELLATIA.Apigatewayv2.ICorsPreflightOptions? CorsPreflight
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.ICorsPreflightOptions?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.ICorsPreflightOptions?>();
         }
 
         /// <summary>Whether a default stage and deployment should be automatically created.</summary>
@@ -107,17 +107,17 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>Default domain mapping for the API.</summary>
         [JsiiProperty("defaultDomainMapping", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.DefaultDomainMappingOptions\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.IDefaultDomainMappingOptions? DefaultDomainMapping
+        public BELLATIA.Apigatewayv2.IDefaultDomainMappingOptions? DefaultDomainMapping
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IDefaultDomainMappingOptions?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IDefaultDomainMappingOptions?>();
         }
 
         /// <summary>An integration that will be configured on the catch-all route ($default).</summary>
-        [JsiiProperty("defaultIntegration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpRouteIntegration\"}", true)]
+        [JsiiProperty("defaultIntegration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteIntegration\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.IHttpRouteIntegration? DefaultIntegration
+        public BELLATIA.Apigatewayv2.HttpRouteIntegration? DefaultIntegration
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpRouteIntegration?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpRouteIntegration?>();
         }
 
         /// <summary>Description for the HTTP API resource.</summary>
@@ -139,7 +139,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
     /// <summary>The integration properties.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpIntegrationProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpIntegrationProps")]
-    internal sealed class HttpIntegrationPropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpIntegrationProps
+    internal sealed class HttpIntegrationPropsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpIntegrationProps
     {
         /// <summary>
         /// This proxy also takes its reference from the runtime, and every getter reads live from
@@ -151,16 +151,16 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>Http Api to which this integration should be bound.</summary>
         [JsiiProperty("httpApi", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
-        public BELLATIA.APIGatewayv2.IHttpApi HttpApi
+        public BELLATIA.Apigatewayv2.IHttpApi HttpApi
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpApi>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpApi>()!;
         }
 
         /// <summary>Integration type.</summary>
         [JsiiProperty("integrationType", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpIntegrationType\"}")]
-        public BELLATIA.APIGatewayv2.HttpIntegrationType IntegrationType
+        public BELLATIA.Apigatewayv2.HttpIntegrationType IntegrationType
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpIntegrationType>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpIntegrationType>()!;
         }
 
         /// <summary>Integration URI.</summary>
@@ -183,27 +183,27 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>The type of the network connection to the integration endpoint.</summary>
         [JsiiProperty("connectionType", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpConnectionType\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.HttpConnectionType? ConnectionType
+        public BELLATIA.Apigatewayv2.HttpConnectionType? ConnectionType
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpConnectionType?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpConnectionType?>();
         }
 
         /// <summary>HTTP Method to use when invoking the integration.</summary>
         [JsiiProperty("method", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpMethod\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.HttpMethod? Method
+        public BELLATIA.Apigatewayv2.HttpMethod? Method
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpMethod?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpMethod?>();
         }
 
         /// <summary>Payload format version.</summary>
         [JsiiProperty("payloadFormatVersion", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.PayloadFormatVersion\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.PayloadFormatVersion PayloadFormatVersion
+        public BELLATIA.Apigatewayv2.PayloadFormatVersion PayloadFormatVersion
         {
             // This property is marked optional, yet it is read with the null-forgiving operator
             // and is typed non-nullable, so an unset value still surfaces as null at run time.
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.PayloadFormatVersion>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.PayloadFormatVersion>()!;
         }
     }
 }

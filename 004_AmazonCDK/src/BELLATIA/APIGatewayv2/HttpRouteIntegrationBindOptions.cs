@@ -4,11 +4,11 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Options passed to IHttpRouteIntegration.bind when attaching the integration to a route.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpRouteIntegrationBindOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteIntegrationBindOptions")]
-    internal sealed class HttpRouteIntegrationBindOptionsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpRouteIntegrationBindOptions
+    internal sealed class HttpRouteIntegrationBindOptionsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpRouteIntegrationBindOptions
     {
         private HttpRouteIntegrationBindOptionsProxy(ByRefValue reference): base(reference)
         {
@@ -16,10 +16,10 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>The route to which this is being bound.</summary>
         [JsiiProperty("route", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpRoute\"}")]
-        public BELLATIA.APIGatewayv2.IHttpRoute Route
+        public BELLATIA.Apigatewayv2.IHttpRoute Route
         {
             // Route and Scope are required, so both getters use the null-forgiving operator.
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpRoute>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpRoute>()!;
         }
 
         /// <summary>The current scope in which the bind is occurring.</summary>
@@ -38,7 +38,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
     /// <summary>Configuration returned back as a result of binding a HttpRouteIntegration to a route.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpRouteIntegrationConfig), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteIntegrationConfig")]
-    internal sealed class HttpRouteIntegrationConfigProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpRouteIntegrationConfig
+    internal sealed class HttpRouteIntegrationConfigProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpRouteIntegrationConfig
     {
         private HttpRouteIntegrationConfigProxy(ByRefValue reference): base(reference)
         {
@@ -46,18 +46,18 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>Payload format version.</summary>
         [JsiiProperty("payloadFormatVersion", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.PayloadFormatVersion\"}")]
-        public BELLATIA.APIGatewayv2.PayloadFormatVersion PayloadFormatVersion
+        public BELLATIA.Apigatewayv2.PayloadFormatVersion PayloadFormatVersion
         {
             // PayloadFormatVersion, Type and Uri are required in the returned configuration, while
             // the connection and method fields below may be null.
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.PayloadFormatVersion>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.PayloadFormatVersion>()!;
         }
 
         /// <summary>integration type.</summary>
         [JsiiProperty("type", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpIntegrationType\"}")]
-        public BELLATIA.APIGatewayv2.HttpIntegrationType Type
+        public BELLATIA.Apigatewayv2.HttpIntegrationType Type
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpIntegrationType>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpIntegrationType>()!;
         }
 
         /// <summary>integration URI.</summary>
@@ -78,17 +78,17 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>integration connection type.</summary>
         [JsiiProperty("connectionType", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpConnectionType\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.HttpConnectionType? ConnectionType
+        public BELLATIA.Apigatewayv2.HttpConnectionType? ConnectionType
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpConnectionType?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpConnectionType?>();
         }
 
         /// <summary>integration method.</summary>
         [JsiiProperty("method", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpMethod\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.HttpMethod? Method
+        public BELLATIA.Apigatewayv2.HttpMethod? Method
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpMethod?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpMethod?>();
         }
     }
 }

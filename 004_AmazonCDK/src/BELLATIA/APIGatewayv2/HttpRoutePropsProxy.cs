@@ -3,11 +3,11 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Properties to initialize a new Route.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpRouteProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteProps")]
-    internal sealed class HttpRoutePropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpRouteProps, BELLATIA.APIGatewayv2.IBatchHttpRouteOptions
+    internal sealed class HttpRoutePropsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpRouteProps, BELLATIA.Apigatewayv2.IBatchHttpRouteOptions
     {
         /// <summary>
         /// This proxy takes its reference from the runtime and implements two interfaces over the
@@ -19,26 +19,26 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>The HTTP API to which this route should be associated.</summary>
         [JsiiProperty("httpApi", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
-        public BELLATIA.APIGatewayv2.IHttpApi HttpApi
+        public BELLATIA.Apigatewayv2.IHttpApi HttpApi
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpApi>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpApi>()!;
         }
 
         /// <summary>The key to this route.</summary>
         /// <remarks>This is a combination of an HTTP method and an HTTP path.</remarks>
         [JsiiProperty("routeKey", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteKey\"}")]
-        public BELLATIA.APIGatewayv2.HttpRouteKey RouteKey
+        public BELLATIA.Apigatewayv2.HttpRouteKey RouteKey
         {
             // The route key combines an HTTP method with a path, and it is required, so the getter
             // never treats it as optional.
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.HttpRouteKey>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpRouteKey>()!;
         }
 
         /// <summary>The integration to be configured on this route.</summary>
-        [JsiiProperty("integration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpRouteIntegration\"}")]
-        public BELLATIA.APIGatewayv2.IHttpRouteIntegration Integration
+        [JsiiProperty("integration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteIntegration\"}")]
+        public BELLATIA.Apigatewayv2.HttpRouteIntegration Integration
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpRouteIntegration>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpRouteIntegration>()!;
         }
     }
 }

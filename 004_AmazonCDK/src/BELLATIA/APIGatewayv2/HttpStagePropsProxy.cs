@@ -3,11 +3,11 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Options required to create a new stage.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpStageProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpStageProps")]
-    internal sealed class HttpStagePropsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpStageProps, BELLATIA.APIGatewayv2.IHttpStageOptions, BELLATIA.APIGatewayv2.ICommonStageOptions
+    internal sealed class HttpStagePropsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpStageProps, BELLATIA.Apigatewayv2.IHttpStageOptions, BELLATIA.Apigatewayv2.ICommonStageOptions
     {
         /// <summary>
         /// The runtime builds this proxy, and it implements the props, the stage options and the
@@ -19,18 +19,18 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
         /// <summary>The HTTP API to which this stage should be associated.</summary>
         [JsiiProperty("httpApi", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpApi\"}")]
-        public BELLATIA.APIGatewayv2.IHttpApi HttpApi
+        public BELLATIA.Apigatewayv2.IHttpApi HttpApi
         {
             // HttpApi is the only required member here, and every other member may come back null.
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IHttpApi>()!;
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpApi>()!;
         }
 
         /// <summary>The domain mapping to which this stage is associated.</summary>
         [JsiiProperty("domainMapping", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.DomainMappingOptions\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.IDomainMappingOptions? DomainMapping
+        public BELLATIA.Apigatewayv2.IDomainMappingOptions? DomainMapping
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IDomainMappingOptions?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IDomainMappingOptions?>();
         }
 
         /// <summary>Whether updates to an API automatically trigger a new deployment.</summary>

@@ -4,11 +4,11 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Represents an API mapping.</summary>
     [JsiiTypeProxy(nativeType: typeof(IApiMapping), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.IApiMapping")]
-    internal sealed class IApiMappingProxy : DeputyBase, BELLATIA.APIGatewayv2.IApiMapping, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IApiMappingProxy : DeputyBase, BELLATIA.Apigatewayv2.IApiMapping, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// The runtime builds this proxy from a reference to an object that lives in the JavaScript

@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Options required to create a new stage.</summary>
     [JsiiInterface(nativeType: typeof(ICommonStageOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.CommonStageOptions")]
@@ -37,7 +37,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
 
     /// <summary>Options required to create a new default stage.</summary>
     [JsiiTypeProxy(nativeType: typeof(IHttpStageOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.HttpStageOptions")]
-    internal sealed class HttpStageOptionsProxy : DeputyBase, BELLATIA.APIGatewayv2.IHttpStageOptions, BELLATIA.APIGatewayv2.ICommonStageOptions
+    internal sealed class HttpStageOptionsProxy : DeputyBase, BELLATIA.Apigatewayv2.IHttpStageOptions, BELLATIA.Apigatewayv2.ICommonStageOptions
     {
         /// <summary>
         /// The runtime builds this proxy, and it serves both the stage options and the common stage
@@ -50,9 +50,9 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
         /// <summary>The domain mapping to which this stage is associated.</summary>
         [JsiiProperty("domainMapping", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.DomainMappingOptions\"}", true)]
         [JsiiOptional]
-        public BELLATIA.APIGatewayv2.IDomainMappingOptions? DomainMapping
+        public BELLATIA.Apigatewayv2.IDomainMappingOptions? DomainMapping
         {
-            get => GetInstanceProperty<BELLATIA.APIGatewayv2.IDomainMappingOptions?>();
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IDomainMappingOptions?>();
         }
 
         /// <summary>Whether updates to an API automatically trigger a new deployment.</summary>

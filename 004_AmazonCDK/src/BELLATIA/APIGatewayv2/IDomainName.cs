@@ -4,11 +4,11 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618
 
-namespace Amazon.CDK.BELLATIA.APIGatewayv2
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
 {
     /// <summary>Represents an API domain name.</summary>
     [JsiiTypeProxy(nativeType: typeof(IDomainName), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.IDomainName")]
-    internal sealed class IDomainNameProxy : DeputyBase, BELLATIA.APIGatewayv2.IDomainName, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
+    internal sealed class IDomainNameProxy : DeputyBase, BELLATIA.Apigatewayv2.IDomainName, Amazon.CDK.IResource, Constructs.IConstruct, Constructs.IDependable
     {
         /// <summary>
         /// The runtime builds this proxy from a JavaScript object reference, which is why nothing
@@ -69,7 +69,7 @@ namespace Amazon.CDK.BELLATIA.APIGatewayv2
     {
         /// <summary>The domain name to associate with the default stage.</summary>
         [JsiiProperty("domainName", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IDomainName\"}")]
-        BELLATIA.APIGatewayv2.IDomainName DomainName
+        BELLATIA.Apigatewayv2.IDomainName DomainName
         {
             // This member has no default body, so every implementer has to supply the domain name.
             get;

@@ -1,7 +1,6 @@
 using Amazon.JSII.Runtime.Deputy;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Amazon.JSII.Runtime.Services.Converters;
 
 #pragma warning disable CS0672,CS0809,CS1591
 

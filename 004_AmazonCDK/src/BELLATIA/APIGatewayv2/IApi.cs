@@ -1,0 +1,35 @@
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.Apigatewayv2
+{
+    /// <summary>An API of API Gateway V2.</summary>
+    [JsiiInterface(nativeType: typeof(IApi), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.IApi")]
+    public interface IApi : Amazon.CDK.IResource
+    {
+        [JsiiTypeProxy(nativeType: typeof(IApi), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.IApi")]
+        internal sealed class _Proxy : DeputyBase, IApi
+        {
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+
+            [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"constructs.Node\"}")]
+            public Constructs.Node Node
+            {
+                get => GetInstanceProperty<Constructs.Node>()!;
+            }
+
+            [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.ResourceEnvironment\"}")]
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
+            {
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
+            }
+
+            [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]
+            public Amazon.CDK.Stack Stack
+            {
+                get => GetInstanceProperty<Amazon.CDK.Stack>()!;
+            }
+        }
+    }
+}
