@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
     {
         /// <summary>A reference to a ScheduledAction resource.</summary>
         [JsiiProperty(name: "scheduledActionRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.ScheduledActionReference\"}")]
-        Amazon.CDK.BELLATIA.AutoScaling.IScheduledActionReference ScheduledActionRef
+        Amazon.CDK.Interfaces.AutoScaling.IScheduledActionReference ScheduledActionRef
         {
             // Implementations expose the identifying fields through this object, so callers read
             // names or ARNs here rather than from the construct itself.
@@ -30,11 +30,11 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
 
             /// <summary>A reference to a ScheduledAction resource.</summary>
             [JsiiProperty(name: "scheduledActionRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.ScheduledActionReference\"}")]
-            public Amazon.CDK.BELLATIA.AutoScaling.IScheduledActionReference ScheduledActionRef
+            public Amazon.CDK.Interfaces.AutoScaling.IScheduledActionReference ScheduledActionRef
             {
                 // The value is fetched from the JavaScript object on each read, and the
                 // null-forgiving operator asserts non-null without checking it.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.AutoScaling.IScheduledActionReference>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.AutoScaling.IScheduledActionReference>()!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>

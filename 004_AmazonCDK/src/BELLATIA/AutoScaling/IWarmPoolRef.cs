@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
     {
         /// <summary>A reference to a WarmPool resource.</summary>
         [JsiiProperty(name: "warmPoolRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.WarmPoolReference\"}")]
-        Amazon.CDK.BELLATIA.AutoScaling.IWarmPoolReference WarmPoolRef
+        Amazon.CDK.Interfaces.AutoScaling.IWarmPoolReference WarmPoolRef
         {
             // Holds the identifying fields of the warm pool; it is read through the runtime in the
             // proxy below.
@@ -29,11 +29,11 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
 
             /// <summary>A reference to a WarmPool resource.</summary>
             [JsiiProperty(name: "warmPoolRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.WarmPoolReference\"}")]
-            public Amazon.CDK.BELLATIA.AutoScaling.IWarmPoolReference WarmPoolRef
+            public Amazon.CDK.Interfaces.AutoScaling.IWarmPoolReference WarmPoolRef
             {
                 // Read from the JavaScript side on every access; the non-null assertion performs
                 // no check.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.AutoScaling.IWarmPoolReference>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.AutoScaling.IWarmPoolReference>()!;
             }
 
             /// <summary>The construct tree node associated with this construct.</summary>
