@@ -2,7 +2,6 @@ using Amazon.CDK.Lib;
 using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
 using System;
-using Amazon.JSII.Runtime.Composition;
 using Newtonsoft.Json;
 
 namespace Amazon.CDK.BELLATIA.CodeBuild

@@ -1,0 +1,21 @@
+using Amazon.CDK.Lib;
+using Amazon.CDK;
+using Amazon.JSII.Runtime.Deputy;
+using Newtonsoft.Json;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CodeBuild
+{
+    /// <summary>The extra options passed to the `IProject.bindToCodePipeline` method.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_codebuild.BindToCodePipelineOptions")]
+    public class BindToCodePipelineOptions : IBindToCodePipelineOptions
+    {
+        [JsiiProperty(name: "artifactBucket", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_s3.IBucket\"}")]
+        public BELLATIA.S3.IBucket ArtifactBucket
+        {
+            get;
+            set;
+        }
+    }
+}

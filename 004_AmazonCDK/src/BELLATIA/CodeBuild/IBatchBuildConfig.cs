@@ -1,0 +1,18 @@
+using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.BELLATIA.IAM;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CodeBuild
+{
+    /// <summary>The type returned from `IProject#enableBatchBuilds`.</summary>
+    [JsiiInterface(nativeType: typeof(IBatchBuildConfig), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codebuild.BatchBuildConfig")]
+    public interface IBatchBuildConfig
+    {
+        [JsiiProperty(name: "role", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+        Amazon.CDK.BELLATIA.IAM.IRole Role
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CodeBuild
+{
+    /// <summary>The type returned from `IFileSystemLocation#bind`.</summary>
+    [JsiiInterface(nativeType: typeof(IFileSystemConfig), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codebuild.FileSystemConfig")]
+    public interface IFileSystemConfig
+    {
+        [JsiiProperty(name: "location", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.CfnProject.ProjectFileSystemLocationProperty\"}")]
+        Amazon.CDK.BELLATIA.CodeBuild.CfnProject.IProjectFileSystemLocationProperty Location
+        {
+            get;
+        }
+    }
+}
