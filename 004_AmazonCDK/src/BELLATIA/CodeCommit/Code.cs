@@ -3,7 +3,6 @@ using Amazon.JSII.Runtime.Deputy;
 using BELLATIA = Amazon.CDK.BELLATIA;
 using CloudAssembly = Amazon.CDK.CloudAssembly;
 using Amazon.CDK;
-using Amazon.CDK.Interfaces.CodeCommit;
 
 namespace Amazon.CDK.BELLATIA.CodeCommit
 {

@@ -1,8 +1,7 @@
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
 using System;
-using Amazon.JSII.Runtime.Composition;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;

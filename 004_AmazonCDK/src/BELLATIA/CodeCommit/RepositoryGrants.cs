@@ -28,12 +28,12 @@ namespace Amazon.CDK.BELLATIA.CodeCommit
         /// protected.
         /// </summary>
         [JsiiMethod(name: "fromRepository", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_codecommit.RepositoryGrants\"}}", parametersJson: "[{\"name\":\"resource\",\"type\":{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_codecommit.IRepositoryRef\"}}]")]
-        public static Amazon.CDK.BELLATIA.CodeCommit.RepositoryGrants FromRepository(Amazon.CDK.Interfaces.CodeCommit.IRepositoryRef resource)
+        public static Amazon.CDK.BELLATIA.CodeCommit.RepositoryGrants FromRepository(Amazon.CDK.BELLATIA.CodeCommit.IRepositoryRef resource)
         {
             // The repository reference is passed as an IRepositoryRef, so the grants object can be
             // built from any implementation of that interface, not only from a concrete
             // Repository.
-            return InvokeStaticMethod<Amazon.CDK.BELLATIA.CodeCommit.RepositoryGrants>(typeof(Amazon.CDK.BELLATIA.CodeCommit.RepositoryGrants), new System.Type[] { typeof(Amazon.CDK.Interfaces.CodeCommit.IRepositoryRef) }, new object?[]{ resource});
+            return InvokeStaticMethod<Amazon.CDK.BELLATIA.CodeCommit.RepositoryGrants>(typeof(Amazon.CDK.BELLATIA.CodeCommit.RepositoryGrants), new System.Type[] { typeof(Amazon.CDK.BELLATIA.CodeCommit.IRepositoryRef) }, new object?[]{ resource});
         }
 
         [JsiiMethod(name: "pull", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.Grant\"}}", parametersJson: "[{\"name\":\"grantee\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IGrantable\"}}]")]
@@ -61,12 +61,12 @@ namespace Amazon.CDK.BELLATIA.CodeCommit
         }
 
         [JsiiProperty(name: "resource", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_codecommit.IRepositoryRef\"}")]
-        protected virtual Amazon.CDK.Interfaces.CodeCommit.IRepositoryRef Resource
+        protected virtual Amazon.CDK.BELLATIA.CodeCommit.IRepositoryRef Resource
         {
             // The null-forgiving operator assumes every grants object carries a repository
             // reference. The getter is protected, so callers outside subclasses cannot reach the
             // wrapped repository through this type.
-            get => GetInstanceProperty<Amazon.CDK.Interfaces.CodeCommit.IRepositoryRef>()!;
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.CodeCommit.IRepositoryRef>()!;
         }
     }
 }

@@ -1,0 +1,27 @@
+using Amazon.CDK.Lib;
+using Amazon.CDK;
+using Amazon.JSII.Runtime.Deputy;
+using Newtonsoft.Json;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CodeCommit
+{
+    /// <summary>Properties for a CodeCommit repository.</summary>
+    [JsiiInterface(nativeType: typeof(IRepositoryProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codecommit.RepositoryProps")]
+    public interface IRepositoryProps
+    {
+        [JsiiProperty(name: "repositoryName", typeJson: "{\"primitive\":\"string\"}")]
+        string RepositoryName
+        {
+            get;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string Description
+        {
+            get => null;
+        }
+    }
+}
