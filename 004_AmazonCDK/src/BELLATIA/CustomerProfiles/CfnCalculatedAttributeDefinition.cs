@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Amazon.CDK;
-using Amazon.CDK.Interfaces.CustomerProfiles;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS0672,CS1591

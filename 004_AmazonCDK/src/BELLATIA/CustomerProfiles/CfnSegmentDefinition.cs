@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Amazon.CDK;
-using Amazon.CDK.Interfaces.CustomerProfiles;
 using Constructs;
 
 namespace Amazon.CDK.BELLATIA.CustomerProfiles

@@ -3,18 +3,8 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.DAX
 {
     /// <summary>A reference to a Cluster resource.</summary>
-    [JsiiInterface(nativeType: typeof(IClusterReference), fullyQualifiedName: "bellatia-cdk-lib.bellatia_dax.ClusterReference")]
-    public interface IClusterReference
+    public partial interface IClusterReference
     {
-        /// <summary>The cluster's Amazon Resource Name (ARN).</summary>
-        [JsiiProperty(name: "clusterArn", typeJson: "{\"primitive\":\"string\"}")]
-        string ClusterArn
-        {
-            // Reading this on a proxy goes to the JavaScript runtime each time rather than to a
-            // value held on the .NET side.
-            get;
-        }
-
         /// <summary>The ID of the cluster.</summary>
         [JsiiProperty(name: "clusterId", typeJson: "{\"primitive\":\"string\"}")]
         string ClusterId
@@ -25,26 +15,8 @@ namespace Amazon.CDK.BELLATIA.DAX
         }
 
         /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>
-        [JsiiTypeProxy(nativeType: typeof(IClusterReference), fullyQualifiedName: "bellatia-cdk-lib.bellatia_dax.ClusterReference")]
-        internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.DAX.IClusterReference
+        internal sealed partial class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.DAX.IClusterReference
         {
-            /// <summary>
-            /// Private, so instances are made only by the runtime from a handle to an existing
-            /// JavaScript object, never by user code.
-            /// </summary>
-            private _Proxy(ByRefValue reference): base(reference)
-            {
-            }
-
-            /// <summary>The cluster's Amazon Resource Name (ARN).</summary>
-            [JsiiProperty(name: "clusterArn", typeJson: "{\"primitive\":\"string\"}")]
-            public string ClusterArn
-            {
-                // The bang only quiets the nullable warning; no null check happens here, so a
-                // missing value would reach callers as null.
-                get => GetInstanceProperty<string>()!;
-            }
-
             /// <summary>The ID of the cluster.</summary>
             [JsiiProperty(name: "clusterId", typeJson: "{\"primitive\":\"string\"}")]
             public string ClusterId

@@ -5,7 +5,7 @@ namespace Amazon.CDK.BELLATIA.DAX
 {
     /// <summary>A reference to a Cluster resource.</summary>
     [JsiiInterface(typeof(IClusterReference), "bellatia-cdk-lib.bellatia_dax.ClusterReference")]
-    public interface IClusterReference
+    public partial interface IClusterReference
     {
         /// <summary>The ClusterName of the Cluster resource.</summary>
         [JsiiProperty("clusterName", "{\"primitive\":\"string\"}", false, false)]
@@ -30,7 +30,7 @@ namespace Amazon.CDK.BELLATIA.DAX
         /// interface attribute.
         /// </summary>
         [JsiiTypeProxy(typeof(IClusterReference), "bellatia-cdk-lib.bellatia_dax.ClusterReference")]
-        internal sealed class _Proxy : DeputyBase, IClusterReference
+        internal sealed partial class _Proxy : DeputyBase, IClusterReference
         {
             /// <summary>
             /// Only the runtime creates this, from a JavaScript handle.

@@ -141,7 +141,7 @@ namespace Amazon.CDK.BELLATIA.DMS
 
     /// <summary>A CloudFormation <code>BELLATIA::DMS::DataMigration</code>.</summary>
     [JsiiClass(typeof(CfnDataMigration), "bellatia-cdk-lib.bellatia_dms.CfnDataMigration", "[{\"docs\":{\"summary\":\"Scope in which this resource is defined.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"docs\":{\"summary\":\"Construct identifier for this resource (unique in its scope).\"},\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"docs\":{\"summary\":\"Resource properties.\"},\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_dms.CfnDataMigrationProps\"}}]")]
-    public class CfnDataMigration : CfnResource, IInspectable, Amazon.CDK.Interfaces.DMS.IDataMigrationRef, IConstruct, IDependable, IEnvironmentAware, ITaggableV2
+    public class CfnDataMigration : CfnResource, IInspectable, IDataMigrationRef, IConstruct, IDependable, IEnvironmentAware, ITaggableV2
     {
         /// <summary>CFN-specified property name.</summary>
         /// <returns>DataMigrationIdentifier of this instance, if set; undefined otherwise</returns>
@@ -334,11 +334,11 @@ namespace Amazon.CDK.BELLATIA.DMS
         /// <summary>Returns the DMS DataMigration ARN.</summary>
         /// <param name="resource"></param>
         [JsiiMethod("arnForDataMigration", "{\"type\":{\"primitive\":\"string\"}}", "[{\"name\":\"resource\",\"type\":{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_dms.IDataMigrationRef\"}}]")]
-        public static string ArnForDataMigration(Amazon.CDK.Interfaces.DMS.IDataMigrationRef resource)
+        public static string ArnForDataMigration(IDataMigrationRef resource)
         {
             // The ARN is produced by the runtime, so for a resource that hasn't been deployed yet
             // the result may be a token and not a literal string.
-            return DeputyBase.InvokeStaticMethod<string>(typeof(CfnDataMigration), new System.Type[]{typeof(Amazon.CDK.Interfaces.DMS.IDataMigrationRef)}, new object[]{resource});
+            return DeputyBase.InvokeStaticMethod<string>(typeof(CfnDataMigration), new System.Type[]{typeof(IDataMigrationRef)}, new object[]{resource});
         }
 
         /// <summary>Checks whether the given object is a CfnDataMigration.</summary>

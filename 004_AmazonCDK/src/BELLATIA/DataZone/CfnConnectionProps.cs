@@ -1,9 +1,7 @@
 using Amazon.CDK;
-using Amazon.CDK.Utils;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.Runtime.InteropServices;
-using Amazon.JSII.Runtime.Services.Converters;
 namespace Amazon.CDK.BELLATIA.DataZone
 {
     /// <summary>Properties for defining a `CfnConnection`.</summary>

@@ -13,7 +13,7 @@ namespace Amazon.CDK.BELLATIA.DeviceFarm
     /// The `BELLATIA::DeviceFarm::DevicePool` resource creates a device pool that you can use when a test run.
     /// </summary>
     [JsiiClass(nativeType: typeof(CfnDevicePool), fullyQualifiedName: "bellatia-cdk-lib.bellatia_devicefarm.CfnDevicePool", parametersJson: "[{\"docs\":{\"summary\":\"Scope in which this resource is defined.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"docs\":{\"summary\":\"Construct identifier for this resource (unique in its scope).\"},\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"docs\":{\"summary\":\"Resource properties.\"},\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_devicefarm.CfnDevicePoolProps\"}}]")]
-    public class CfnDevicePool : CfnResource, IInspectable, Amazon.CDK.Interfaces.DeviceFarm.IDevicePoolRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, ITaggable
+    public class CfnDevicePool : CfnResource, IInspectable, Amazon.CDK.BELLATIA.DeviceFarm.IDevicePoolRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, ITaggable
     {
         /// <summary>
         /// Create a new `BELLATIA::DeviceFarm::DevicePool`.
@@ -59,11 +59,11 @@ namespace Amazon.CDK.BELLATIA.DeviceFarm
         /// </summary>
         /// <param name="resource">A reference to a DevicePool resource.</param>
         [Amazon.JSII.Runtime.Deputy.JsiiMethod(name: "arnForDevicePool", returnsJson: "{\"type\":{\"primitive\":\"string\"}}", parametersJson: "[{\"name\":\"resource\",\"type\":{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_devicefarm.IDevicePoolRef\"}}]")]
-        public static string ArnForDevicePool(Amazon.CDK.Interfaces.DeviceFarm.IDevicePoolRef resource)
+        public static string ArnForDevicePool(Amazon.CDK.BELLATIA.DeviceFarm.IDevicePoolRef resource)
         {
             // The parameter type array picks the runtime overload; it must list the declared
             // parameter type, not the runtime type of the argument.
-            return InvokeStaticMethod<string>(typeof(CfnDevicePool), new System.Type[]{typeof(Amazon.CDK.Interfaces.DeviceFarm.IDevicePoolRef)}, new object[]{resource});
+            return InvokeStaticMethod<string>(typeof(CfnDevicePool), new System.Type[]{typeof(Amazon.CDK.BELLATIA.DeviceFarm.IDevicePoolRef)}, new object[]{resource});
         }
 
         /// <summary>
@@ -136,11 +136,11 @@ namespace Amazon.CDK.BELLATIA.DeviceFarm
         /// A reference to a DevicePool resource.
         /// </summary>
         [Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "devicePoolRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_devicefarm.DevicePoolReference\"}")]
-        public virtual Amazon.CDK.Interfaces.DeviceFarm.IDevicePoolReference DevicePoolRef
+        public virtual Amazon.CDK.BELLATIA.DeviceFarm.IDevicePoolReference DevicePoolRef
         {
             // Reference object for passing this pool to other constructs that only need its
             // identity.
-            get => GetInstanceProperty<Amazon.CDK.Interfaces.DeviceFarm.IDevicePoolReference>();
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.DeviceFarm.IDevicePoolReference>();
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Amazon.CDK.BELLATIA.DeviceFarm
     /// The `BELLATIA::DeviceFarm::InstanceProfile` resource defines a new instance profile.
     /// </summary>
     [JsiiClass(nativeType: typeof(CfnInstanceProfile), fullyQualifiedName: "bellatia-cdk-lib.bellatia_devicefarm.CfnInstanceProfile", parametersJson: "[{\"docs\":{\"summary\":\"Scope in which this resource is defined.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"docs\":{\"summary\":\"Construct identifier for this resource (unique in its scope).\"},\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"docs\":{\"summary\":\"Resource properties.\"},\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_devicefarm.CfnInstanceProfileProps\"}}]")]
-    public class CfnInstanceProfile : CfnResource, IInspectable, Amazon.CDK.Interfaces.DeviceFarm.IInstanceProfileRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, ITaggable
+    public class CfnInstanceProfile : CfnResource, IInspectable, Amazon.CDK.BELLATIA.DeviceFarm.IInstanceProfileRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, ITaggable
     {
         /// <summary>
         /// Create a new `BELLATIA::DeviceFarm::InstanceProfile`.
@@ -57,10 +57,10 @@ namespace Amazon.CDK.BELLATIA.DeviceFarm
         /// </summary>
         /// <param name="resource">A reference to an InstanceProfile resource.</param>
         [Amazon.JSII.Runtime.Deputy.JsiiMethod(name: "arnForInstanceProfile", returnsJson: "{\"type\":{\"primitive\":\"string\"}}", parametersJson: "[{\"name\":\"resource\",\"type\":{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_devicefarm.IInstanceProfileRef\"}}]")]
-        public static string ArnForInstanceProfile(Amazon.CDK.Interfaces.DeviceFarm.IInstanceProfileRef resource)
+        public static string ArnForInstanceProfile(Amazon.CDK.BELLATIA.DeviceFarm.IInstanceProfileRef resource)
         {
             // The type array selects the runtime overload by declared parameter type.
-            return InvokeStaticMethod<string>(typeof(CfnInstanceProfile), new System.Type[]{typeof(Amazon.CDK.Interfaces.DeviceFarm.IInstanceProfileRef)}, new object[]{resource});
+            return InvokeStaticMethod<string>(typeof(CfnInstanceProfile), new System.Type[]{typeof(Amazon.CDK.BELLATIA.DeviceFarm.IInstanceProfileRef)}, new object[]{resource});
         }
 
         /// <summary>
@@ -131,10 +131,10 @@ namespace Amazon.CDK.BELLATIA.DeviceFarm
         /// A reference to a InstanceProfile resource.
         /// </summary>
         [Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "instanceProfileRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_devicefarm.InstanceProfileReference\"}")]
-        public virtual Amazon.CDK.Interfaces.DeviceFarm.IInstanceProfileReference InstanceProfileRef
+        public virtual Amazon.CDK.BELLATIA.DeviceFarm.IInstanceProfileReference InstanceProfileRef
         {
             // Reference object for constructs that only need this profile's identity.
-            get => GetInstanceProperty<Amazon.CDK.Interfaces.DeviceFarm.IInstanceProfileReference>();
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.DeviceFarm.IInstanceProfileReference>();
         }
 
         /// <summary>
