@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Amazon.CDK;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.KMS;
-using Amazon.CDK.Interfaces.DynamoDB;
 using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.DynamoDB

@@ -1,4 +1,3 @@
-using Amazon.CDK.Interfaces.DynamoDB;
 using Amazon.CDK.BELLATIA.KMS;
 using Amazon.JSII.Runtime.Deputy;
 
@@ -10,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.DynamoDB
     {
         /// <summary>Table to grant permissions for.</summary>
         [JsiiProperty(name: "table", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_dynamodb.ITableRef\"}")]
-        public Amazon.CDK.Interfaces.DynamoDB.ITableRef Table { get; set; }
+        public ITableRef Table { get; set; }
 
         /// <summary>Stream ARN to grant permissions for.</summary>
         [JsiiProperty(name: "tableStreamArn", typeJson: "{\"primitive\":\"string\"}")]

@@ -1,5 +1,4 @@
 using Amazon.CDK.BELLATIA.KMS;
-using Amazon.CDK.Interfaces.DynamoDB;
 using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.DynamoDB
