@@ -4,7 +4,7 @@ using Amazon.CDK.BELLATIA.EC2;
 using Amazon.CDK.BELLATIA.Elasticsearch;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.Logs;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 

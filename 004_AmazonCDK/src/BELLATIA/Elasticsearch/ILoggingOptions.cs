@@ -1,0 +1,70 @@
+using System;
+using Amazon.CDK.BELLATIA.Elasticsearch;
+using Amazon.CDK.BELLATIA.Logs;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.Elasticsearch
+{
+    /// <summary>Container for the different logging options for an Elasticsearch domain. These have been split up from the `LogOptions` interface to allow optionality for each log type.</summary>
+    [JsiiInterface(nativeType: typeof(ILoggingOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_elasticsearch.LoggingOptions")]
+    public interface ILoggingOptions
+    {
+        [JsiiOptional]
+        [JsiiProperty(name: "appLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        System.Nullable<bool> AppLogEnabled
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "appLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        ILogGroup? AppLogGroup
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "auditLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        System.Nullable<bool> AuditLogEnabled
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "auditLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        ILogGroup? AuditLogGroup
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "slowIndexLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        System.Nullable<bool> SlowIndexLogEnabled
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "slowIndexLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        ILogGroup? SlowIndexLogGroup
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "slowSearchLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        System.Nullable<bool> SlowSearchLogEnabled
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "slowSearchLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        ILogGroup? SlowSearchLogGroup
+        {
+            get => null;
+        }
+    }
+}
