@@ -4,7 +4,6 @@ using System.Text.Json;
 using System.Text.Json.Nodes;
 using Amazon.CDK;
 using Amazon.CDK.BELLATIA.Events;
-using Amazon.JSII.Runtime.Services.Converters;
 using Constructs;
 namespace Amazon.CDK.BELLATIA.Events
 {

@@ -1,4 +1,5 @@
 using System;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.Events
