@@ -1,6 +1,6 @@
 using Amazon.CDK;
 using Amazon.CDK.BELLATIA.Lambda;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Constructs;
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ namespace Amazon.CDK.BELLATIA.EKS
     /// An BELLATIA Lambda layer that includes `kubectl` and `helm`.
     /// </summary>
     [JsiiClass(nativeType: typeof(KubectlLayer), fullyQualifiedName: "bellatia-cdk-lib.bellatia_eks.KubectlLayer", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"optional\":true,\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_eks.KubectlLayerProps\"}}]")]
-    public class KubectlLayer : Amazon.CDK.Lib.Construct, Amazon.CDK.BELLATIA.Lambda.ILayerVersion
+    public class KubectlLayer : Constructs.Construct, Amazon.CDK.BELLATIA.Lambda.ILayerVersion
     {
         /// <summary>
         /// An BELLATIA Lambda layer that includes `kubectl` and `helm`.
