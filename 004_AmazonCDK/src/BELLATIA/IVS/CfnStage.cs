@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Amazon.JSII.Reflection;
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.CDK;
 using Amazon.CDK.Interfaces.Ivs;

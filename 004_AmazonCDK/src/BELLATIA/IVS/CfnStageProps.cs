@@ -1,5 +1,4 @@
 using System;
-using Amazon.JSII.Reflection;
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.CDK;
 

@@ -14,7 +14,7 @@ namespace Amazon.CDK.BELLATIA.Ivs
     {
         /// <summary>A reference to a PlaybackRestrictionPolicy resource.</summary>
         [JsiiProperty(name: "playbackRestrictionPolicyRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ivs.PlaybackRestrictionPolicyReference\"}", isOverride: false, isAbstract: false)]
-        IPlaybackRestrictionPolicyReference PlaybackRestrictionPolicyRef
+        Amazon.CDK.Interfaces.Ivs.IPlaybackRestrictionPolicyReference PlaybackRestrictionPolicyRef
         {
             // Returns the nested reference object rather than a plain string, so the ARN is
             // reached in two steps: PlaybackRestrictionPolicyRef, then
@@ -35,11 +35,11 @@ namespace Amazon.CDK.BELLATIA.Ivs
 
             /// <summary>A reference to a PlaybackRestrictionPolicy resource.</summary>
             [JsiiProperty(name: "playbackRestrictionPolicyRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ivs.PlaybackRestrictionPolicyReference\"}", isOverride: false, isAbstract: false)]
-            public Amazon.CDK.BELLATIA.Ivs.IPlaybackRestrictionPolicyReference PlaybackRestrictionPolicyRef
+            public Amazon.CDK.Interfaces.Ivs.IPlaybackRestrictionPolicyReference PlaybackRestrictionPolicyRef
             {
                 // The generic type argument tells the bridge which proxy to build for the returned
                 // object; it must match the declared property type.
-                get => GetInstanceProperty<Amazon.CDK.BELLATIA.Ivs.IPlaybackRestrictionPolicyReference>();
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.Ivs.IPlaybackRestrictionPolicyReference>();
             }
             /// <remarks>
             /// stability: Experimental
