@@ -1,3 +1,4 @@
+using Amazon.CDK.Interfaces.KMS;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 namespace Amazon.CDK.BELLATIA.KMS

@@ -1,3 +1,4 @@
+using Amazon.CDK.Interfaces.LakeFormation;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 namespace Amazon.CDK.BELLATIA.LakeFormation
