@@ -65,11 +65,11 @@ namespace Amazon.CDK.BELLATIA.SQS
         /// that might be different than the stack they were imported into.
         /// </remarks>
         [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
             // For imported queues this may differ from the stack's environment, as the remarks
             // say, so do not assume the two match.
-            get => GetInstanceProperty<IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         /// <summary>The stack in which this resource is defined.</summary>

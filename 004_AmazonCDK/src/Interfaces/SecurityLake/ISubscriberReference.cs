@@ -1,5 +1,3 @@
-using Amazon.CDK;
-using Amazon.CDK.BellatiaSecuritylake;
 using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.Interfaces.SecurityLake
