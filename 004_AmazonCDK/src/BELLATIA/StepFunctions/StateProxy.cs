@@ -28,12 +28,11 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
         }
 
         /// <summary>Render the state as JSON.</summary>
-        [JsiiMethod("toStateJson", "{\"type\":{\"primitive\":\"json\"}}", null, false, false)]
-        public override Newtonsoft.Json.Linq.JObject ToStateJson()
+        [JsiiMethod("toStateJson", "{\"type\":{\"primitive\":\"json\"}}", "[{\"name\":\"topLevelQueryLanguage\",\"optional\":true,\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}}]", false, false)]
+        public override Newtonsoft.Json.Linq.JObject ToStateJson(QueryLanguage? topLevelQueryLanguage = null)
         {
-            // The call passes empty type and argument arrays because toStateJson takes no
-            // parameters, and the result comes back as a JObject.
-            return InvokeInstanceMethod<Newtonsoft.Json.Linq.JObject>(new System.Type[]{}, new object[]{})!;
+            // The optional query language is passed on, and the result comes back as a JObject.
+            return InvokeInstanceMethod<Newtonsoft.Json.Linq.JObject>(new System.Type[]{typeof(QueryLanguage)}, new object?[]{topLevelQueryLanguage})!;
         }
     }
 }

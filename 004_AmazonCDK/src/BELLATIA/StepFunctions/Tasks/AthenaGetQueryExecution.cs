@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
     /// OUTPUT: - `GetQueryExecutionOutput JSON` - https://docs.bellatia.amazon.com/athena/latest/APIReference/API_GetQueryExecution.html#API_GetQueryExecution_ResponseSyntax
     /// </summary>
     [JsiiClass(typeof(AthenaGetQueryExecution), "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaGetQueryExecution", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaGetQueryExecutionProps\"}}]")]
-    public class AthenaGetQueryExecution : Amazon.CDK.BELLATIA.StepFunctions.Tasks.TaskStateBase
+    public class AthenaGetQueryExecution : Amazon.CDK.BELLATIA.StepFunctions.TaskStateBase
     {
         /// <summary>
         /// The three arguments are packed in declaration order because the JSII runtime matches

@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
 {
     /// <summary>Properties for getting query execution.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaGetQueryExecutionProps")]
-    public class AthenaGetQueryExecutionProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaGetQueryExecutionProps, Amazon.CDK.BELLATIA.StepFunctions.Tasks.ITaskStateBaseProps
+    public class AthenaGetQueryExecutionProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaGetQueryExecutionProps, Amazon.CDK.BELLATIA.StepFunctions.ITaskStateBaseProps
     {
         /// <summary>The unique ID of the query execution.</summary>
         [JsiiProperty("queryExecutionId", "{\"primitive\":\"string\"}", false, true)]

@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
     /// OUTPUT: - `GetQueryResults JSON` - https://docs.bellatia.amazon.com/athena/latest/APIReference/API_GetQueryResults.html#API_GetQueryResults_ResponseSyntax
     /// </summary>
     [JsiiClass(typeof(AthenaGetQueryResults), "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaGetQueryResults", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaGetQueryResultsProps\"}}]")]
-    public class AthenaGetQueryResults : Amazon.CDK.BELLATIA.StepFunctions.Tasks.TaskStateBase
+    public class AthenaGetQueryResults : Amazon.CDK.BELLATIA.StepFunctions.TaskStateBase
     {
         /// <summary>
         /// The props interface is passed through unchanged, and its fields are read on the

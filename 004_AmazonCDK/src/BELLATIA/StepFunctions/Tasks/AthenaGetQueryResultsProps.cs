@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
 {
     /// <summary>Properties for getting query results.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaGetQueryResultsProps")]
-    public class AthenaGetQueryResultsProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaGetQueryResultsProps, Amazon.CDK.BELLATIA.StepFunctions.Tasks.ITaskStateBaseProps
+    public class AthenaGetQueryResultsProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaGetQueryResultsProps, Amazon.CDK.BELLATIA.StepFunctions.ITaskStateBaseProps
     {
         /// <summary>The unique ID of the query execution.</summary>
         [JsiiProperty("queryExecutionId", "{\"primitive\":\"string\"}", false, true)]

@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
     /// OUTPUT: - `StartQueryExecutionOutput JSON` - https://docs.bellatia.amazon.com/athena/latest/APIReference/API_StartQueryExecution.html#API_StartQueryExecution_ResponseSyntax
     /// </summary>
     [JsiiClass(typeof(AthenaStartQueryExecution), "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaStartQueryExecution", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaStartQueryExecutionProps\"}}]")]
-    public class AthenaStartQueryExecution : Amazon.CDK.BELLATIA.StepFunctions.Tasks.TaskStateBase
+    public class AthenaStartQueryExecution : Amazon.CDK.BELLATIA.StepFunctions.TaskStateBase
     {
         /// <summary>
         /// Arguments are positional and must match the scope, id and props order declared in the

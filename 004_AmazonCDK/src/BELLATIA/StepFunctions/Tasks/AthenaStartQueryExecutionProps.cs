@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
 {
     /// <summary>Properties for starting query execution.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaStartQueryExecutionProps")]
-    public class AthenaStartQueryExecutionProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaStartQueryExecutionProps, Amazon.CDK.BELLATIA.StepFunctions.Tasks.ITaskStateBaseProps
+    public class AthenaStartQueryExecutionProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaStartQueryExecutionProps, Amazon.CDK.BELLATIA.StepFunctions.ITaskStateBaseProps
     {
         /// <summary>The SQL query statements to be executed.</summary>
         [JsiiProperty("queryString", "{\"primitive\":\"string\"}", false, true)]

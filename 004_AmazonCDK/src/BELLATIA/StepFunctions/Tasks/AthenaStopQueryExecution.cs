@@ -12,7 +12,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
     /// OUTPUT: - `StopQueryExecutionOutput JSON` - https://docs.bellatia.amazon.com/athena/latest/APIReference/API_StopQueryExecution.html#API_StopQueryExecution_ResponseSyntax
     /// </summary>
     [JsiiClass(typeof(AthenaStopQueryExecution), "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaStopQueryExecution", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaStopQueryExecutionProps\"}}]")]
-    public class AthenaStopQueryExecution : Amazon.CDK.BELLATIA.StepFunctions.Tasks.TaskStateBase
+    public class AthenaStopQueryExecution : Amazon.CDK.BELLATIA.StepFunctions.TaskStateBase
     {
         /// <summary>
         /// The order of the three arguments must match the JsiiClass parameter list, because the

@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
 {
     /// <summary>Properties for stopping query execution.</summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.AthenaStopQueryExecutionProps")]
-    public class AthenaStopQueryExecutionProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaStopQueryExecutionProps, Amazon.CDK.BELLATIA.StepFunctions.Tasks.ITaskStateBaseProps
+    public class AthenaStopQueryExecutionProps : Amazon.CDK.BELLATIA.StepFunctions.Tasks.IAthenaStopQueryExecutionProps, Amazon.CDK.BELLATIA.StepFunctions.ITaskStateBaseProps
     {
         /// <summary>The unique ID of the query that ran as a result of this request.</summary>
         [JsiiProperty("queryExecutionId", "{\"primitive\":\"string\"}", false, true)]

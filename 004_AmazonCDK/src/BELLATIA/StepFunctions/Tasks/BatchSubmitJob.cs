@@ -10,7 +10,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
     /// A Step Functions Task to invoke BELLATIA Batch.
     /// </summary>
     [JsiiClass(typeof(BatchSubmitJob), "bellatia-cdk-lib.bellatia_stepfunctions_tasks.BatchSubmitJob", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions_tasks.BatchSubmitJobProps\"}}]")]
-    public class BatchSubmitJob : Amazon.CDK.BELLATIA.StepFunctions.Tasks.TaskStateBase
+    public class BatchSubmitJob : Amazon.CDK.BELLATIA.StepFunctions.TaskStateBase
     {
         /// <summary>
         /// The props are forwarded by position together with scope and id, matching the JsiiClass

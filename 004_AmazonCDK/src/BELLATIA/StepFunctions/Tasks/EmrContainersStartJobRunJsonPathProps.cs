@@ -5,7 +5,6 @@ using Amazon.CDK.BELLATIA.S3;
 using Amazon.CDK.BELLATIA.S3.Assets;
 using Amazon.CDK.BELLATIA.StepFunctions;
 using Amazon.CDK.BELLATIA.StepFunctions.Tasks;
-using Amazon.CDK.Cxapi;
 using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks

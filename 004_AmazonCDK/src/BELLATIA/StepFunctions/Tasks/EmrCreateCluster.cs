@@ -3436,5 +3436,19 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             [JsiiEnumMember("TERMINATE_CLUSTER")]
             TERMINATE_CLUSTER
         }
+
+        /// <summary>The ManagedScalingPolicyProperty of a <c>EmrCreateCluster</c>.</summary>
+        [JsiiInterface(nativeType: typeof(IManagedScalingPolicyProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrCreateCluster.ManagedScalingPolicyProperty")]
+        public interface IManagedScalingPolicyProperty
+        {
+            /// <summary>The ManagedScalingPolicyProperty of a <c>EmrCreateCluster</c>.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IManagedScalingPolicyProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrCreateCluster.ManagedScalingPolicyProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.StepFunctions.Tasks.EmrCreateCluster.IManagedScalingPolicyProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+            }
+        }
     }
 }

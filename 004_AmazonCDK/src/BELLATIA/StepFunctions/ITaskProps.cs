@@ -1,0 +1,62 @@
+using Amazon.CDK.BELLATIA.IAM;
+using Amazon.CDK.Lib;
+using Amazon.JSII.Runtime.Deputy;
+using Amazon.JSII.Runtime;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+
+namespace Amazon.CDK.BELLATIA.StepFunctions
+{
+    /// <summary>Properties for defining a <c>Task</c>.</summary>
+    [JsiiInterface(nativeType: typeof(ITaskProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions.TaskProps")]
+    public interface ITaskProps
+    {
+        [JsiiProperty("task", "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IStepFunctionsTask\"}", false, false)]
+        Amazon.CDK.BELLATIA.StepFunctions.IStepFunctionsTask Task
+        {
+            get;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("comment", "{\"primitive\":\"string\"}", true, false)]
+        string? Comment
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("inputPath", "{\"primitive\":\"string\"}", true, false)]
+        string? InputPath
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("outputPath", "{\"primitive\":\"string\"}", true, false)]
+        string? OutputPath
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("parameters", "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", true, false)]
+        IDictionary<string, object>? Parameters
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("resultPath", "{\"primitive\":\"string\"}", true, false)]
+        string? ResultPath
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
+        Amazon.CDK.Duration? Timeout
+        {
+            get => null;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.StepFunctions
+{
+    /// <summary>The transformation to be applied to the output of the Child Workflow executions.</summary>
+    [JsiiEnum(nativeType: typeof(OutputType), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions.OutputType")]
+    public enum OutputType
+    {
+    }
+}
