@@ -31,7 +31,7 @@ namespace Amazon.CDK.BELLATIA.EC2
     /// });
     /// </example>
     [JsiiClass(typeof(CfnInstanceConnectEndpoint), "bellatia-cdk-lib.bellatia_ec2.CfnInstanceConnectEndpoint", "[{\"docs\":{\"summary\":\"Scope in which this resource is defined.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"docs\":{\"summary\":\"Construct identifier for this resource (unique in its scope).\"},\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"docs\":{\"summary\":\"Resource properties.\"},\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnInstanceConnectEndpointProps\"}}]")]
-    public class CfnInstanceConnectEndpoint : CfnResource, IInspectable, Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, Amazon.CDK.ITaggableV2
+    public class CfnInstanceConnectEndpoint : CfnResource, IInspectable, IInstanceConnectEndpointRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, Amazon.CDK.ITaggableV2
     {
         /// <summary>The CloudFormation resource type name for this resource class.</summary>
         [JsiiProperty("CFN_RESOURCE_TYPE_NAME", "{\"primitive\":\"string\"}", false, false)]
@@ -76,11 +76,11 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <summary>Returns the ARN for an InstanceConnectEndpoint.</summary>
         /// <param name="resource">The ``IInstanceConnectEndpointRef`` to return the ARN for.</param>
         [JsiiMethod("arnForInstanceConnectEndpoint", "{\"type\":{\"primitive\":\"string\"}}", "[{\"name\":\"resource\",\"type\":{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.IInstanceConnectEndpointRef\"}}]", false, false)]
-        public static string ArnForInstanceConnectEndpoint(Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointRef resource)
+        public static string ArnForInstanceConnectEndpoint(IInstanceConnectEndpointRef resource)
         {
             // The Type array and the argument array must line up with the signature declared in
             // the JsiiMethod attribute.
-            return DeputyBase.InvokeStaticMethod<string>(typeof(CfnInstanceConnectEndpoint), new System.Type[]{typeof(Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointRef)}, new object[]{resource});
+            return DeputyBase.InvokeStaticMethod<string>(typeof(CfnInstanceConnectEndpoint), new System.Type[]{typeof(IInstanceConnectEndpointRef)}, new object[]{resource});
         }
 
         /// <summary>Creates a new ``InstanceConnectEndpoint`` from an existing InstanceConnectEndpoint resource.</summary>
@@ -88,11 +88,11 @@ namespace Amazon.CDK.BELLATIA.EC2
         /// <param name="id">The name of the construct.</param>
         /// <param name="instanceConnectEndpointId">The Id of the InstanceConnectEndpoint resource.</param>
         [JsiiMethod("fromInstanceConnectEndpointId", "{\"type\":{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.IInstanceConnectEndpointRef\"}}", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"instanceConnectEndpointId\",\"type\":{\"primitive\":\"string\"}}]", false, false)]
-        public static Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointRef FromInstanceConnectEndpointId(Constructs.Construct scope, string id, string instanceConnectEndpointId)
+        public static IInstanceConnectEndpointRef FromInstanceConnectEndpointId(Constructs.Construct scope, string id, string instanceConnectEndpointId)
         {
             // This builds a reference from an existing id and adds no new resource to the
             // template.
-            return DeputyBase.InvokeStaticMethod<Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointRef>(typeof(CfnInstanceConnectEndpoint), new System.Type[]{typeof(Constructs.Construct), typeof(System.String), typeof(System.String)}, new object[]{scope, id, instanceConnectEndpointId});
+            return DeputyBase.InvokeStaticMethod<IInstanceConnectEndpointRef>(typeof(CfnInstanceConnectEndpoint), new System.Type[]{typeof(Constructs.Construct), typeof(System.String), typeof(System.String)}, new object[]{scope, id, instanceConnectEndpointId});
         }
 
         /// <summary>Checks whether the given construct is a CfnInstanceConnectEndpoint.</summary>
@@ -148,12 +148,12 @@ namespace Amazon.CDK.BELLATIA.EC2
         }
 
         /// <summary>Reference to the EC2::InstanceConnectEndpoint resource.</summary>
-        /// <remarks>May be passed anywhere an <see cref="Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointRef" /> is expected.</remarks>
+        /// <remarks>May be passed anywhere an <see cref="IInstanceConnectEndpointRef" /> is expected.</remarks>
         [JsiiProperty("instanceConnectEndpointRef", "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.InstanceConnectEndpointReference\"}", false, false)]
-        public virtual Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointReference InstanceConnectEndpointRef
+        public virtual IInstanceConnectEndpointReference InstanceConnectEndpointRef
         {
             // This can be passed wherever an IInstanceConnectEndpointRef is expected.
-            get => GetInstanceProperty<Amazon.CDK.Interfaces.EC2.IInstanceConnectEndpointReference>("InstanceConnectEndpointRef");
+            get => GetInstanceProperty<IInstanceConnectEndpointReference>("InstanceConnectEndpointRef");
         }
 
         /// <summary>The ID of the subnet in which to create the EC2 Instance Connect Endpoint.</summary>

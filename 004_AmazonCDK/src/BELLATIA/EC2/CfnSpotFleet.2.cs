@@ -58,6 +58,61 @@ namespace Amazon.CDK.BELLATIA.EC2
     /// </remarks>
     public partial class CfnSpotFleet : CfnResource, IInspectable
     {
+        /// <summary>Specifies overrides for a launch template.</summary>
+        [JsiiInterface(nativeType: typeof(ILaunchTemplateOverridesProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.LaunchTemplateOverridesProperty")]
+        public interface ILaunchTemplateOverridesProperty
+        {
+            [JsiiOptional]
+            [JsiiProperty(name: "spotPrice", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string SpotPrice
+            {
+                get => null;
+            }
+
+            [JsiiOptional]
+            [JsiiProperty(name: "subnetId", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string SubnetId
+            {
+                get => null;
+            }
+
+            [JsiiOptional]
+            [JsiiProperty(name: "weightedCapacity", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
+            double? WeightedCapacity
+            {
+                get => null;
+            }
+
+            [JsiiTypeProxy(nativeType: typeof(ILaunchTemplateOverridesProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.LaunchTemplateOverridesProperty")]
+            internal sealed class _Proxy : DeputyBase, ILaunchTemplateOverridesProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "spotPrice", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string SpotPrice
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "subnetId", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string SubnetId
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "weightedCapacity", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
+                public double? WeightedCapacity
+                {
+                    get => GetInstanceProperty<double?>();
+                }
+            }
+        }
+
         /// <summary>``CfnSpotFleet.LaunchTemplateOverridesProperty``.</summary>
         /// <remarks>
         ///  *See:* http://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-ec2-spotfleet-launchtemplateoverrides.html
@@ -920,11 +975,135 @@ namespace Amazon.CDK.BELLATIA.EC2
             internal sealed partial class _Proxy : DeputyBase, ISpotFleetLaunchSpecificationProperty
             {
                 /// <summary>
-                /// Only the runtime calls this constructor. The getters for this proxy are declared
-                /// in another part of this partial class.
+                /// Only the runtime calls this constructor.
                 /// </summary>
                 private _Proxy(ByRefValue reference): base(reference)
                 {
+                }
+
+                [JsiiProperty(name: "imageId", typeJson: "{\"primitive\":\"string\"}")]
+                public string ImageId
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "blockDeviceMappings", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.BlockDeviceMappingProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", isOptional: true)]
+                public object BlockDeviceMappings
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "ebsOptimized", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+                public object EbsOptimized
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "iamInstanceProfile", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.IamInstanceProfileSpecificationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+                public object IamInstanceProfile
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "instanceRequirements", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.InstanceRequirementsRequestProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+                public object InstanceRequirements
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "instanceType", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string InstanceType
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "kernelId", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string KernelId
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "keyName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string KeyName
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "monitoring", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.SpotFleetMonitoringProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+                public object Monitoring
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "networkInterfaces", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.InstanceNetworkInterfaceSpecificationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", isOptional: true)]
+                public object NetworkInterfaces
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "placement", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.SpotPlacementProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+                public object Placement
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "ramdiskId", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string RamdiskId
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "securityGroups", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.GroupIdentifierProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", isOptional: true)]
+                public object SecurityGroups
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "spotPrice", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string SpotPrice
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "subnetId", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string SubnetId
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "tagSpecifications", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.SpotFleetTagSpecificationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", isOptional: true)]
+                public object TagSpecifications
+                {
+                    get => GetInstanceProperty<object>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "userData", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+                public string UserData
+                {
+                    get => GetInstanceProperty<string>();
+                }
+
+                [JsiiOptional]
+                [JsiiProperty(name: "weightedCapacity", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
+                public double? WeightedCapacity
+                {
+                    get => GetInstanceProperty<double?>();
                 }
             }
         }

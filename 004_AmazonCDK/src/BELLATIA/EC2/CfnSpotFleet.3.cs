@@ -624,6 +624,31 @@ namespace Amazon.CDK.BELLATIA.EC2
             [JsiiProperty("tenancy", "{\"primitive\":\"string\"}", true, true)]
             public string Tenancy { get; set; }
         }
+        /// <summary>Describes a load balancer target group.</summary>
+        [JsiiInterface(nativeType: typeof(ITargetGroupProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupProperty")]
+        public interface ITargetGroupProperty
+        {
+            [JsiiProperty(name: "arn", typeJson: "{\"primitive\":\"string\"}")]
+            string Arn
+            {
+                get;
+            }
+
+            [JsiiTypeProxy(nativeType: typeof(ITargetGroupProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupProperty")]
+            internal sealed class _Proxy : DeputyBase, ITargetGroupProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty(name: "arn", typeJson: "{\"primitive\":\"string\"}")]
+                public string Arn
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
         /// <summary>The `TargetGroup` property type specifies information about the target group.</summary>
 
         [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupProperty")]
@@ -633,6 +658,31 @@ namespace Amazon.CDK.BELLATIA.EC2
             [JsiiProperty("arn", "{\"primitive\":\"string\"}", false, true)]
             public string Arn { get; set; }
         }
+        /// <summary>Describes the target groups to attach to a Spot Fleet.</summary>
+        [JsiiInterface(nativeType: typeof(ITargetGroupsConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupsConfigProperty")]
+        public interface ITargetGroupsConfigProperty
+        {
+            [JsiiProperty(name: "targetGroups", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}")]
+            object TargetGroups
+            {
+                get;
+            }
+
+            [JsiiTypeProxy(nativeType: typeof(ITargetGroupsConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupsConfigProperty")]
+            internal sealed class _Proxy : DeputyBase, ITargetGroupsConfigProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty(name: "targetGroups", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}")]
+                public object TargetGroups
+                {
+                    get => GetInstanceProperty<object>()!;
+                }
+            }
+        }
+
         /// <summary>Specifies a target group configuration for the Spot Fleet request.</summary>
 
         [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.TargetGroupsConfigProperty")]

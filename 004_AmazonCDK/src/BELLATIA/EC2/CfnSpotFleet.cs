@@ -588,6 +588,31 @@ namespace Amazon.CDK.BELLATIA.EC2
             }
         }
 
+        /// <summary>Specifies a Classic Load Balancer.</summary>
+        [JsiiInterface(nativeType: typeof(IClassicLoadBalancerProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.ClassicLoadBalancerProperty")]
+        public interface IClassicLoadBalancerProperty
+        {
+            [JsiiProperty(name: "name", typeJson: "{\"primitive\":\"string\"}")]
+            string Name
+            {
+                get;
+            }
+
+            [JsiiTypeProxy(nativeType: typeof(IClassicLoadBalancerProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.ClassicLoadBalancerProperty")]
+            internal sealed class _Proxy : DeputyBase, IClassicLoadBalancerProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty(name: "name", typeJson: "{\"primitive\":\"string\"}")]
+                public string Name
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
         /// <summary>
         /// This class is by value and holds only the required Name of a Classic Load Balancer.
         /// </summary>
@@ -605,6 +630,31 @@ namespace Amazon.CDK.BELLATIA.EC2
                 // until it is set.
                 get;
                 set;
+            }
+        }
+
+        /// <summary>Specifies the Classic Load Balancers to attach to the Spot Fleet.</summary>
+        [JsiiInterface(nativeType: typeof(IClassicLoadBalancersConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.ClassicLoadBalancersConfigProperty")]
+        public interface IClassicLoadBalancersConfigProperty
+        {
+            [JsiiProperty(name: "classicLoadBalancers", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.ClassicLoadBalancerProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}")]
+            object ClassicLoadBalancers
+            {
+                get;
+            }
+
+            [JsiiTypeProxy(nativeType: typeof(IClassicLoadBalancersConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.ClassicLoadBalancersConfigProperty")]
+            internal sealed class _Proxy : DeputyBase, IClassicLoadBalancersConfigProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty(name: "classicLoadBalancers", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.ClassicLoadBalancerProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}")]
+                public object ClassicLoadBalancers
+                {
+                    get => GetInstanceProperty<object>()!;
+                }
             }
         }
 

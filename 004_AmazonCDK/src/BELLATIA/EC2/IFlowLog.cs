@@ -61,10 +61,10 @@ namespace Amazon.CDK.BELLATIA.EC2
             /// stability: Stable
             /// </remarks>
             [JsiiProperty("env", "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-            public IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
                 // Env, Stack and Node are read from the host like every other member.
-                get => GetInstanceProperty<IResourceEnvironment>();
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
             }
 
             /// <summary>The stack in which this resource is defined.</summary>

@@ -74,9 +74,9 @@ namespace Amazon.CDK.BELLATIA.EC2
             /// that might be different than the stack they were imported into.
             /// </remarks>
             [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}", isOverride: false)]
-            public IResourceEnvironment Env
+            public Amazon.CDK.Interfaces.IResourceEnvironment Env
             {
-                get => GetInstanceProperty<IResourceEnvironment>()!;
+                get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>()!;
             }
 
             /// <summary>The stack in which this resource is defined.</summary>

@@ -55,9 +55,9 @@ namespace Amazon.CDK.BELLATIA.EC2
         }
 
         [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"bellatia-cdk-lib.ResourceEnvironment\"}")]
-        public IResourceEnvironment Env
+        public Amazon.CDK.Interfaces.IResourceEnvironment Env
         {
-            get => GetInstanceProperty<IResourceEnvironment>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.IResourceEnvironment>();
         }
 
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Stack\"}")]

@@ -32,10 +32,10 @@ namespace Amazon.CDK.BELLATIA.EC2
 
         /// <summary>Dependable that can be depended upon to force internet connectivity established on the VPC.</summary>
         [JsiiProperty("internetConnectivityEstablished", "{\"fqn\":\"bellatia-cdk-lib.IDependable\"}")]
-        public IDependable InternetConnectivityEstablished
+        public Constructs.IDependable InternetConnectivityEstablished
         {
             // Depend on this to order resources after internet connectivity exists.
-            get => GetInstanceProperty<IDependable>()!;
+            get => GetInstanceProperty<Constructs.IDependable>()!;
         }
 
         /// <summary>List of subnet IDs.</summary>

@@ -13,7 +13,7 @@ namespace Amazon.CDK.BELLATIA.EC2
     /// array built for the deputy must follow the same order and count.
     /// </summary>
     [JsiiClass(typeof(CfnIPAMPoolCidr), "bellatia-cdk-lib.bellatia_ec2.CfnIPAMPoolCidr", $"[{{\"docs\":{{\"summary\":\"Scope in which this resource is defined.\"}},\"name\":\"scope\",\"type\":{{\"fqn\":\"constructs.Construct\"}}}},{{\"docs\":{{\"summary\":\"Construct identifier for this resource (unique in its scope).\"}},\"name\":\"id\",\"type\":{{\"primitive\":\"string\"}}}},{{\"docs\":{{\"summary\":\"Resource properties.\"}},\"name\":\"props\",\"type\":{{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnIPAMPoolCidrProps\"}}}}]")]
-    public class CfnIPAMPoolCidr : Amazon.CDK.CfnResource, Constructs.IConstruct, Constructs.IDependable, IInspectable, Amazon.CDK.Interfaces.IEnvironmentAware, Amazon.CDK.Interfaces.EC2.IIPAMPoolCidrRef
+    public class CfnIPAMPoolCidr : Amazon.CDK.CfnResource, Constructs.IConstruct, Constructs.IDependable, IInspectable, Amazon.CDK.Interfaces.IEnvironmentAware, IIPAMPoolCidrRef
     {
         public CfnIPAMPoolCidr(Constructs.Construct scope, string id, Amazon.CDK.BELLATIA.EC2.ICfnIPAMPoolCidrProps props): base(_MakeDeputyProps(scope, id, props))
         {
@@ -113,9 +113,9 @@ namespace Amazon.CDK.BELLATIA.EC2
 
         /// <remarks>stability: stable</remarks>
         [JsiiProperty("ipamPoolCidrRef", "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.IPAMPoolCidrReference\"}")]
-        public virtual Amazon.CDK.Interfaces.EC2.IIPAMPoolCidrReference IpamPoolCidrRef
+        public virtual IIPAMPoolCidrReference IpamPoolCidrRef
         {
-            get => GetInstanceProperty<Amazon.CDK.Interfaces.EC2.IIPAMPoolCidrReference>()!;
+            get => GetInstanceProperty<IIPAMPoolCidrReference>()!;
         }
 
         /// <remarks>stability: stable</remarks>

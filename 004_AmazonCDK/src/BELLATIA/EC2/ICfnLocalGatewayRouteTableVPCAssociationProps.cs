@@ -1,0 +1,30 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.EC2
+{
+    /// <summary>Properties for defining a `CfnLocalGatewayRouteTableVPCAssociation`.</summary>
+    [JsiiInterface(nativeType: typeof(ICfnLocalGatewayRouteTableVPCAssociationProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnLocalGatewayRouteTableVPCAssociationProps")]
+    public interface ICfnLocalGatewayRouteTableVPCAssociationProps
+    {
+        [JsiiProperty(name: "localGatewayRouteTableId", typeJson: "{\"primitive\":\"string\"}")]
+        string LocalGatewayRouteTableId
+        {
+            get;
+        }
+
+        [JsiiProperty(name: "vpcId", typeJson: "{\"primitive\":\"string\"}")]
+        string VpcId
+        {
+            get;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "tags", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
+        Amazon.CDK.ICfnTag[]? Tags
+        {
+            get => null;
+        }
+    }
+}

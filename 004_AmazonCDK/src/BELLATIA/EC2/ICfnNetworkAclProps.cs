@@ -1,0 +1,24 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.EC2
+{
+    /// <summary>Properties for defining a `CfnNetworkAcl`.</summary>
+    [JsiiInterface(nativeType: typeof(ICfnNetworkAclProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.CfnNetworkAclProps")]
+    public interface ICfnNetworkAclProps
+    {
+        [JsiiProperty(name: "vpcId", typeJson: "{\"primitive\":\"string\"}")]
+        string VpcId
+        {
+            get;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "tags", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
+        Amazon.CDK.ICfnTag[]? Tags
+        {
+            get => null;
+        }
+    }
+}
