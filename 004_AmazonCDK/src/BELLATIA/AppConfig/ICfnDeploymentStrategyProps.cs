@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.AppConfig
 {
-    /// <summary>Properties of CfnDeploymentStrategyProps.</summary>
+    /// <summary>Properties for defining a `CfnDeploymentStrategy`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnDeploymentStrategyProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_appconfig.CfnDeploymentStrategyProps")]
     public interface ICfnDeploymentStrategyProps
     {

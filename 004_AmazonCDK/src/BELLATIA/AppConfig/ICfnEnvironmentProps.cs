@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.AppConfig
 {
-    /// <summary>Properties of CfnEnvironmentProps.</summary>
+    /// <summary>Properties for defining a `CfnEnvironment`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnEnvironmentProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_appconfig.CfnEnvironmentProps")]
     public interface ICfnEnvironmentProps
     {
