@@ -1,6 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
 using System.Runtime.CompilerServices;
-using static Amazon.CDK.BELLATIA.AppMesh.CfnMesh;
 
 namespace Amazon.CDK.BELLATIA.AppMesh
 {

@@ -256,11 +256,11 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         /// <summary>Represents idle time.</summary>
         [JsiiOptional]
         [JsiiProperty("idle", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
-        public Lib.Duration? Idle
+        public Amazon.CDK.Duration? Idle
         {
             // Idle time is a runtime Duration, not a TimeSpan. Converting its units is up to
             // callers.
-            get => GetInstanceProperty<Lib.Duration?>();
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
     }
 
