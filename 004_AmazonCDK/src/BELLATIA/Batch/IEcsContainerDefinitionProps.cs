@@ -120,7 +120,7 @@ namespace Amazon.CDK.BELLATIA.Batch
         /// <summary>The loggging configuration for this Job.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "logging", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LogDriver\"}", isOptional: true)]
-        LogDriver Logging
+        Amazon.CDK.BELLATIA.ECS.LogDriver Logging
         {
             get
             {
@@ -276,10 +276,10 @@ namespace Amazon.CDK.BELLATIA.Batch
             /// <summary>The loggging configuration for this Job.</summary>
             [JsiiOptional]
             [JsiiProperty(name: "logging", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LogDriver\"}", isOptional: true)]
-            public LogDriver Logging
+            public Amazon.CDK.BELLATIA.ECS.LogDriver Logging
             {
                 // The key is the .NET name "Logging", not "LogDriverConfig" as on the definition.
-                get => GetInstanceProperty<LogDriver>("Logging");
+                get => GetInstanceProperty<Amazon.CDK.BELLATIA.ECS.LogDriver>("Logging");
             }
 
             /// <summary>Indicates whether the job has a read-only root file system.</summary>
