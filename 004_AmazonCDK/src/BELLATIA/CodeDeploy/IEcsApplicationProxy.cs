@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 
 

@@ -5,7 +5,6 @@ using Amazon.CDK.BELLATIA.CodeDeploy;
 using Amazon.CDK.BELLATIA.ElasticLoadBalancingV2;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.SNS;
-using Amazon.CDK.BELLATIA.Triggers;
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using Amazon.CDK.Lib;
 using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Composition;
 using Newtonsoft.Json;
 using System.Linq;
 

@@ -1,0 +1,19 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CodeDeploy
+{
+    /// <summary>Construction properties for EcsApplication.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_codedeploy.EcsApplicationProps")]
+    public class EcsApplicationProps : IEcsApplicationProps
+    {
+        [JsiiOptional]
+        [JsiiProperty(name: "applicationName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string? ApplicationName
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Amazon.CDK.Interfaces;
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CodeDeploy
+{
+    /// <summary>Represents a reference to a CodeDeploy Application deploying to Amazon ECS.</summary>
+    [JsiiInterface(nativeType: typeof(IEcsApplication), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codedeploy.IEcsApplication")]
+    public interface IEcsApplication : Amazon.CDK.IResource
+    {
+        [JsiiProperty(name: "applicationArn", typeJson: "{\"primitive\":\"string\"}")]
+        string ApplicationArn
+        {
+            get;
+        }
+
+        [JsiiProperty(name: "applicationName", typeJson: "{\"primitive\":\"string\"}")]
+        string ApplicationName
+        {
+            get;
+        }
+    }
+}
