@@ -1,4 +1,4 @@
-using Amazon.CDK.Lib;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 using System;

@@ -1,5 +1,4 @@
 using Amazon.CDK;
-using Amazon.CDK.BELLATIA.CodeDeploy;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 using System;

@@ -1,4 +1,3 @@
-using Amazon.CDK.BELLATIA.ECR.Assets;
 using Amazon.CDK.BELLATIA.ECS.Patterns;
 using Amazon.CDK.BELLATIA.ElasticBeanstalk;
 using Constructs;

@@ -14,6 +14,12 @@ namespace Amazon.CDK.BELLATIA.ECS
         {
         }
 
+        [JsiiMethod(name: "addInferenceAccelerator", parametersJson: "[{\"name\":\"inferenceAccelerator\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.InferenceAccelerator\"}}]")]
+        public virtual void AddInferenceAccelerator(Amazon.CDK.BELLATIA.ECS.IInferenceAccelerator inferenceAccelerator)
+        {
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.BELLATIA.ECS.IInferenceAccelerator)}, new object[]{inferenceAccelerator});
+        }
+
         [JsiiMethod(name: "addVolume", parametersJson: "[{\"name\":\"volume\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.Volume\"}}]")]
         public virtual void AddVolume(Amazon.CDK.BELLATIA.ECS.IVolume volume)
         {

@@ -1,0 +1,12 @@
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.ECS.Patterns
+{
+    /// <summary>Describes the type of DNS record the service should create.</summary>
+    [JsiiEnum(nativeType: typeof(ApplicationLoadBalancedServiceRecordType), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ecs_patterns.ApplicationLoadBalancedServiceRecordType")]
+    public enum ApplicationLoadBalancedServiceRecordType
+    {
+        [JsiiEnumMember(name: "ALIAS")]
+        ALIAS
+    }
+}
