@@ -8,6 +8,19 @@ namespace Amazon.CDK.BELLATIA.KinesisFirehose
     /// <summary>A CloudFormation `BELLATIA::KinesisFirehose::DeliveryStream`.</summary>
     public partial class CfnDeliveryStream : CfnResource, IInspectable
     {
+        protected CfnDeliveryStream(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected CfnDeliveryStream(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiMethod(name: "inspect", parametersJson: "[{\"name\":\"inspector\",\"type\":{\"fqn\":\"bellatia-cdk-lib.TreeInspector\"}}]")]
+        public virtual void Inspect(Amazon.CDK.TreeInspector inspector)
+        {
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(Amazon.CDK.TreeInspector)}, new object?[]{inspector});
+        }
 
         /// <remarks>
         ///   stability: experimental
@@ -826,6 +839,88 @@ namespace Amazon.CDK.BELLATIA.KinesisFirehose
                 [JsiiOptional]
                 [JsiiProperty("bufferingHints", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.BufferingHintsProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
                 public object? BufferingHints => GetInstanceProperty<object>("BufferingHints");
+
+                [JsiiProperty("endpointConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.HttpEndpointConfigurationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
+                public object EndpointConfiguration => GetInstanceProperty<object>("EndpointConfiguration")!;
+
+                [JsiiProperty("s3Configuration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.S3DestinationConfigurationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
+                public object S3Configuration => GetInstanceProperty<object>("S3Configuration")!;
+            }
+        }
+
+        /// <summary>Describes the metadata that's delivered to the specified HTTP endpoint destination.</summary>
+        [JsiiInterface(nativeType: typeof(IHttpEndpointCommonAttributeProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.HttpEndpointCommonAttributeProperty")]
+        public interface IHttpEndpointCommonAttributeProperty
+        {
+            [JsiiProperty(name: "attributeName", typeJson: "{\"primitive\":\"string\"}")]
+            string AttributeName
+            {
+                get;
+            }
+
+            [JsiiProperty(name: "attributeValue", typeJson: "{\"primitive\":\"string\"}")]
+            string AttributeValue
+            {
+                get;
+            }
+
+            [JsiiTypeProxy(nativeType: typeof(IHttpEndpointCommonAttributeProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.HttpEndpointCommonAttributeProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.KinesisFirehose.CfnDeliveryStream.IHttpEndpointCommonAttributeProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
+                [JsiiProperty(name: "attributeName", typeJson: "{\"primitive\":\"string\"}")]
+                public string AttributeName
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+
+                [JsiiProperty(name: "attributeValue", typeJson: "{\"primitive\":\"string\"}")]
+                public string AttributeValue
+                {
+                    get => GetInstanceProperty<string>()!;
+                }
+            }
+        }
+
+        /// <summary>Specifies the deserializer you want to use to convert the format of the input data.</summary>
+        [JsiiInterface(nativeType: typeof(IInputFormatConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.InputFormatConfigurationProperty")]
+        public interface IInputFormatConfigurationProperty
+        {
+            [JsiiTypeProxy(nativeType: typeof(IInputFormatConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.InputFormatConfigurationProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.KinesisFirehose.CfnDeliveryStream.IInputFormatConfigurationProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+            }
+        }
+
+        /// <summary>Specifies the serializer that you want Kinesis Data Firehose to use to convert the format of your data.</summary>
+        [JsiiInterface(nativeType: typeof(IOutputFormatConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.OutputFormatConfigurationProperty")]
+        public interface IOutputFormatConfigurationProperty
+        {
+            [JsiiTypeProxy(nativeType: typeof(IOutputFormatConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.OutputFormatConfigurationProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.KinesisFirehose.CfnDeliveryStream.IOutputFormatConfigurationProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+            }
+        }
+
+        /// <summary>Specifies the schema to which you want Kinesis Data Firehose to configure your data before it writes it to Amazon S3.</summary>
+        [JsiiInterface(nativeType: typeof(ISchemaConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.SchemaConfigurationProperty")]
+        public interface ISchemaConfigurationProperty
+        {
+            [JsiiTypeProxy(nativeType: typeof(ISchemaConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.SchemaConfigurationProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.KinesisFirehose.CfnDeliveryStream.ISchemaConfigurationProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
             }
         }
     }
