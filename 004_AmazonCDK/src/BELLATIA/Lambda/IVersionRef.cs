@@ -1,4 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.Interfaces.Lambda;
 
 
 namespace Amazon.CDK.BELLATIA.Lambda

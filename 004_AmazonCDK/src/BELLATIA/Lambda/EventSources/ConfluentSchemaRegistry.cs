@@ -11,7 +11,7 @@ namespace Amazon.CDK.BELLATIA.Lambda.EventSources
     /// stability: Stable
     /// </remarks>
     [JsiiClass(typeof(ConfluentSchemaRegistry), "bellatia-cdk-lib.bellatia_lambda_event_sources.ConfluentSchemaRegistry", "[{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda_event_sources.ConfluentSchemaRegistryProps\"}}]")]
-    public class ConfluentSchemaRegistry: DeputyBase, Amazon.CDK.BELLATIA.Lambda.EventSources.ISchemaRegistry
+    public class ConfluentSchemaRegistry: DeputyBase, Amazon.CDK.BELLATIA.Lambda.ISchemaRegistry
     {
         /// <remarks>
         /// stability: Stable

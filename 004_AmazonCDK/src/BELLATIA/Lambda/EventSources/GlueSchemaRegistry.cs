@@ -11,7 +11,7 @@ namespace Amazon.CDK.BELLATIA.Lambda.EventSources
     /// stability: Stable
     /// </remarks>
     [JsiiClass(typeof(GlueSchemaRegistry), "bellatia-cdk-lib.bellatia_lambda_event_sources.GlueSchemaRegistry", "[{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda_event_sources.GlueSchemaRegistryProps\"}}]")]
-    public class GlueSchemaRegistry: DeputyBase, Amazon.CDK.BELLATIA.Lambda.EventSources.ISchemaRegistry
+    public class GlueSchemaRegistry: DeputyBase, Amazon.CDK.BELLATIA.Lambda.ISchemaRegistry
     {
         /// <remarks>
         /// stability: Stable

@@ -11,7 +11,7 @@ namespace Amazon.CDK.BELLATIA.Lambda.EventSources
     /// stability: Stable
     /// </remarks>
     [JsiiInterface(typeof(IGlueSchemaRegistryProps), "bellatia-cdk-lib.bellatia_lambda_event_sources.GlueSchemaRegistryProps")]
-    public interface IGlueSchemaRegistryProps : Amazon.CDK.BELLATIA.Lambda.EventSources.ISchemaRegistryProps
+    public interface IGlueSchemaRegistryProps : Amazon.CDK.BELLATIA.Lambda.ISchemaRegistryProps
     {
         /// <summary>The Glue schema registry.</summary>
         /// <remarks>
