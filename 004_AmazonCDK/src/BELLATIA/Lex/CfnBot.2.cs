@@ -12,6 +12,9 @@ namespace Amazon.CDK.BELLATIA.Lex
     {
         public partial class PostDialogCodeHookInvocationSpecificationProperty : Amazon.CDK.BELLATIA.Lex.CfnBot.IPostDialogCodeHookInvocationSpecificationProperty
         {
+            private object _timeoutNextStep;
+            private object _timeoutResponse;
+
             /// <summary>
             /// Like the other optional properties, this accepts null, a token, a dialog state or an
             /// AnonymousObject.

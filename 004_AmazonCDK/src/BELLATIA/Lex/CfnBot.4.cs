@@ -714,6 +714,22 @@ namespace Amazon.CDK.BELLATIA.Lex
                     _isActive = value;
                 }
             }
+
+            [JsiiOptional]
+            [JsiiProperty(name: "stillWaitingResponse", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_lex.CfnBot.StillWaitingResponseSpecificationProperty\"}]}}", isOptional: true)]
+            public object? StillWaitingResponse
+            {
+                get => _stillWaitingResponse;
+                set
+                {
+                    if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable) && !(value is CfnBot.IStillWaitingResponseSpecificationProperty) && !(value is Amazon.JSII.Runtime.Deputy.AnonymousObject) && value != null)
+                    {
+                        throw new System.ArgumentException($"Expected {nameof(value)} to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IStillWaitingResponseSpecificationProperty).FullName}; received {value.GetType().FullName}", "value");
+                    }
+
+                    _stillWaitingResponse = value;
+                }
+            }
         }
     }
 }

@@ -15,9 +15,32 @@ namespace Amazon.CDK.BELLATIA.Lex
     /// </remarks>
     public partial class CfnBot : CfnResource, IInspectable, IBotRef
     {
+        protected CfnBot(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected CfnBot(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiMethod(name: "inspect", parametersJson: "[{\"name\":\"inspector\",\"type\":{\"fqn\":\"bellatia-cdk-lib.TreeInspector\"}}]")]
+        public virtual void Inspect(TreeInspector inspector)
+        {
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(TreeInspector)}, new object[]{inspector});
+        }
+
+        [JsiiProperty(name: "botRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_lex.BotReference\"}")]
+        public virtual IBotReference BotRef
+        {
+            get => GetInstanceProperty<IBotReference>()!;
+        }
+
         /// <summary>Configuration for an intent that uses an Amazon Bedrock agent to generate responses.</summary>
         public partial class BedrockAgentIntentConfigurationProperty : CfnBot.IBedrockAgentIntentConfigurationProperty
         {
+            private object _bedrockAgentConfiguration;
+            private object _bedrockAgentIntentKnowledgeBaseConfiguration;
+
             /// <summary>Specifies the configuration for the Amazon Bedrock agent that the intent uses to generate responses.</summary>
             [JsiiOptional]
             [JsiiProperty(name: "bedrockAgentConfiguration", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_lex.CfnBot.BedrockAgentConfigurationProperty\"}]}}", isOptional: true)]

@@ -1,6 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Services.Converters;
-using Amazon.JSII.Runtime.Services.Utilities;
 
 #pragma warning disable CS0672,CS0809,CS1591
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Services.Converters;
-using Amazon.JSII.Runtime.Services.Utilities;
 
 #pragma warning disable CS0672,CS0809,CS1591
 

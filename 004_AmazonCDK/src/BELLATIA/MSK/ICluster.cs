@@ -1,4 +1,5 @@
 using Amazon.CDK;
+using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
 

@@ -1,5 +1,6 @@
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
+using Amazon.CDK.Interfaces.Macie;
 
 namespace Amazon.CDK.BELLATIA.Macie
 {

@@ -8,6 +8,20 @@ namespace Amazon.CDK.BELLATIA.MediaLive
     /// <summary>Resource Type definition for BELLATIA::MediaLive::Channel.</summary>
     public partial class CfnChannel : Amazon.CDK.CfnResource, IInspectable
     {
+        protected CfnChannel(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected CfnChannel(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiMethod(name: "inspect", parametersJson: "[{\"name\":\"inspector\",\"type\":{\"fqn\":\"bellatia-cdk-lib.TreeInspector\"}}]")]
+        public virtual void Inspect(TreeInspector inspector)
+        {
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(TreeInspector)}, new object[]{inspector});
+        }
+
         public partial interface IFecOutputSettingsProperty
         {
             /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>

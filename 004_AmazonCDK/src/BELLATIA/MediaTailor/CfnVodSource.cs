@@ -39,7 +39,7 @@ namespace Amazon.CDK.BELLATIA.MediaTailor
         /// user code does not call it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected CfnVodSource(DeputyBase.ByRefValue reference): base(reference)
+        protected CfnVodSource(ByRefValue reference): base(reference)
         {
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.Interfaces;
 
 namespace Amazon.CDK.BELLATIA.Neptune
 {

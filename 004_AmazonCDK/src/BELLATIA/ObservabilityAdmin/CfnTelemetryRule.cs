@@ -71,7 +71,7 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
         /// rendering is done by the JavaScript implementation.
         /// </summary>
         [JsiiMethod("renderProperties", "{\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}}", "[{\"name\":\"props\",\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}}]", false, false)]
-        [return: JsiiProperty("returns", "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", null)]
+        [return: JsiiProperty("returns", "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", false)]
         protected override IDictionary<string, object?> RenderProperties(IDictionary<string, object?> props)
         {
             // The result is asserted non-null. Callers receive whatever map the JavaScript side

@@ -6,6 +6,32 @@ namespace Amazon.CDK.BELLATIA.Pipes
     /// <summary>Creates, updates, deletes, gets or lists a <code>Pipe</code> resource. For more information about pipes, see [Amazon EventBridge Pipes](https://docs.bellatia.amazon.com/eventbridge/latest/userguide/eb-pipes.html) in the *Amazon EventBridge User Guide* .</summary>
     public partial class CfnPipe : CfnResource, IInspectable, Amazon.CDK.Interfaces.Pipes.IPipeRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.Interfaces.IEnvironmentAware, ITaggable
     {
+        protected CfnPipe(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected CfnPipe(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiMethod(name: "inspect", parametersJson: "[{\"name\":\"inspector\",\"type\":{\"fqn\":\"bellatia-cdk-lib.TreeInspector\"}}]")]
+        public virtual void Inspect(TreeInspector inspector)
+        {
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(TreeInspector)}, new object[]{inspector});
+        }
+
+        [JsiiProperty(name: "pipeRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_pipes.PipeReference\"}")]
+        public virtual Amazon.CDK.Interfaces.Pipes.IPipeReference PipeRef
+        {
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.Pipes.IPipeReference>()!;
+        }
+
+        [JsiiProperty(name: "tags", typeJson: "{\"fqn\":\"bellatia-cdk-lib.TagManager\"}")]
+        public virtual TagManager Tags
+        {
+            get => GetInstanceProperty<TagManager>()!;
+        }
+
         /// <summary>
         /// Marshalled by value, so the runtime receives a copy of these fields and not a reference.
         /// Only CapacityProvider is required, and Base and Weight stay null when not set.

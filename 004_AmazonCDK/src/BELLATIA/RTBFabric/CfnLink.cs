@@ -6,7 +6,6 @@ using Amazon.CDK;
 using Amazon.CDK.BELLATIA.RTBFabric;
 using Amazon.CDK.Interfaces.RTBFabric;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Design;
 using Constructs;
 using static Amazon.CDK.BELLATIA.RTBFabric.CfnLink;
 
