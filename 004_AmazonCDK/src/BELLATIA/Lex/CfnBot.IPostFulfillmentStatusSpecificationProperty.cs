@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>The class is marshalled by value, so the fields set here are what get sent. All nine members are optional and may be left null.</summary>
+        /// <summary>Provides a setting that determines whether the post-fulfillment response is sent to the user.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.IPostFulfillmentStatusSpecificationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.PostFulfillmentStatusSpecificationProperty")]
         public interface IPostFulfillmentStatusSpecificationProperty
         {

@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Instances are marshalled by value. Only allowedInputTypes is required, and the other three members may stay null.</summary>
+        /// <summary>Specifies the settings on a prompt attempt.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.IPromptAttemptSpecificationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.PromptAttemptSpecificationProperty")]
         public interface IPromptAttemptSpecificationProperty
         {

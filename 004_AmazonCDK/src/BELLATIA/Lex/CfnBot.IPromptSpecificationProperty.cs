@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>The type is marshalled by value. maxRetries and messageGroupsList are required, and the rest are optional.</summary>
+        /// <summary>Specifies a list of message groups that Amazon Lex sends to a user to elicit a response.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.IPromptSpecificationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.PromptSpecificationProperty")]
         public interface IPromptSpecificationProperty
         {

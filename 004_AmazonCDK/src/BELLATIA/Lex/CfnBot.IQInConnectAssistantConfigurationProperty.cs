@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>The assistant ARN is a required string, and its format is not checked.</summary>
+        /// <summary>The configuration of the Amazon Q in Connect assistant.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.IQInConnectAssistantConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.QInConnectAssistantConfigurationProperty")]
         public interface IQInConnectAssistantConfigurationProperty
         {

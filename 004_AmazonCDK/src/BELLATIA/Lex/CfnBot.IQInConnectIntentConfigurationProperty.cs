@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>The nested assistant configuration is optional and may be left null.</summary>
+        /// <summary>The configuration details of the Qinconnect intent.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.IQInConnectIntentConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.QInConnectIntentConfigurationProperty")]
         public interface IQInConnectIntentConfigurationProperty
         {

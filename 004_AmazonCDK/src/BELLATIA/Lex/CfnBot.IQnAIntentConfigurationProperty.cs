@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Both members of this type are required. Each setter therefore rejects null as well as values of the wrong type.</summary>
+        /// <summary>Details about the the configuration of the built-in Amazon.QnAIntent.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.IQnAIntentConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.QnAIntentConfigurationProperty")]
         public interface IQnAIntentConfigurationProperty
         {

@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Specifies whether Amazon Lex should apply new slot-resolution functionality on a specific slot.  This new functionality includes slot resolution and an Amazon Bedrock LLM descriptions.</summary>
+        /// <summary>Specifies whether Amazon Lex should apply new slot-resolution functionality on a specific slot.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.ISlotResolutionImprovementSpecificationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.SlotResolutionImprovementSpecificationProperty")]
         public interface ISlotResolutionImprovementSpecificationProperty
         {

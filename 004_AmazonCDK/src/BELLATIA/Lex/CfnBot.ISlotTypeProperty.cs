@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Contains information about a slot type.  For more information, see [Creating slot types](https://docs.bellatia.amazon.com/lexv2/latest/dg/build-slottypes.html).</summary>
+        /// <summary>Contains information about a slot type.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.ISlotTypeProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.SlotTypeProperty")]
         public interface ISlotTypeProperty
         {

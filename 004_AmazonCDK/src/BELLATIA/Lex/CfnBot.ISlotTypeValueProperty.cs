@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Defines one value that a slot type can take.  For more information, see [Creating slot types](https://docs.bellatia.amazon.com/lexv2/latest/dg/build-slottypes.html).</summary>
+        /// <summary>Defines one value that a slot type can take.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.ISlotTypeValueProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.SlotTypeValueProperty")]
         public interface ISlotTypeValueProperty
         {

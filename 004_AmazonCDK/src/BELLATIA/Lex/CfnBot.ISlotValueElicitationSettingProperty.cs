@@ -8,7 +8,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Defines how Amazon Lex should elicit a slot value from the user.  For more information, see [Eliciting slot values for intents](https://docs.bellatia.amazon.com/lex/latest/dg/using-your-templates-elicitation.html) .</summary>
+        /// <summary>Defines how Amazon Lex should elicit a slot value from the user.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.ISlotValueElicitationSettingProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.SlotValueElicitationSettingProperty")]
         public interface ISlotValueElicitationSettingProperty
         {

@@ -10,7 +10,7 @@ namespace Amazon.CDK.BELLATIA.Lex
 {
     public partial class CfnBot
     {
-        /// <summary>Provides settings that influence how the slot type values is parsed for a specific custom slot type, or internal Amazon Lex slot type.  To determine which resolution strategy, or parsing method, you want to use for your bot, you can use the `DescribeSlotType` operation to return the slot type resolution strategy currently in use. Additionally, you can use the `UpdateSlotType` operation to update the value selection setting to try an alternative strategy.</summary>
+        /// <summary>Provides settings that influence how the slot type values is parsed for a specific custom slot type, or internal Amazon Lex slot type.</summary>
         [JsiiInterface(nativeType: typeof(CfnBot.ISlotValueSelectionSettingProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lex.CfnBot.SlotValueSelectionSettingProperty")]
         public interface ISlotValueSelectionSettingProperty
         {

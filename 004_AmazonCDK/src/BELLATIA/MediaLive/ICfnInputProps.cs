@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Amazon.CDK.BELLATIA.MediaLive
 {
-    /// <summary>Property bag for the constructor. It uses plain auto-properties with no bridge calls, so values only reach JavaScript when the constructor passes this object by value.</summary>
+    /// <summary>Properties for defining a `CfnInput`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnInputProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_medialive.CfnInputProps")]
     public interface ICfnInputProps
     {

@@ -4,7 +4,7 @@ namespace Amazon.CDK.BELLATIA.MediaPackageV2
 {
     public partial class CfnOriginEndpoint
     {
-        /// <summary>List of dash manifest configurations. You can configure a maximum of two manifests per MediaPackage V2 endpoint.</summary>
+        /// <summary>List of dash manifest configurations.</summary>
         [JsiiInterface(nativeType: typeof(CfnOriginEndpoint.IDashManifestConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_mediapackagev2.CfnOriginEndpoint.DashManifestConfigurationProperty")]
         public interface IDashManifestConfigurationProperty
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Amazon.CDK.BELLATIA.NimbleStudio
 {
-    /// <summary>Passed by value: the runtime serialises every property at the moment of the call, so later edits to this object do not reach an already created resource.</summary>
+    /// <summary>Properties for defining a `CfnStreamingImage`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnStreamingImageProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_nimblestudio.CfnStreamingImageProps")]
     public interface ICfnStreamingImageProps
     {

@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.NimbleStudio
 {
-    /// <summary>Passed by value, so all fields are serialised when the studio is constructed; changing this object afterwards has no effect on it.</summary>
+    /// <summary>Properties for defining a `CfnStudio`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnStudioProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_nimblestudio.CfnStudioProps")]
     public interface ICfnStudioProps
     {

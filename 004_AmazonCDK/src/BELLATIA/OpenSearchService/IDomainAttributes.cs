@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.OpenSearchService
 {
-    /// <summary>Passed by value: the runtime receives a copy of these fields as a plain data structure, so later changes to this object do not reach an imported domain.</summary>
+    /// <summary>Reference to an Amazon OpenSearch Service domain.</summary>
     [JsiiInterface(nativeType: typeof(IDomainAttributes), fullyQualifiedName: "bellatia-cdk-lib.bellatia_opensearchservice.DomainAttributes")]
     public interface IDomainAttributes
     {

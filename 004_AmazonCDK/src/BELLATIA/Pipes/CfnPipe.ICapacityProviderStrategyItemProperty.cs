@@ -5,7 +5,7 @@ namespace Amazon.CDK.BELLATIA.Pipes
 {
     public partial class CfnPipe
     {
-        /// <summary>Marshalled by value, so the runtime receives a copy of these fields and not a reference. Only CapacityProvider is required, and Base and Weight stay null when not set.</summary>
+        /// <summary>The details of a capacity provider strategy.</summary>
         [JsiiInterface(nativeType: typeof(CfnPipe.ICapacityProviderStrategyItemProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_pipes.CfnPipe.CapacityProviderStrategyItemProperty")]
         public interface ICapacityProviderStrategyItemProperty
         {

@@ -4,7 +4,7 @@ using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.QuickSight
 {
-    /// <summary>Maps the engine analysis type to this proxy.</summary>
+    /// <summary>Properties for defining a `CfnAnalysis`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnAnalysisProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_quicksight.CfnAnalysisProps")]
     public interface ICfnAnalysisProps
     {

@@ -4,7 +4,7 @@ using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.QuickSight
 {
-    /// <summary>Maps the engine dashboard type to this proxy.</summary>
+    /// <summary>Properties for defining a `CfnDashboard`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnDashboardProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_quicksight.CfnDashboardProps")]
     public interface ICfnDashboardProps
     {

@@ -4,7 +4,7 @@ using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.QuickSight
 {
-    /// <summary>Maps the engine template type to this proxy.</summary>
+    /// <summary>Properties for defining a `CfnTemplate`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnTemplateProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_quicksight.CfnTemplateProps")]
     public interface ICfnTemplateProps
     {

@@ -8,7 +8,7 @@ using Constructs;
 
 namespace Amazon.CDK.BELLATIA.RDS
 {
-    /// <summary>A by-value struct with a single required field, version.</summary>
+    /// <summary>Properties for SQL Server Enterprise Edition instance engines.</summary>
     [JsiiInterface(nativeType: typeof(ISqlServerEeInstanceEngineProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_rds.SqlServerEeInstanceEngineProps")]
     public interface ISqlServerEeInstanceEngineProps
     {

@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.RDS
 {
-    /// <summary>Passed to JavaScript by value, so the JavaScript side gets a copy of the property values at the moment of the call.</summary>
+    /// <summary>Properties for SQL Server Express Edition instance engines.</summary>
     [JsiiInterface(nativeType: typeof(ISqlServerExInstanceEngineProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_rds.SqlServerExInstanceEngineProps")]
     public interface ISqlServerExInstanceEngineProps
     {

@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.RDS
 {
-    /// <summary>Marshalled by value, so changes made after it is passed are not seen by JavaScript.</summary>
+    /// <summary>Properties for SQL Server Standard Edition instance engines.</summary>
     [JsiiInterface(nativeType: typeof(ISqlServerSeInstanceEngineProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_rds.SqlServerSeInstanceEngineProps")]
     public interface ISqlServerSeInstanceEngineProps
     {

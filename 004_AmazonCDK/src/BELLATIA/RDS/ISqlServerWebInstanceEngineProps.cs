@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.RDS
 {
-    /// <summary>Marshalled by value, so changes made after it is passed are not seen by JavaScript.</summary>
+    /// <summary>Properties for SQL Server Web Edition instance engines.</summary>
     [JsiiInterface(nativeType: typeof(ISqlServerWebInstanceEngineProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_rds.SqlServerWebInstanceEngineProps")]
     public interface ISqlServerWebInstanceEngineProps
     {
