@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.LookoutVision
 {

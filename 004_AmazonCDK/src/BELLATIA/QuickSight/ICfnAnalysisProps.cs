@@ -1,6 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.CDK;
-using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.QuickSight
 {

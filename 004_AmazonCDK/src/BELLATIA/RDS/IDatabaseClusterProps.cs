@@ -3,7 +3,6 @@ using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.KMS;
 using Amazon.CDK.BELLATIA.Logs;
 using Amazon.CDK.BELLATIA.S3;
-using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.RDS
 {

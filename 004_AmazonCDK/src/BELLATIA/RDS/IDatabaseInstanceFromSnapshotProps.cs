@@ -4,7 +4,6 @@ using Amazon.CDK.BELLATIA.EC2;
 using Amazon.CDK.BELLATIA.Logs;
 using Amazon.CDK.BELLATIA.S3;
 using Amazon.CDK.BELLATIA.KMS;
-using Amazon.CDK.Lib;
 using Amazon.CDK.BELLATIA.IAM;
 
 namespace Amazon.CDK.BELLATIA.RDS

@@ -7,7 +7,6 @@ using Amazon.CDK.BELLATIA.KMS;
 using Amazon.CDK.BELLATIA.Logs;
 using Amazon.CDK.BELLATIA.RDS;
 using Amazon.CDK.BELLATIA.S3;
-using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.RDS
 {

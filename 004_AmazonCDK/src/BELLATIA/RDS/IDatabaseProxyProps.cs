@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
 using Amazon.CDK.BELLATIA.EC2;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.SecretsManager;

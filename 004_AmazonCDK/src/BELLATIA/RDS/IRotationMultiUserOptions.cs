@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
 using Amazon.CDK.BELLATIA.SecretsManager;
 
 namespace Amazon.CDK.BELLATIA.RDS

@@ -1,6 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
 using System.Collections.Generic;
-using Amazon.CDK.Lib;
 using Amazon.CDK.BELLATIA.EC2;
 
 namespace Amazon.CDK.BELLATIA.RDS
