@@ -1,10 +1,9 @@
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.CDK;
-using Amazon.CDK.Lib;
 
 namespace Amazon.CDK.BELLATIA.QuickSight
 {
-    /// <summary>Maps the engine dashboard type to this proxy.</summary>
+    /// <summary>Properties for defining a `CfnDashboard`.</summary>
     [JsiiInterface(nativeType: typeof(ICfnDashboardProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_quicksight.CfnDashboardProps")]
     public interface ICfnDashboardProps
     {
