@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.CloudFront
 {
     /// <summary>Represents a CloudFront VPC origin.</summary>
     [JsiiClass(typeof(VpcOrigin), "bellatia-cdk-lib.bellatia_cloudfront.VpcOrigin", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudfront.VpcOriginProps\"}}]")]
-    public class VpcOrigin : Amazon.CDK.Resource, Amazon.CDK.BELLATIA.CloudFront.IVpcOrigin, Amazon.CDK.Interfaces.CloudFront.IVpcOriginRef, Amazon.CDK.ITaggableV2
+    public class VpcOrigin : Amazon.CDK.Resource, Amazon.CDK.BELLATIA.CloudFront.IVpcOrigin, Amazon.CDK.BELLATIA.CloudFront.IVpcOriginRef, Amazon.CDK.ITaggableV2
     {
         /// <summary>
         /// Props is required, unlike the access control constructor, because it carries the
@@ -93,10 +93,10 @@ namespace Amazon.CDK.BELLATIA.CloudFront
 
         /// <summary>A reference to this VPC origin.</summary>
         [JsiiProperty("vpcOriginRef", "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_cloudfront.VpcOriginReference\"}")]
-        public virtual Amazon.CDK.Interfaces.CloudFront.IVpcOriginReference VpcOriginRef
+        public virtual Amazon.CDK.BELLATIA.CloudFront.IVpcOriginReference VpcOriginRef
         {
             // Lets the origin be passed wherever an IVpcOriginRef is expected.
-            get => GetInstanceProperty<Amazon.CDK.Interfaces.CloudFront.IVpcOriginReference>();
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.CloudFront.IVpcOriginReference>();
         }
 
         /// <summary>

@@ -1,0 +1,17 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CloudFront
+{
+    /// <summary>Properties for defining a `CfnCloudFrontOriginAccessIdentity`.</summary>
+    [JsiiInterface(nativeType: typeof(ICfnCloudFrontOriginAccessIdentityProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_cloudfront.CfnCloudFrontOriginAccessIdentityProps")]
+    public interface ICfnCloudFrontOriginAccessIdentityProps
+    {
+        [JsiiProperty(name: "cloudFrontOriginAccessIdentityConfig", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudfront.CfnCloudFrontOriginAccessIdentity.CloudFrontOriginAccessIdentityConfigProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
+        object CloudFrontOriginAccessIdentityConfig
+        {
+            get;
+        }
+    }
+}

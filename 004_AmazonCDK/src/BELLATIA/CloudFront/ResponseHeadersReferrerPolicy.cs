@@ -1,0 +1,12 @@
+using Amazon.JSII.Runtime.Deputy;
+
+#pragma warning disable CS8618
+
+namespace Amazon.CDK.BELLATIA.CloudFront
+{
+    /// <summary>Determines whether CloudFront includes the Referrer-Policy HTTP response header and the header's value.</summary>
+    [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_cloudfront.ResponseHeadersReferrerPolicy")]
+    public class ResponseHeadersReferrerPolicy : IResponseHeadersReferrerPolicy
+    {
+    }
+}
