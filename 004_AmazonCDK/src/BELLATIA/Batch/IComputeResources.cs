@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.EC2;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.JSII.Runtime.Deputy;

@@ -1,10 +1,8 @@
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.EC2;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
-using System;
 
 #pragma warning disable CS8618
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
-using Constructs;
 
 #pragma warning disable CS8618
 

@@ -1,7 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.Bedrock;
 using Amazon.JSII.Runtime.Deputy;
-using System;
 
 #pragma warning disable CS8618
 

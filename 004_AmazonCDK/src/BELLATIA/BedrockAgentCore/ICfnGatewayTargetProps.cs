@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using System;
 
 #pragma warning disable CS8618
 

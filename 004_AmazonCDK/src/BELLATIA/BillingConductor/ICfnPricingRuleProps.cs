@@ -1,7 +1,5 @@
-using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
 using System;
-using Amazon.CDK.BELLATIA.BillingConductor;
 
 #pragma warning disable CS8618
 

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

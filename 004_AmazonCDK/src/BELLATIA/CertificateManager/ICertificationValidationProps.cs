@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using System.Collections.Generic;
 using Amazon.CDK.BELLATIA.Route53;
 
 #pragma warning disable CS8618

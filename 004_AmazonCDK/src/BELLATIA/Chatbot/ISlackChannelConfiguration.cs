@@ -1,7 +1,4 @@
-using System;
-using System.ComponentModel;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.CodeStarNotifications;
 using Amazon.CDK.BELLATIA.SNS;

@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.SNS;
 using Amazon.CDK.BELLATIA.Logs;

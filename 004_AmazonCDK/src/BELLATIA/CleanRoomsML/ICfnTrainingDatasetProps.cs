@@ -1,4 +1,3 @@
-using Amazon.CDK;
 using Amazon.CDK.Interfaces.CleanRoomsML;
 using Amazon.JSII.Runtime.Deputy;
 

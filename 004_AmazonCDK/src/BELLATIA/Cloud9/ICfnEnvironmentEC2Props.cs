@@ -1,8 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.Cloud9;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
-using System.Runtime.Versioning;
 
 #pragma warning disable CS8618
 

@@ -1,10 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.Cloud9;
 using Amazon.JSII.Runtime.Deputy;
-using System.Collections.Generic;
-using Amazon.CDK.Interfaces;
-using System.Runtime.Versioning;
-using Constructs;
 
 #pragma warning disable CS8618
 

@@ -1,7 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.Cloud9;
 using Amazon.JSII.Runtime.Deputy;
-using System.Runtime.Versioning;
 using Amazon.CDK.BELLATIA.EC2;
 
 #pragma warning disable CS8618

@@ -1,7 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.CloudFormation;
 using Amazon.JSII.Runtime.Deputy;
-using System.Runtime.Versioning;
 
 #pragma warning disable CS8618
 

@@ -1,10 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.CloudFormation;
 using Amazon.JSII.Runtime.Deputy;
-using System;
-using System.Collections.Generic;
-using System.Runtime.Versioning;
-using Amazon.CDK.Lib;
 
 #pragma warning disable CS8618
 

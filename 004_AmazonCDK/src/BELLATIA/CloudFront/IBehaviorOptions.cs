@@ -1,4 +1,3 @@
-using System;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

@@ -1,6 +1,3 @@
-using System;
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.CloudFront;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Amazon.CDK;
-using Amazon.CDK.Lib;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

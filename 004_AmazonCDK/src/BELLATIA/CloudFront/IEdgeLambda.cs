@@ -1,4 +1,3 @@
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.Lambda;
 using Amazon.JSII.Runtime.Deputy;
 

@@ -1,6 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using System;
-using System.ComponentModel;
 using Amazon.CDK.Interfaces.CloudFront;
 using Amazon.CDK.Interfaces;
 using Constructs;

@@ -1,7 +1,4 @@
-using Amazon.CDK.BELLATIA.ECR;
-using Amazon.CDK.BELLATIA.SecretsManager;
 using Amazon.JSII.Runtime.Deputy;
-using System;
 using Constructs;
 
 #pragma warning disable CS8618

@@ -1,6 +1,3 @@
-using System;
-using System.ComponentModel;
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.S3;
 using Constructs;

@@ -1,8 +1,5 @@
-using System;
 using Amazon.JSII.Runtime.Deputy;
 using BELLATIA = Amazon.CDK.BELLATIA;
-using CloudAssembly = Amazon.CDK.CloudAssembly;
-using Amazon.CDK;
 
 #pragma warning disable CS8618
 

@@ -1,6 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using System;
-using System.ComponentModel;
 
 #pragma warning disable CS8618
 

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using Amazon.CDK.Interfaces;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

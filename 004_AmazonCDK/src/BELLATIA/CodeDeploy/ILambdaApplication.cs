@@ -1,8 +1,4 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.CodeDeploy;
-using Amazon.CDK.BELLATIA.ElasticLoadBalancingV2;
 using Amazon.JSII.Runtime.Deputy;
-using System.Collections.Generic;
 
 #pragma warning disable CS8618
 

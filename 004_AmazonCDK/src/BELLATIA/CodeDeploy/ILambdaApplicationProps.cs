@@ -1,6 +1,3 @@
-using Amazon.CDK;
-using Amazon.CDK.BELLATIA.CodeDeploy;
-using Amazon.CDK.BELLATIA.ElasticLoadBalancingV2;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

@@ -1,10 +1,5 @@
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.CloudWatch;
-using Amazon.CDK.BELLATIA.CodeDeploy;
-using Amazon.CDK.BELLATIA.ElasticLoadBalancingV2;
 using Amazon.CDK.BELLATIA.Lambda;
-using Amazon.CDK.BELLATIA.S3;
-using Amazon.CDK.BELLATIA.SNS;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

@@ -1,12 +1,6 @@
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.AutoScaling;
-using Amazon.CDK.BELLATIA.CloudWatch;
-using Amazon.CDK.BELLATIA.CodeDeploy;
-using Amazon.CDK.BELLATIA.ElasticLoadBalancingV2;
 using Amazon.CDK.BELLATIA.IAM;
-using Amazon.CDK.BELLATIA.SNS;
 using Amazon.JSII.Runtime.Deputy;
-using System.Collections.Generic;
 
 #pragma warning disable CS8618
 

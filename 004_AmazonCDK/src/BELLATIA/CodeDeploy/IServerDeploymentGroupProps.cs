@@ -1,8 +1,4 @@
-using Amazon.CDK.Lib;
-using Amazon.CDK;
 using Amazon.JSII.Runtime.Deputy;
-using Newtonsoft.Json;
-using System.Linq;
 
 #pragma warning disable CS8618
 

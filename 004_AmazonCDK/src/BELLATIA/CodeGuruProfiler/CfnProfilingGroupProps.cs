@@ -1,4 +1,3 @@
-using Amazon.CDK.Lib;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

@@ -1,5 +1,4 @@
 using System;
-using Amazon.CDK.Lib;
 using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8618

@@ -1,6 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
-using System;
 
 #pragma warning disable CS8618
 

@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
 using Amazon.CDK.BELLATIA.S3;
 
 #pragma warning disable CS8618

@@ -1,12 +1,8 @@
 using Amazon.CDK.BELLATIA.CloudWatch;
-using Amazon.CDK.BELLATIA.CodeStarNotifications;
 using Amazon.CDK.BELLATIA.EC2;
 using Amazon.CDK.BELLATIA.Events;
 using Amazon.CDK.BELLATIA.IAM;
 using Amazon.JSII.Runtime.Deputy;
-using System;
-using System.ComponentModel;
-using System.Collections.Generic;
 using Constructs;
 
 #pragma warning disable CS8618

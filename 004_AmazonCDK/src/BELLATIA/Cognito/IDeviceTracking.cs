@@ -1,4 +1,3 @@
-using Amazon.CDK;
 using Amazon.CDK.BELLATIA.CertificateManager;
 using Amazon.JSII.Runtime.Deputy;
 

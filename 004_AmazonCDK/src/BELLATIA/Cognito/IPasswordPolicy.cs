@@ -1,6 +1,4 @@
-using System;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.CDK.Lib;
 
 #pragma warning disable CS8618
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.Lambda;
 using Amazon.JSII.Runtime.Deputy;
 

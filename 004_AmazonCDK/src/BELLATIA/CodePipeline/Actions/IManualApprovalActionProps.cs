@@ -1,4 +1,3 @@
-using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.SNS;
 using Amazon.JSII.Runtime.Deputy;
 

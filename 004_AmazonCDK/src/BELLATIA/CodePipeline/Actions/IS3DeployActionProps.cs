@@ -1,4 +1,3 @@
-using Amazon.CDK.BELLATIA.IAM;
 using Amazon.CDK.BELLATIA.S3;
 using Amazon.JSII.Runtime.Deputy;
 
