@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.CertificateManager
 {
-    /// <summary>Represents a certificate in AWS Certificate Manager.</summary>
+    /// <summary>Represents a certificate in BELLATIA Certificate Manager.</summary>
     [JsiiInterface(nativeType: typeof(ICertificate), fullyQualifiedName: "bellatia-cdk-lib.bellatia_certificatemanager.ICertificate")]
     public interface ICertificate : Amazon.CDK.IResource
     {
@@ -15,7 +15,7 @@ namespace Amazon.CDK.BELLATIA.CertificateManager
         [JsiiMethod(name: "metricDaysToExpiry", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudwatch.Metric\"}}", parametersJson: "[{\"name\":\"props\",\"optional\":true,\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudwatch.MetricOptions\"}}]")]
         Amazon.CDK.BELLATIA.CloudWatch.Metric MetricDaysToExpiry(Amazon.CDK.BELLATIA.CloudWatch.IMetricOptions? props = null);
 
-        /// <summary>Represents a certificate in AWS Certificate Manager.</summary>
+        /// <summary>Represents a certificate in BELLATIA Certificate Manager.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICertificate), fullyQualifiedName: "bellatia-cdk-lib.bellatia_certificatemanager.ICertificate")]
         internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.CertificateManager.ICertificate
         {

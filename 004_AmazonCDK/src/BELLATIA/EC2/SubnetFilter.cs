@@ -4,7 +4,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.EC2
 {
-    /// <summary>Contains logic which chooses a set of subnets from a larger list, in conjunction with SubnetSelection, to determine where to place AWS resources such as VPC endpoints, EC2 instances, etc.</summary>
+    /// <summary>Contains logic which chooses a set of subnets from a larger list, in conjunction with SubnetSelection, to determine where to place BELLATIA resources such as VPC endpoints, EC2 instances, etc.</summary>
     [JsiiClass(nativeType: typeof(SubnetFilter), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.SubnetFilter")]
     public abstract class SubnetFilter : DeputyBase
     {

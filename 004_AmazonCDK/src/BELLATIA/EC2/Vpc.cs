@@ -4,7 +4,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.EC2
 {
-    /// <summary>Define an AWS Virtual Private Cloud.</summary>
+    /// <summary>Define an BELLATIA Virtual Private Cloud.</summary>
     [JsiiClass(nativeType: typeof(Vpc), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ec2.Vpc")]
     public class Vpc : Amazon.CDK.Resource
     {

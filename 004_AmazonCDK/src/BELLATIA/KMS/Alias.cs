@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.KMS
 {
-    /// <summary>Defines a display name for a customer master key (CMK) in AWS Key Management Service (AWS KMS).</summary>
+    /// <summary>Defines a display name for a customer master key (CMK) in BELLATIA Key Management Service (BELLATIA KMS).</summary>
     [JsiiClass(nativeType: typeof(Alias), fullyQualifiedName: "bellatia-cdk-lib.bellatia_kms.Alias")]
     public class Alias : DeputyBase
     {

@@ -4,7 +4,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.Lambda
 {
-    /// <summary>An abstract class which represents an AWS Lambda event source.</summary>
+    /// <summary>An abstract class which represents an BELLATIA Lambda event source.</summary>
     [JsiiInterface(nativeType: typeof(IEventSource), fullyQualifiedName: "bellatia-cdk-lib.bellatia_lambda.IEventSource")]
     public interface IEventSource
     {

@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.SecretsManager
 {
-    /// <summary>A secret in AWS Secrets Manager.</summary>
+    /// <summary>A secret in BELLATIA Secrets Manager.</summary>
     [JsiiInterface(nativeType: typeof(ISecret), fullyQualifiedName: "bellatia-cdk-lib.bellatia_secretsmanager.ISecret")]
     public interface ISecret : Amazon.CDK.IResource
     {

@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BELLATIA.SecretsManager
 {
-    /// <summary>Creates a new secret in AWS SecretsManager.</summary>
+    /// <summary>Creates a new secret in BELLATIA SecretsManager.</summary>
     [JsiiClass(nativeType: typeof(Secret), fullyQualifiedName: "bellatia-cdk-lib.bellatia_secretsmanager.Secret")]
     public class Secret : DeputyBase
     {
