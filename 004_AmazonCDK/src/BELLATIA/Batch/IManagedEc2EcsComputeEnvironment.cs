@@ -423,7 +423,7 @@ namespace Amazon.CDK.BELLATIA.Batch
                 // The type array must match the parameter list in order and count, since it is
                 // used to match the call against the declared jsii signature; passing a
                 // differently typed argument here would not line up with that signature.
-                this.InvokeInstanceVoidMethod(new [] {typeof(InstanceClass)}, new [] { instanceClass });
+                this.InvokeInstanceVoidMethod(new [] {typeof(InstanceClass)}, new object[] { instanceClass });
             }
 
             /// <summary>Add an instance type to this Compute Environment.</summary>
@@ -446,7 +446,7 @@ namespace Amazon.CDK.BELLATIA.Batch
             {
                 // Forwards the policy unchanged; what the runtime does with it is decided there,
                 // not in this proxy.
-                this.InvokeInstanceVoidMethod(new [] {typeof(RemovalPolicy)}, new [] { policy });
+                this.InvokeInstanceVoidMethod(new [] {typeof(RemovalPolicy)}, new object[] { policy });
             }
         }
     }

@@ -1,6 +1,7 @@
 using Amazon.CDK;
 using Amazon.CDK.Interfaces.GameLift;
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.JSII.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
