@@ -1,0 +1,31 @@
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.SES
+{
+    /// <summary>A CloudFormation <c>BELLATIA::SES::MailManagerRuleSet</c>.</summary>
+    [JsiiClass(nativeType: typeof(CfnMailManagerRuleSet), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ses.CfnMailManagerRuleSet")]
+    public class CfnMailManagerRuleSet : Amazon.CDK.CfnResource
+    {
+        protected CfnMailManagerRuleSet(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected CfnMailManagerRuleSet(DeputyProps props): base(props)
+        {
+        }
+
+        /// <summary>The RuleProperty of a <c>CfnMailManagerRuleSet</c>.</summary>
+        [JsiiInterface(nativeType: typeof(IRuleProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ses.CfnMailManagerRuleSet.RuleProperty")]
+        public interface IRuleProperty
+        {
+            /// <summary>The RuleProperty of a <c>CfnMailManagerRuleSet</c>.</summary>
+            [JsiiTypeProxy(nativeType: typeof(IRuleProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ses.CfnMailManagerRuleSet.RuleProperty")]
+            internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.SES.CfnMailManagerRuleSet.IRuleProperty
+            {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+            }
+        }
+    }
+}

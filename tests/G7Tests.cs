@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using Amazon.CDK.BELLATIA.RolesAnywhere;
+using Amazon.CDK.BELLATIA.Route53;
+using Amazon.CDK.BELLATIA.SMSVOICE;
+using Amazon.CDK.BELLATIA.StepFunctions;
+using Amazon.CDK.BELLATIA.StepFunctions.Tasks;
+using Amazon.CDK.Interfaces.RolesAnywhere;
+using Amazon.JSII.Runtime;
+using Xunit;
+
+namespace Amazon.CDK.Tests
+{
+    public class G7Tests
+    {
+        [Fact]
+        public void RecordSetGroupJoinsTheTreeAndItsPropertiesReadBackAndChange()
+        {
+            var stack = new Stack(null, "App");
+
+            var group = new CfnRecordSetGroup(stack, "Records", new CfnRecordSetGroupProps { HostedZoneName = "example.com.", Comment = "two records" });
+
+            Assert.Equal("App/Records", group.Node.Path);
+            Assert.Same(group, Assert.Single(stack.Node.Children));
+            Assert.Equal("example.com.", group.HostedZoneName);
+            Assert.Equal("two records", group.Comment);
+            group.Comment = "changed";
+            Assert.Equal("changed", group.Comment);
+        }
+
+        [Fact]
+        public void ASecondRecordSetGroupWithTheSameIdInOneScopeIsRefused()
+        {
+            var stack = new Stack(null, "App");
+            new CfnRecordSetGroup(stack, "Records", new CfnRecordSetGroupProps());
+
+            Assert.Throws<InvalidOperationException>(() => new CfnRecordSetGroup(stack, "Records", new CfnRecordSetGroupProps()));
+            Assert.Single(stack.Node.Children);
+        }
+
+        [Fact]
+        public void ProtectConfigurationPropsArriveOnTheHostWithTheirValues()
+        {
+            var stack = new Stack(null, "App");
+            var rules = new CfnProtectConfiguration.CountryRuleSetProperty();
+            var props = new CfnProtectConfigurationProps { DeletionProtectionEnabled = true, CountryRuleSet = rules };
+
+            var configuration = new CfnProtectConfiguration(stack, "Protect", props);
+
+            var host = Host.Of(configuration);
+            Assert.Equal(new object?[] { stack, "Protect", props }, host.Arguments);
+            Assert.Equal(true, host.Properties["DeletionProtectionEnabled"]);
+            Assert.Same(rules, host.Properties["CountryRuleSet"]);
+        }
+
+        [Fact]
+        public void AnAthenaTaskCallReachesTheHostAndAMapTakesItAsItsProcessor()
+        {
+            var stack = new Stack(null, "App");
+            var task = new AthenaGetQueryExecution(stack, "GetQuery", new AthenaGetQueryExecutionProps { QueryExecutionId = "q-1" });
+            var map = new DistributedMap(stack, "Map");
+
+            var json = task.ToStateJson(QueryLanguage.JSONATA);
+            var processed = map.ItemProcessor(task);
+
+            var call = Assert.Single(Host.Of(task).Calls);
+            Assert.Equal("ToStateJson", call.Name);
+            Assert.Equal(new object?[] { QueryLanguage.JSONATA }, call.Arguments);
+            Assert.Null(json);
+            var mapCall = Assert.Single(Host.Of(map).Calls);
+            Assert.Equal("ItemProcessor", mapCall.Name);
+            Assert.Equal(new object?[] { task, null }, mapCall.Arguments);
+            Assert.IsType<DistributedMap>(processed);
+            Assert.Same(mapCall, Host.Of(processed).MadeBy);
+        }
+
+        [Fact]
+        public void AnImportedTrustAnchorArrivesAsItsReferenceInterface()
+        {
+            var stack = new Stack(null, "App");
+
+            var imported = CfnTrustAnchor.FromTrustAnchorArn(stack, "Imported", "arn:g7:trust-anchor/1");
+
+            Assert.IsAssignableFrom<ITrustAnchorRef>(imported);
+            var made = Host.Of((Amazon.JSII.Runtime.Deputy.DeputyBase)imported).MadeBy!;
+            Assert.Equal("FromTrustAnchorArn", made.Name);
+            Assert.Equal(new object?[] { stack, "Imported", "arn:g7:trust-anchor/1" }, made.Arguments);
+        }
+    }
+
+    [Collection("RuntimeTypeChecking")]
+    public class G7TypeCheckingTests
+    {
+        private sealed class Token : IResolvable
+        {
+            public string[] CreationStack => Array.Empty<string>();
+
+            public object? Resolve(IResolveContext context) => null;
+
+            public override string ToString() => "${Token[G7]}";
+        }
+
+        [Fact]
+        public void ProtectConfigurationUnionTakesTheTypesItNamesAndRefusesAnotherWhileCheckingIsOn()
+        {
+            var saved = Configuration.RuntimeTypeChecking;
+            try
+            {
+                Configuration.RuntimeTypeChecking = true;
+                var props = new CfnProtectConfigurationProps();
+                var token = new Token();
+
+                props.DeletionProtectionEnabled = false;
+                Assert.Equal(false, props.DeletionProtectionEnabled);
+                props.DeletionProtectionEnabled = token;
+                Assert.Same(token, props.DeletionProtectionEnabled);
+                var error = Assert.Throws<ArgumentException>(() => props.DeletionProtectionEnabled = "yes");
+                Assert.Equal("value", error.ParamName);
+                Assert.Same(token, props.DeletionProtectionEnabled);
+
+                var rules = new CfnProtectConfiguration.CountryRuleSetProperty();
+                props.CountryRuleSet = rules;
+                Assert.Same(rules, props.CountryRuleSet);
+                Assert.Throws<ArgumentException>(() => props.CountryRuleSet = 42);
+
+                Configuration.RuntimeTypeChecking = false;
+                props.DeletionProtectionEnabled = "yes";
+                Assert.Equal("yes", props.DeletionProtectionEnabled);
+            }
+            finally
+            {
+                Configuration.RuntimeTypeChecking = saved;
+            }
+        }
+    }
+}
