@@ -3,6 +3,7 @@
 using System;
 using Amazon.CDK;
 using Amazon.CDK.Asset.BellatiaCliV1;
+using Amazon.CDK.BELLATIA.Route53;
 using Amazon.CDK.BELLATIA.S3.Assets;
 using Amazon.CDK.CustomResources;
 using Amazon.JSII.Runtime;
@@ -10,6 +11,7 @@ using Constructs;
 
 var app = new Stack(null, "ExampleApp");
 new BellatiaCliAsset(app, "Cli", new AssetOptions { DisplayName = "command line tools" });
+new CfnRecordSetGroup(app, "Records", new CfnRecordSetGroupProps { HostedZoneName = "example.com.", Comment = "records of the example" });
 var provider = new Provider(app, "Provider", new ProviderProps());
 provider.Bind(app);
 
