@@ -103,10 +103,10 @@ namespace Amazon.CDK.Tests
         [Fact]
         public void ProtectConfigurationUnionTakesTheTypesItNamesAndRefusesAnotherWhileCheckingIsOn()
         {
-            var saved = Configuration.RuntimeTypeChecking;
+            var saved = Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking;
             try
             {
-                Configuration.RuntimeTypeChecking = true;
+                Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking = true;
                 var props = new CfnProtectConfigurationProps();
                 var token = new Token();
 
@@ -123,13 +123,13 @@ namespace Amazon.CDK.Tests
                 Assert.Same(rules, props.CountryRuleSet);
                 Assert.Throws<ArgumentException>(() => props.CountryRuleSet = 42);
 
-                Configuration.RuntimeTypeChecking = false;
+                Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking = false;
                 props.DeletionProtectionEnabled = "yes";
                 Assert.Equal("yes", props.DeletionProtectionEnabled);
             }
             finally
             {
-                Configuration.RuntimeTypeChecking = saved;
+                Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking = saved;
             }
         }
     }
