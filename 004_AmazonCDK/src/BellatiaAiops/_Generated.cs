@@ -1,7 +1,5 @@
 using Amazon.CDK;
-using Amazon.CDK.BELLATIA.XRay;
-using Amazon.CDK.BELLATIA.WorkSpaces;
-using Amazon.CDK.BELLATIA.Wisdom;
+using Amazon.CDK.Interfaces.AIOps;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.ComponentModel;

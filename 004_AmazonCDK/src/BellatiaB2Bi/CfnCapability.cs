@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.JSII.Runtime;
+using Amazon.CDK.Interfaces.B2BI;
 
 #pragma warning disable CS0672,CS0809,CS1591
 

@@ -1,7 +1,6 @@
 using Amazon.CDK;
 using Amazon.JSII.Runtime;
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Services;
 using System;
 using System.Runtime.CompilerServices;
 using Constructs;

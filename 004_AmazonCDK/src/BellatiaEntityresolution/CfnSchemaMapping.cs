@@ -26,7 +26,7 @@ namespace Amazon.CDK.BellatiaEntityresolution
     /// </code>
     /// </example>
     [JsiiClass(typeof(CfnSchemaMapping), "bellatia-cdk-lib.bellatia_entityresolution.CfnSchemaMapping", "[{\"docs\":{\"summary\":\"Scope in which this resource is defined.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"docs\":{\"summary\":\"Construct identifier for this resource (unique in its scope).\"},\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"docs\":{\"summary\":\"Resource properties.\"},\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_entityresolution.CfnSchemaMappingProps\"}}]")]
-    public class CfnSchemaMapping : Amazon.CDK.CfnResource, Amazon.CDK.IInspectable, Amazon.CDK.BellatiaEntityresolution.ISchemaMappingRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.ITaggableV2
+    public class CfnSchemaMapping : Amazon.CDK.CfnResource, Amazon.CDK.IInspectable, Amazon.CDK.Interfaces.EntityResolution.ISchemaMappingRef, Constructs.IConstruct, Constructs.IDependable, Amazon.CDK.ITaggableV2
     {
         /// <param name="scope">Scope in which this resource is defined.</param>
         /// <param name="id">Construct identifier for this resource (unique in its scope).</param>
@@ -56,11 +56,11 @@ namespace Amazon.CDK.BellatiaEntityresolution
         /// <param name="id">-</param>
         /// <param name="schemaName">name of an existing SchemaMapping resource.</param>
         [JsiiMethod("fromSchemaName", "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_entityresolution.ISchemaMappingRef\"}}", "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"schemaName\",\"type\":{\"primitive\":\"string\"}}]")]
-        public static Amazon.CDK.BellatiaEntityresolution.ISchemaMappingRef FromSchemaName(Constructs.Construct scope, string id, string schemaName)
+        public static Amazon.CDK.Interfaces.EntityResolution.ISchemaMappingRef FromSchemaName(Constructs.Construct scope, string id, string schemaName)
         {
             // Forwards to the JavaScript runtime, which picks the overload from the type array.
             // Keep that array in the same order and length as the argument array.
-            return InvokeStaticMethod<Amazon.CDK.BellatiaEntityresolution.ISchemaMappingRef>(typeof(Amazon.CDK.BellatiaEntityresolution.CfnSchemaMapping), new System.Type[]{typeof(Constructs.Construct), typeof(string), typeof(string)}, new object[]{scope, id, schemaName});
+            return InvokeStaticMethod<Amazon.CDK.Interfaces.EntityResolution.ISchemaMappingRef>(typeof(Amazon.CDK.BellatiaEntityresolution.CfnSchemaMapping), new System.Type[]{typeof(Constructs.Construct), typeof(string), typeof(string)}, new object[]{scope, id, schemaName});
         }
 
         /// <summary>Examines the CloudFormation resource and discloses attributes.</summary>
@@ -146,9 +146,9 @@ namespace Amazon.CDK.BellatiaEntityresolution
 
         /// <summary>A reference to a SchemaMapping resource.</summary>
         [JsiiProperty("schemaMappingRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_entityresolution.SchemaMappingReference\"}")]
-        public virtual Amazon.CDK.BellatiaEntityresolution.ISchemaMappingReference SchemaMappingRef
+        public virtual Amazon.CDK.Interfaces.EntityResolution.ISchemaMappingReference SchemaMappingRef
         {
-            get => GetInstanceProperty<Amazon.CDK.BellatiaEntityresolution.ISchemaMappingReference>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.EntityResolution.ISchemaMappingReference>()!;
         }
 
         /// <summary>A list of `MappedInputFields` .</summary>

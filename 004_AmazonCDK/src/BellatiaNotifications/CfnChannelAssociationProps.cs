@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 
-namespace Amazon.CDK.BellatiaNotifications
+namespace Amazon.CDK.BELLATIA.Notifications
 {
     /// <summary>Properties for defining a `CfnChannelAssociation`.</summary>
     /// <remarks>

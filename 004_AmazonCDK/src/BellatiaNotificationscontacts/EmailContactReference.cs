@@ -1,5 +1,4 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Services.Converters;
 using System.Runtime.CompilerServices;
 using Constructs;
 

@@ -1,5 +1,5 @@
 using Amazon.JSII.Runtime.Deputy;
-using Amazon.JSII.Runtime.Services.Converters;
+using Amazon.CDK.Interfaces.ObservabilityAdmin;
 using System.Runtime.CompilerServices;
 using Constructs;
 

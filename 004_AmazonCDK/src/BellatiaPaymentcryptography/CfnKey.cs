@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.Interfaces.PaymentCryptography;
 
 
 namespace Amazon.CDK.BellatiaPaymentcryptography

@@ -1,6 +1,7 @@
 using Amazon.JSII.Runtime.Deputy;
 using Amazon.CDK;
 using Amazon.CDK.BellatiaPaymentcryptography;
+using Amazon.CDK.Interfaces.PaymentCryptography;
 
 namespace Amazon.CDK.BellatiaPaymentcryptography
 {

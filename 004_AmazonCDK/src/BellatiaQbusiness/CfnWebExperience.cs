@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Amazon.JSII.Runtime.Deputy;
+using Amazon.CDK.Interfaces.QBusiness;
 
 namespace Amazon.CDK.BellatiaQbusiness
 {

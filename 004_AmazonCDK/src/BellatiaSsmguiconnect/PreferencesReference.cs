@@ -1,4 +1,5 @@
 using Amazon.CDK;
+using Amazon.CDK.Interfaces.SSMGuiConnect;
 using Amazon.JSII.Runtime.Deputy;
 using System.Runtime.CompilerServices;
 namespace Amazon.CDK.BellatiaSsmguiconnect

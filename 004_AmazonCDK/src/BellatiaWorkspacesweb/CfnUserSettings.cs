@@ -1,4 +1,6 @@
 using Amazon.CDK;
+using Amazon.CDK.BELLATIA.WorkSpacesWeb;
+using Amazon.CDK.Interfaces.WorkSpacesWeb;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.Collections.Generic;

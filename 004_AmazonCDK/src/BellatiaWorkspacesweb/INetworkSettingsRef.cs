@@ -10,7 +10,7 @@ namespace Amazon.CDK.BellatiaWorkspacesweb
         /// A reference to a NetworkSettings resource.
         /// </summary>
         [Amazon.JSII.Runtime.Deputy.JsiiPropertyAttribute("networkSettingsRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_workspacesweb.NetworkSettingsReference\"}", false, false)]
-        Amazon.CDK.BellatiaWorkspacesweb.INetworkSettingsReference NetworkSettingsRef
+        Amazon.CDK.Interfaces.WorkSpacesWeb.INetworkSettingsReference NetworkSettingsRef
         {
             // Inherits IDependable, so a construct implementing this can be used as a dependency
             // target as well as a reference holder.

@@ -20,11 +20,11 @@ namespace Amazon.CDK.BellatiaWorkspacesweb
         /// A reference to a NetworkSettings resource.
         /// </summary>
         [Amazon.JSII.Runtime.Deputy.JsiiPropertyAttribute("networkSettingsRef", "{\"fqn\":\"bellatia-cdk-lib.bellatia_workspacesweb.NetworkSettingsReference\"}", false, false)]
-        public Amazon.CDK.BellatiaWorkspacesweb.INetworkSettingsReference NetworkSettingsRef
+        public Amazon.CDK.Interfaces.WorkSpacesWeb.INetworkSettingsReference NetworkSettingsRef
         {
             // The nested reference is resolved by its JSII type name and may arrive as a
             // _INetworkSettingsReferenceProxy.
-            get => GetInstanceProperty<Amazon.CDK.BellatiaWorkspacesweb.INetworkSettingsReference>();
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.WorkSpacesWeb.INetworkSettingsReference>();
         }
 
         /// <summary>
