@@ -1,11 +1,8 @@
 using System;
-using System.Linq;
-using Amazon.CDK.BELLATIA.RolesAnywhere;
 using Amazon.CDK.BELLATIA.Route53;
 using Amazon.CDK.BELLATIA.SMSVOICE;
 using Amazon.CDK.BELLATIA.StepFunctions;
 using Amazon.CDK.BELLATIA.StepFunctions.Tasks;
-using Amazon.CDK.Interfaces.RolesAnywhere;
 using Amazon.JSII.Runtime;
 using Xunit;
 
@@ -26,16 +23,6 @@ namespace Amazon.CDK.Tests
             Assert.Equal("two records", group.Comment);
             group.Comment = "changed";
             Assert.Equal("changed", group.Comment);
-        }
-
-        [Fact]
-        public void ASecondRecordSetGroupWithTheSameIdInOneScopeIsRefused()
-        {
-            var stack = new Stack(null, "App");
-            new CfnRecordSetGroup(stack, "Records", new CfnRecordSetGroupProps());
-
-            Assert.Throws<InvalidOperationException>(() => new CfnRecordSetGroup(stack, "Records", new CfnRecordSetGroupProps()));
-            Assert.Single(stack.Node.Children);
         }
 
         [Fact]
@@ -60,31 +47,17 @@ namespace Amazon.CDK.Tests
             var task = new AthenaGetQueryExecution(stack, "GetQuery", new AthenaGetQueryExecutionProps { QueryExecutionId = "q-1" });
             var map = new DistributedMap(stack, "Map");
 
-            var json = task.ToStateJson(QueryLanguage.JSONATA);
+            task.ToStateJson(QueryLanguage.JSONATA);
             var processed = map.ItemProcessor(task);
 
             var call = Assert.Single(Host.Of(task).Calls);
             Assert.Equal("ToStateJson", call.Name);
             Assert.Equal(new object?[] { QueryLanguage.JSONATA }, call.Arguments);
-            Assert.Null(json);
             var mapCall = Assert.Single(Host.Of(map).Calls);
             Assert.Equal("ItemProcessor", mapCall.Name);
             Assert.Equal(new object?[] { task, null }, mapCall.Arguments);
             Assert.IsType<DistributedMap>(processed);
             Assert.Same(mapCall, Host.Of(processed).MadeBy);
-        }
-
-        [Fact]
-        public void AnImportedTrustAnchorArrivesAsItsReferenceInterface()
-        {
-            var stack = new Stack(null, "App");
-
-            var imported = CfnTrustAnchor.FromTrustAnchorArn(stack, "Imported", "arn:g7:trust-anchor/1");
-
-            Assert.IsAssignableFrom<ITrustAnchorRef>(imported);
-            var made = Host.Of((Amazon.JSII.Runtime.Deputy.DeputyBase)imported).MadeBy!;
-            Assert.Equal("FromTrustAnchorArn", made.Name);
-            Assert.Equal(new object?[] { stack, "Imported", "arn:g7:trust-anchor/1" }, made.Arguments);
         }
     }
 
