@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Amazon.CDK;
 using Amazon.CDK.Interfaces;
+using Amazon.CDK.Interfaces.Bedrock;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 namespace Amazon.CDK.BellatiaBedrock

@@ -1,3 +1,5 @@
+using Amazon.CDK.Interfaces.Bedrock;
+
 namespace Amazon.CDK.BellatiaBedrock
 {
     /// <summary>Contains the definition of a flow that you create.</summary>
@@ -1017,6 +1019,13 @@ namespace Amazon.CDK.BellatiaBedrock
             /// <summary>The node that the connection ends at.</summary>
             [Amazon.JSII.Runtime.Deputy.JsiiPropertyAttribute("target", "{\"primitive\":\"string\"}", false, false)]
             public string Target
+            {
+                get;
+                set;
+            }
+
+            [Amazon.JSII.Runtime.Deputy.JsiiPropertyAttribute("type", "{\"primitive\":\"string\"}", false, false)]
+            public string Type
             {
                 get;
                 set;

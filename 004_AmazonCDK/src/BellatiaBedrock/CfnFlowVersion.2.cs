@@ -1,3 +1,4 @@
+using Amazon.CDK.Interfaces.Bedrock;
 using Amazon.JSII.Runtime.Deputy;
 
 namespace Amazon.CDK.BellatiaBedrock

@@ -1,5 +1,6 @@
 using Amazon.CDK;
 using Amazon.CDK.BellatiaBedrock;
+using Amazon.CDK.Interfaces.Bedrock;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.Collections.Generic;
