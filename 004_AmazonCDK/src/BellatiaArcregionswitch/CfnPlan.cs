@@ -8,6 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using Amazon.CDK;
+using Amazon.CDK.Interfaces.ARCRegionSwitch;
 
 namespace Amazon.CDK.BellatiaArcregionswitch
 {
