@@ -5,9 +5,11 @@ namespace Amazon.CDK.BellatiaBedrock
 {
     public partial class CfnKnowledgeBase : CfnResource, IInspectable, IKnowledgeBaseRef, ITaggableV2
     {
-
+        [JsiiByValue(fqn: "bellatia-cdk-lib.bellatia_bedrock.CfnKnowledgeBase.RedshiftServerlessConfigurationProperty")]
         public partial class RedshiftServerlessConfigurationProperty : CfnKnowledgeBase.IRedshiftServerlessConfigurationProperty
         {
+            private object _authConfiguration;
+
             /// <remarks>
             /// <strong>Type union</strong>: either <see cref="Amazon.CDK.IResolvable" /> or <see cref="Amazon.CDK.BellatiaBedrock.CfnKnowledgeBase.RedshiftServerlessAuthConfigurationProperty" />
             /// </remarks>
