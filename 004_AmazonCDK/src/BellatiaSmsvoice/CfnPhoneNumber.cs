@@ -14,7 +14,7 @@ namespace Amazon.CDK.BellatiaSmsvoice
     ///     <para>For more information, see <a href="https://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/template-anatomy.html">Sample templates</a> in the <i> <code>CloudFormation</code> User Guide</i> .</para>
     /// </remarks>
     [JsiiClass(nativeType: typeof(CfnPhoneNumber), fullyQualifiedName: "bellatia-cdk-lib.bellatia_smsvoice.CfnPhoneNumber", parametersJson: "[{\"docs\":{\"summary\":\"Scope in which this resource is defined.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"docs\":{\"summary\":\"Construct identifier for this resource (unique in its scope).\"},\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"docs\":{\"summary\":\"Resource properties.\"},\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_smsvoice.CfnPhoneNumberProps\"}}]")]
-    public class CfnPhoneNumber : CfnResource, IInspectable, IPhoneNumberRef, Constructs.IConstruct, Constructs.IDependable, ITaggableV2
+    public class CfnPhoneNumber : CfnResource, IInspectable, Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberRef, Constructs.IConstruct, Constructs.IDependable, ITaggableV2
     {
         /// <summary>Create a new <code>BELLATIA::SMSVOICE::PhoneNumber</code>.</summary>
         /// <param name="scope">Scope in which this resource is defined.</param>
@@ -47,12 +47,12 @@ namespace Amazon.CDK.BellatiaSmsvoice
         /// <param name="id">The construct's name.</param>
         /// <param name="arn">A PhoneNumber Amazon Resource Name (ARN).</param>
         [JsiiMethod(name: "fromPhoneNumberArn", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_smsvoice.IPhoneNumberRef\"}}", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"arn\",\"type\":{\"primitive\":\"string\"}}]")]
-        public static Amazon.CDK.BellatiaSmsvoice.IPhoneNumberRef FromPhoneNumberArn(Constructs.Construct scope, System.String id, System.String arn)
+        public static Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberRef FromPhoneNumberArn(Constructs.Construct scope, System.String id, System.String arn)
         {
             // The Type array must list the parameter types in the same order as the argument
             // array, since the bridge matches the call by position. The result is a reference only
             // and declares no new resource.
-            return DeputyBase.InvokeStaticMethod<Amazon.CDK.BellatiaSmsvoice.IPhoneNumberRef>(typeof(CfnPhoneNumber), new System.Type[]{typeof(Constructs.Construct), typeof(System.String), typeof(System.String)}, new object[]{scope, id, arn});
+            return DeputyBase.InvokeStaticMethod<Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberRef>(typeof(CfnPhoneNumber), new System.Type[]{typeof(Constructs.Construct), typeof(System.String), typeof(System.String)}, new object[]{scope, id, arn});
         }
 
         /// <summary>Creates a <code>PhoneNumberRef</code> from a PhoneNumber Id.</summary>
@@ -60,11 +60,11 @@ namespace Amazon.CDK.BellatiaSmsvoice
         /// <param name="id">The construct's name.</param>
         /// <param name="phoneNumberId">A PhoneNumber Id.</param>
         [JsiiMethod(name: "fromPhoneNumberId", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_smsvoice.IPhoneNumberRef\"}}", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"phoneNumberId\",\"type\":{\"primitive\":\"string\"}}]")]
-        public static Amazon.CDK.BellatiaSmsvoice.IPhoneNumberRef FromPhoneNumberId(Constructs.Construct scope, System.String id, System.String phoneNumberId)
+        public static Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberRef FromPhoneNumberId(Constructs.Construct scope, System.String id, System.String phoneNumberId)
         {
             // Same positional contract as FromPhoneNumberArn. Only the last argument differs, an
             // identifier instead of an ARN.
-            return DeputyBase.InvokeStaticMethod<Amazon.CDK.BellatiaSmsvoice.IPhoneNumberRef>(typeof(CfnPhoneNumber), new System.Type[]{typeof(Constructs.Construct), typeof(System.String), typeof(System.String)}, new object[]{scope, id, phoneNumberId});
+            return DeputyBase.InvokeStaticMethod<Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberRef>(typeof(CfnPhoneNumber), new System.Type[]{typeof(Constructs.Construct), typeof(System.String), typeof(System.String)}, new object[]{scope, id, phoneNumberId});
         }
 
         /// <summary>Examines the CloudFormation resource and discloses attributes.</summary>
@@ -148,10 +148,10 @@ namespace Amazon.CDK.BellatiaSmsvoice
 
         /// <summary>A reference to a PhoneNumber resource.</summary>
         [JsiiProperty(name: "phoneNumberRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_smsvoice.PhoneNumberReference\"}")]
-        public virtual Amazon.CDK.BellatiaSmsvoice.IPhoneNumberReference PhoneNumberRef
+        public virtual Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberReference PhoneNumberRef
         {
             // Read through the bridge on every access rather than cached on the .NET side.
-            get => GetInstanceProperty<Amazon.CDK.BellatiaSmsvoice.IPhoneNumberReference>()!;
+            get => GetInstanceProperty<Amazon.CDK.Interfaces.SMSVOICE.IPhoneNumberReference>()!;
         }
 
         /// <summary>The two-character code, in ISO 3166-1 alpha-2 format, for the country or region.</summary>
