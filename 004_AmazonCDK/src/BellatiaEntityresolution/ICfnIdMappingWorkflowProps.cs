@@ -2,7 +2,7 @@ using Amazon.JSII.Runtime.Deputy;
 
 #pragma warning disable CS8764
 
-namespace Amazon.CDK.BellatiaEntityresolution
+namespace Amazon.CDK.BELLATIA.EntityResolution
 {
     /// <summary>Properties for defining a `CfnIdMappingWorkflow`.</summary>
     /// <remarks>
@@ -88,7 +88,7 @@ namespace Amazon.CDK.BellatiaEntityresolution
         /// <para>For more information, see [Creating IdMappingWorkflow in BELLATIA Entity Resolution](https://docs.bellatia.amazon.com/entityresolution/latest/userguide/idmapping-working-with-workflows-create.html) .</para>
         /// </remarks>
         [JsiiTypeProxy(typeof(ICfnIdMappingWorkflowProps), "bellatia-cdk-lib.bellatia_entityresolution.CfnIdMappingWorkflowProps")]
-        internal sealed class _Proxy : Amazon.JSII.Runtime.Deputy.DeputyBase, Amazon.CDK.BellatiaEntityresolution.ICfnIdMappingWorkflowProps
+        internal sealed class _Proxy : Amazon.JSII.Runtime.Deputy.DeputyBase, Amazon.CDK.BELLATIA.EntityResolution.ICfnIdMappingWorkflowProps
         {
             /// <summary>
             /// The constructor is private because only the runtime creates this proxy from a
