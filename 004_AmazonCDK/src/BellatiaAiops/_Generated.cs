@@ -1,8 +1,11 @@
 using Amazon.CDK;
-using Amazon.CDK.Interfaces.AIOps;
+using Amazon.CDK.BELLATIA.XRay;
+using Amazon.CDK.BELLATIA.WorkSpaces;
+using Amazon.CDK.BELLATIA.Wisdom;
 using Amazon.JSII.Runtime.Deputy;
 using System;
 using System.ComponentModel;
+using Amazon.CDK.Interfaces.AIOps;
 
 namespace Amazon.CDK.BellatiaAiops
 {

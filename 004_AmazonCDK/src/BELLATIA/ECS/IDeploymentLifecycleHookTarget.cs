@@ -1,4 +1,5 @@
 using Amazon.CDK;
+using Amazon.CDK.BELLATIA.CodeDeploy;
 using Amazon.JSII.Runtime.Deputy;
 using Constructs;
 using System;
