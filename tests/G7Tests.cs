@@ -105,5 +105,24 @@ namespace Amazon.CDK.Tests
                 Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking = saved;
             }
         }
+
+        [Fact]
+        public void ARequiredUnionRefusesNullWhileAnOptionalOneTakesIt()
+        {
+            var saved = Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking;
+            try
+            {
+                Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking = true;
+                var props = new CfnPoolProps { DeletionProtectionEnabled = true };
+
+                Assert.Throws<ArgumentException>(() => props.MandatoryKeywords = null!);
+                props.DeletionProtectionEnabled = null!;
+                Assert.Null(props.DeletionProtectionEnabled);
+            }
+            finally
+            {
+                Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking = saved;
+            }
+        }
     }
 }
