@@ -6,16 +6,16 @@ using Xunit;
 
 namespace Amazon.CDK.Tests
 {
-    public class G1Tests
+    public class ApiGatewayTests
     {
         [Fact]
         public void HttpRouteKeyWithReachesTheHostAsAStaticCallAndAnswersWithARouteKey()
         {
-            var key = HttpRouteKey.With("/g1/pets/{petId}", HttpMethod.GET);
+            var key = HttpRouteKey.With("/pets/{petId}", HttpMethod.GET);
 
-            var call = Host.Statics(typeof(HttpRouteKey)).Calls.Last(c => Equals(c.Arguments.FirstOrDefault(), "/g1/pets/{petId}"));
+            var call = Host.Statics(typeof(HttpRouteKey)).Calls.Last(c => Equals(c.Arguments.FirstOrDefault(), "/pets/{petId}"));
             Assert.Equal("With", call.Name);
-            Assert.Equal(new object?[] { "/g1/pets/{petId}", HttpMethod.GET }, call.Arguments);
+            Assert.Equal(new object?[] { "/pets/{petId}", HttpMethod.GET }, call.Arguments);
             Assert.IsType<HttpRouteKey>(key);
             Assert.Same(call, Host.Of(key).MadeBy);
         }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Amazon.CDK.Tests
 {
-    public class G5Tests
+    public class ReferenceTests
     {
         private const string Arn = "arn:bellatia:iot:eu-west-1:123456789012:certificateprovider/imported";
 

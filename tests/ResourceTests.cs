@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Amazon.CDK.Tests
 {
-    public class G7Tests
+    public class ResourceTests
     {
         [Fact]
         public void RecordSetGroupJoinsTheTreeAndItsPropertiesReadBackAndChange()
@@ -62,7 +62,7 @@ namespace Amazon.CDK.Tests
     }
 
     [Collection("RuntimeTypeChecking")]
-    public class G7TypeCheckingTests
+    public class UnionTypeCheckingTests
     {
         private sealed class Token : IResolvable
         {
@@ -70,7 +70,7 @@ namespace Amazon.CDK.Tests
 
             public object? Resolve(IResolveContext context) => null;
 
-            public override string ToString() => "${Token[G7]}";
+            public override string ToString() => "${Token[test]}";
         }
 
         [Fact]
