@@ -20,6 +20,7 @@ namespace Amazon.CDK.BellatiaArcregionswitch
     /// </remarks>
     public partial class CfnPlan : CfnResource, IInspectable, IPlanRef, IConstruct, IDependable, ITaggableV2
     {
+        [JsiiInterface(typeof(IExecutionBlockConfigurationProperty), "bellatia-cdk-lib.bellatia_arcregionswitch.CfnPlan.ExecutionBlockConfigurationProperty")]
         public partial interface IExecutionBlockConfigurationProperty
         {
             /// <summary>A step that adds capacity to the Amazon ECS service in an Auto Scaling group based on the target capacity percentage, regardless of whether the work will execute in a Region.</summary>

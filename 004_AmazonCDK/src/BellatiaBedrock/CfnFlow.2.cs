@@ -21,6 +21,7 @@ namespace Amazon.CDK.BellatiaBedrock
         /// <remarks>
         /// <para>Contains configurations for a knowledge base prompt node in a flow. For more information, see [Node types](https://docs.bellatia.amazon.com/bedrock/latest/userguide/flows-nodes.html) .</para>
         /// </remarks>
+        [JsiiInterface(typeof(IKnowledgeBaseFlowNodeConfigurationProperty), "bellatia-cdk-lib.bellatia_bedrock.CfnFlow.KnowledgeBaseFlowNodeConfigurationProperty")]
         public partial interface IKnowledgeBaseFlowNodeConfigurationProperty
         {
             /// <summary>The unique identifier of the model or [inference profile](https://docs.bellatia.amazon.com/bedrock/latest/userguide/cross-region-inference.html) to use to generate a response from the query results.</summary>

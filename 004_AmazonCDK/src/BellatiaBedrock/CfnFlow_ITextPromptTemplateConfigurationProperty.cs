@@ -7,10 +7,16 @@ namespace Amazon.CDK.BellatiaBedrock
 {
     partial class CfnFlow
     {
+        [JsiiInterface(nativeType: typeof(ITextPromptTemplateConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_bedrock.CfnFlow.TextPromptTemplateConfigurationProperty")]
         public partial interface ITextPromptTemplateConfigurationProperty
         {
+            [JsiiTypeProxy(nativeType: typeof(ITextPromptTemplateConfigurationProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_bedrock.CfnFlow.TextPromptTemplateConfigurationProperty")]
             internal sealed partial class _Proxy : DeputyBase, CfnFlow.ITextPromptTemplateConfigurationProperty
             {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
+
                 /// <summary>(experimental) An array of the variables in the prompt template.</summary>
                 /// <stability>experimental</stability>
                 [Amazon.JSII.Runtime.Deputy.JsiiOptional]

@@ -84,5 +84,26 @@ namespace Amazon.CDK.BELLATIA.Apigatewayv2
             // mapping key at all.
             get => default;
         }
+
+        [JsiiTypeProxy(nativeType: typeof(IDefaultDomainMappingOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_apigatewayv2.DefaultDomainMappingOptions")]
+        internal sealed class _Proxy : DeputyBase, BELLATIA.Apigatewayv2.IDefaultDomainMappingOptions
+        {
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+
+            [JsiiProperty("domainName", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IDomainName\"}")]
+            public BELLATIA.Apigatewayv2.IDomainName DomainName
+            {
+                get => GetInstanceProperty<BELLATIA.Apigatewayv2.IDomainName>()!;
+            }
+
+            [JsiiProperty("mappingKey", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            public string? MappingKey
+            {
+                get => GetInstanceProperty<string?>();
+            }
+        }
     }
 }

@@ -73,6 +73,28 @@ namespace Amazon.CDK.BELLATIA.Batch
             get;
             set;
         }
+
+        [JsiiTypeProxy(nativeType: typeof(IShare), fullyQualifiedName: "bellatia-cdk-lib.bellatia_batch.Share")]
+        internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.Batch.IShare
+        {
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+
+            [JsiiProperty("shareIdentifier", "{\"primitive\":\"string\"}", false, false)]
+            public string ShareIdentifier
+            {
+                get => GetInstanceProperty<string>();
+                set => SetInstanceProperty<string>(value);
+            }
+
+            [JsiiProperty("weightFactor", "{\"primitive\":\"number\"}", false, false)]
+            public double WeightFactor
+            {
+                get => GetInstanceProperty<double>();
+                set => SetInstanceProperty<double>(value);
+            }
+        }
     }
 
     /// <summary>A Share attributes, specifies the vCPU weight for the share identifier.</summary>

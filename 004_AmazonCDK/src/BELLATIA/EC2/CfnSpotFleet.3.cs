@@ -15,11 +15,16 @@ namespace Amazon.CDK.BELLATIA.EC2
     {
 
         /// <summary>Describes the IAM roles and target groups that Spot Fleet uses to attach Spot Instances to the load balancers or target groups for your application.</summary>
+        [JsiiInterface(typeof(ISpotFleetRequestConfigDataProperty), "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.SpotFleetRequestConfigDataProperty")]
         public partial interface ISpotFleetRequestConfigDataProperty
         {
             /// <summary>A property-bag-backed implementation of <see cref="ISpotFleetRequestConfigDataProperty"/>.</summary>
+            [JsiiTypeProxy(typeof(ISpotFleetRequestConfigDataProperty), "bellatia-cdk-lib.bellatia_ec2.CfnSpotFleet.SpotFleetRequestConfigDataProperty")]
             internal sealed partial class _Proxy : DeputyBase, ISpotFleetRequestConfigDataProperty
             {
+                private _Proxy(ByRefValue reference): base(reference)
+                {
+                }
 
                 /// <remarks>
                 /// default: - undefined.

@@ -19,6 +19,7 @@ namespace Amazon.CDK.BELLATIA.S3
     public partial class CfnBucket : CfnResource, IInspectable
     {
         /// <summary>Specifies lifecycle rules for an Amazon S3 bucket.</summary>
+        [JsiiInterface(nativeType: typeof(IRuleProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_s3.CfnBucket.RuleProperty")]
         public partial interface IRuleProperty
         {
             /// <summary>Indicates whether Amazon S3 will remove a delete marker with no noncurrent versions.</summary>

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
 {
-    /// <summary>Specifies the policy that determines how an instance is replaced.</summary>
-    [JsiiInterface(nativeType: typeof(IEmrModifyInstanceGroupByNameProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrModifyInstanceGroupByName.InstanceGroupModifyConfigProperty")]
+    /// <summary>Properties for EmrModifyInstanceGroupByName.</summary>
+    [JsiiInterface(nativeType: typeof(IEmrModifyInstanceGroupByNameProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrModifyInstanceGroupByNameProps")]
     public interface IEmrModifyInstanceGroupByNameProps
     {
         [JsiiProperty("clusterId", "{\"primitive\":\"string\"}", false, true)]
@@ -81,8 +81,8 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             get => null;
         }
 
-        /// <summary>Specifies the policy that determines how an instance is replaced.</summary>
-        [JsiiTypeProxy(nativeType: typeof(IEmrModifyInstanceGroupByNameProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrModifyInstanceGroupByName.InstanceGroupModifyConfigProperty")]
+        /// <summary>Properties for EmrModifyInstanceGroupByName.</summary>
+        [JsiiTypeProxy(nativeType: typeof(IEmrModifyInstanceGroupByNameProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrModifyInstanceGroupByNameProps")]
         internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.StepFunctions.Tasks.IEmrModifyInstanceGroupByNameProps
         {
             private _Proxy(ByRefValue reference): base(reference)
