@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.AmplifyUIBuilder
 {
     /// <summary>A form of an Amplify Studio UI.</summary>
-    [JsiiClass(nativeType: typeof(CfnForm), fullyQualifiedName: "bellatia-cdk-lib.bellatia_amplifyuibuilder.CfnForm")]
+    [JsiiClass(nativeType: typeof(CfnForm), fullyQualifiedName: "bellatia-cdk-lib.bellatia_amplifyuibuilder.CfnForm", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"optional\":true,\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_amplifyuibuilder.CfnFormProps\"}}]")]
     public class CfnForm : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::AmplifyUIBuilder::Form`.</summary>
+        public CfnForm(Constructs.Construct scope, string id, ICfnFormProps? props = null) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnFormProps? props = null)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnForm(ByRefValue reference): base(reference)
         {
         }

@@ -5,9 +5,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.CloudFront
 {
     /// <summary>A distribution tells CloudFront where you want content to be delivered from, and the details about how to track and manage content delivery.</summary>
-    [JsiiClass(nativeType: typeof(CfnDistribution), fullyQualifiedName: "bellatia-cdk-lib.bellatia_cloudfront.CfnDistribution")]
+    [JsiiClass(nativeType: typeof(CfnDistribution), fullyQualifiedName: "bellatia-cdk-lib.bellatia_cloudfront.CfnDistribution", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudfront.CfnDistributionProps\"}}]")]
     public class CfnDistribution : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::CloudFront::Distribution`.</summary>
+        public CfnDistribution(Constructs.Construct scope, string id, ICfnDistributionProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnDistributionProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnDistribution(ByRefValue reference): base(reference)
         {
         }

@@ -5,9 +5,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.CodeCommit
 {
     /// <summary>The `BELLATIA::CodeCommit::Repository` resource creates a CodeCommit repository.</summary>
-    [JsiiClass(nativeType: typeof(CfnRepository), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codecommit.CfnRepository")]
+    [JsiiClass(nativeType: typeof(CfnRepository), fullyQualifiedName: "bellatia-cdk-lib.bellatia_codecommit.CfnRepository", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_codecommit.CfnRepositoryProps\"}}]")]
     public class CfnRepository : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::CodeCommit::Repository`.</summary>
+        public CfnRepository(Constructs.Construct scope, string id, ICfnRepositoryProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnRepositoryProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnRepository(ByRefValue reference): base(reference)
         {
         }

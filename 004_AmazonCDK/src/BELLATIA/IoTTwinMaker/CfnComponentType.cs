@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.IoTTwinMaker
 {
     /// <summary>A CloudFormation `BELLATIA::IoTTwinMaker::ComponentType`.</summary>
-    [JsiiClass(nativeType: typeof(CfnComponentType), fullyQualifiedName: "bellatia-cdk-lib.bellatia_iottwinmaker.CfnComponentType")]
+    [JsiiClass(nativeType: typeof(CfnComponentType), fullyQualifiedName: "bellatia-cdk-lib.bellatia_iottwinmaker.CfnComponentType", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_iottwinmaker.CfnComponentTypeProps\"}}]")]
     public class CfnComponentType : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::IoTTwinMaker::ComponentType`.</summary>
+        public CfnComponentType(Constructs.Construct scope, string id, ICfnComponentTypeProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnComponentTypeProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnComponentType(ByRefValue reference): base(reference)
         {
         }
