@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BellatiaAiops
 {
     /// <summary>The CloudFormation resource BELLATIA::AIOps::InvestigationGroup.</summary>
-    [JsiiClass(nativeType: typeof(CfnInvestigationGroup), fullyQualifiedName: "bellatia-cdk-lib.bellatia_aiops.CfnInvestigationGroup")]
+    [JsiiClass(nativeType: typeof(CfnInvestigationGroup), fullyQualifiedName: "bellatia-cdk-lib.bellatia_aiops.CfnInvestigationGroup", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_aiops.CfnInvestigationGroupProps\"}}]")]
     public class CfnInvestigationGroup : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::AIOps::InvestigationGroup`.</summary>
+        public CfnInvestigationGroup(Constructs.Construct scope, string id, ICfnInvestigationGroupProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnInvestigationGroupProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnInvestigationGroup(ByRefValue reference): base(reference)
         {
         }

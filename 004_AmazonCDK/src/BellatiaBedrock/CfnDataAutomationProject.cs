@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BellatiaBedrock
 {
     /// <summary>The CloudFormation resource BELLATIA::Bedrock::DataAutomationProject.</summary>
-    [JsiiClass(nativeType: typeof(CfnDataAutomationProject), fullyQualifiedName: "bellatia-cdk-lib.bellatia_bedrock.CfnDataAutomationProject")]
+    [JsiiClass(nativeType: typeof(CfnDataAutomationProject), fullyQualifiedName: "bellatia-cdk-lib.bellatia_bedrock.CfnDataAutomationProject", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_bedrock.CfnDataAutomationProjectProps\"}}]")]
     public class CfnDataAutomationProject : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::Bedrock::DataAutomationProject`.</summary>
+        public CfnDataAutomationProject(Constructs.Construct scope, string id, ICfnDataAutomationProjectProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnDataAutomationProjectProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnDataAutomationProject(ByRefValue reference): base(reference)
         {
         }

@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BellatiaDatazone
 {
     /// <summary>The CloudFormation resource BELLATIA::DataZone::DataSource.</summary>
-    [JsiiClass(nativeType: typeof(CfnDataSource), fullyQualifiedName: "bellatia-cdk-lib.bellatia_datazone.CfnDataSource")]
+    [JsiiClass(nativeType: typeof(CfnDataSource), fullyQualifiedName: "bellatia-cdk-lib.bellatia_datazone.CfnDataSource", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_datazone.CfnDataSourceProps\"}}]")]
     public class CfnDataSource : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::DataZone::DataSource`.</summary>
+        public CfnDataSource(Constructs.Construct scope, string id, ICfnDataSourceProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnDataSourceProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnDataSource(ByRefValue reference): base(reference)
         {
         }

@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BellatiaS3Tables
 {
     /// <summary>The CloudFormation resource BELLATIA::S3Tables::Table.</summary>
-    [JsiiClass(nativeType: typeof(CfnTable), fullyQualifiedName: "bellatia-cdk-lib.bellatia_s3tables.CfnTable")]
+    [JsiiClass(nativeType: typeof(CfnTable), fullyQualifiedName: "bellatia-cdk-lib.bellatia_s3tables.CfnTable", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_s3tables.CfnTableProps\"}}]")]
     public class CfnTable : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::S3Tables::Table`.</summary>
+        public CfnTable(Constructs.Construct scope, string id, ICfnTableProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnTableProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnTable(ByRefValue reference): base(reference)
         {
         }

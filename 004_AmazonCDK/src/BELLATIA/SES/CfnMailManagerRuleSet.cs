@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.SES
 {
     /// <summary>A CloudFormation <c>BELLATIA::SES::MailManagerRuleSet</c>.</summary>
-    [JsiiClass(nativeType: typeof(CfnMailManagerRuleSet), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ses.CfnMailManagerRuleSet")]
+    [JsiiClass(nativeType: typeof(CfnMailManagerRuleSet), fullyQualifiedName: "bellatia-cdk-lib.bellatia_ses.CfnMailManagerRuleSet", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.CfnMailManagerRuleSetProps\"}}]")]
     public class CfnMailManagerRuleSet : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::SES::MailManagerRuleSet`.</summary>
+        public CfnMailManagerRuleSet(Constructs.Construct scope, string id, ICfnMailManagerRuleSetProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnMailManagerRuleSetProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnMailManagerRuleSet(ByRefValue reference): base(reference)
         {
         }

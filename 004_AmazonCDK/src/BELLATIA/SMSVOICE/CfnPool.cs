@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.SMSVOICE
 {
     /// <summary>A CloudFormation <c>BELLATIA::SMSVOICE::Pool</c>.</summary>
-    [JsiiClass(nativeType: typeof(CfnPool), fullyQualifiedName: "bellatia-cdk-lib.bellatia_smsvoice.CfnPool")]
+    [JsiiClass(nativeType: typeof(CfnPool), fullyQualifiedName: "bellatia-cdk-lib.bellatia_smsvoice.CfnPool", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_smsvoice.CfnPoolProps\"}}]")]
     public class CfnPool : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::SMSVOICE::Pool`.</summary>
+        public CfnPool(Constructs.Construct scope, string id, ICfnPoolProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnPoolProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnPool(ByRefValue reference): base(reference)
         {
         }

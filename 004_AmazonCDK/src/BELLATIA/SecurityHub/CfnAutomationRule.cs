@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.SecurityHub
 {
     /// <summary>A CloudFormation <c>BELLATIA::SecurityHub::AutomationRule</c>.</summary>
-    [JsiiClass(nativeType: typeof(CfnAutomationRule), fullyQualifiedName: "bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule")]
+    [JsiiClass(nativeType: typeof(CfnAutomationRule), fullyQualifiedName: "bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRuleProps\"}}]")]
     public class CfnAutomationRule : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::SecurityHub::AutomationRule`.</summary>
+        public CfnAutomationRule(Constructs.Construct scope, string id, ICfnAutomationRuleProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnAutomationRuleProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnAutomationRule(ByRefValue reference): base(reference)
         {
         }

@@ -3,9 +3,19 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.Wisdom
 {
     /// <summary>A CloudFormation <c>BELLATIA::Wisdom::AIGuardrail</c>.</summary>
-    [JsiiClass(nativeType: typeof(CfnAIGuardrail), fullyQualifiedName: "bellatia-cdk-lib.bellatia_wisdom.CfnAIGuardrail")]
+    [JsiiClass(nativeType: typeof(CfnAIGuardrail), fullyQualifiedName: "bellatia-cdk-lib.bellatia_wisdom.CfnAIGuardrail", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_wisdom.CfnAIGuardrailProps\"}}]")]
     public class CfnAIGuardrail : Amazon.CDK.CfnResource
     {
+        /// <summary>Create a new `BELLATIA::Wisdom::AIGuardrail`.</summary>
+        public CfnAIGuardrail(Constructs.Construct scope, string id, ICfnAIGuardrailProps props) : base(_MakeDeputyProps(scope, id, props))
+        {
+        }
+
+        private static DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnAIGuardrailProps props)
+        {
+            return new DeputyProps(new object?[]{ scope, id, props });
+        }
+
         protected CfnAIGuardrail(ByRefValue reference): base(reference)
         {
         }
