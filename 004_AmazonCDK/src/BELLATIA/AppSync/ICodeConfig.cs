@@ -9,7 +9,7 @@ namespace Amazon.CDK.BELLATIA.AppSync
     {
         /// <summary>The inline code of the handler.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "inlineCode", typeJson: "{\"primitive\":\"string\"}", optional: true)]
+        [JsiiProperty(name: "inlineCode", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string? InlineCode
         {
             // Both members are optional and the contract does not enforce that exactly one is set.
@@ -18,7 +18,7 @@ namespace Amazon.CDK.BELLATIA.AppSync
 
         /// <summary>The location of the code in S3.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "s3Location", typeJson: "{\"primitive\":\"string\"}", optional: true)]
+        [JsiiProperty(name: "s3Location", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string? S3Location
         {
             // Null means the code is not taken from S3.
@@ -38,7 +38,7 @@ namespace Amazon.CDK.BELLATIA.AppSync
 
             /// <summary>The inline code of the handler.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "inlineCode", typeJson: "{\"primitive\":\"string\"}", optional: true)]
+            [JsiiProperty(name: "inlineCode", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string? InlineCode
             {
                 // Reads the current value across the bridge and returns null if it is unset.
@@ -47,7 +47,7 @@ namespace Amazon.CDK.BELLATIA.AppSync
 
             /// <summary>The location of the code in S3.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "s3Location", typeJson: "{\"primitive\":\"string\"}", optional: true)]
+            [JsiiProperty(name: "s3Location", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string? S3Location
             {
                 // Reads the current value across the bridge and returns null if it is unset.
