@@ -1299,6 +1299,22 @@ namespace Amazon.CDK.BELLATIA.B2BI
             double? LineLength => default;
 
             /// <summary>
+            /// *outbound for EDI X12: [Source](~/examples/CDK/BELLATIA/B2BI/Partnership.OX12.cs)*
+            /// *inbound and outbound for EDI X12: [Source](~/examples/CDK/BELLATIA/B2BI/Partnership.IOX12.cs)*
+            /// </summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "lineTerminator", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? LineTerminator => default;
+
+            /// <summary>
+            /// *outbound for EDI X12: [Source](~/examples/CDK/BELLATIA/B2BI/Partnership.OX12.cs)*
+            /// *inbound and outbound for EDI X12: [Source](~/examples/CDK/BELLATIA/B2BI/Partnership.IOX12.cs)*
+            /// </summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "wrapBy", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? WrapBy => default;
+
+            /// <summary>
             /// The runtime uses this proxy for wrap options from JavaScript. LineLength crosses the
             /// runtime as a double.
             /// </summary>
