@@ -107,6 +107,14 @@ namespace Amazon.CDK.BELLATIA.EC2
         {
             get => GetInstanceProperty<bool?>()!;
         }
+
+        /// <summary>Whether IMDSv2 should be required on launched instances.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "requireImdsv2", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: false)]
+        public bool? RequireImdsv2
+        {
+            get => GetInstanceProperty<bool?>()!;
+        }
         
         /// <summary>The IAM role to use with this launch template.</summary>
         [JsiiOptional]
