@@ -45,7 +45,7 @@ namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2.Targets
 
         /// <summary>(experimental) Register this instance target with a load balancer.</summary>
         /// <param name="targetGroup">[disable-awslint:ref-via-interface].</param>
-        [JsiiMethod(jsiiMethod: "attachToApplicationTargetGroup", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.LoadBalancerTargetProps\"}}", parametersJson: "[{\"name\":\"targetGroup\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.IApplicationTargetGroup\"}}]", isOverride: true)]
+        [JsiiMethod(name: "attachToApplicationTargetGroup", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.LoadBalancerTargetProps\"}}", parametersJson: "[{\"name\":\"targetGroup\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.IApplicationTargetGroup\"}}]", isOverride: true)]
         public virtual ILoadBalancerTargetProps AttachToApplicationTargetGroup(IApplicationTargetGroup targetGroup)
         {
             // The call is forwarded to the JavaScript side under the name in the JsiiMethod
@@ -57,7 +57,7 @@ namespace Amazon.CDK.BELLATIA.ElasticLoadBalancingV2.Targets
 
         /// <summary>(experimental) Register this instance target with a load balancer.</summary>
         /// <param name="targetGroup">[disable-awslint:ref-via-interface].</param>
-        [JsiiMethod(jsiiMethod: "attachToNetworkTargetGroup", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.LoadBalancerTargetProps\"}}", parametersJson: "[{\"name\":\"targetGroup\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.INetworkTargetGroup\"}}]", isOverride: true)]
+        [JsiiMethod(name: "attachToNetworkTargetGroup", returnsJson: "{\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.LoadBalancerTargetProps\"}}", parametersJson: "[{\"name\":\"targetGroup\",\"type\":{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.INetworkTargetGroup\"}}]", isOverride: true)]
         public virtual ILoadBalancerTargetProps AttachToNetworkTargetGroup(INetworkTargetGroup targetGroup)
         {
             // Same forwarding as the application variant, but typed to INetworkTargetGroup; an
