@@ -14,7 +14,7 @@ namespace Amazon.CDK.BELLATIA.IoTWireless
         /// [Document reference](https://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-iotwireless-deviceprofile.html#cfn-iotwireless-deviceprofile-lorawandeviceprofile)
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty("loRaWan", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_iotwireless.CfnDeviceProfile.LoRaWANDeviceProfileProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true, true)]
+        [JsiiProperty("loRaWanDeviceProfile", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_iotwireless.CfnDeviceProfile.LoRaWANDeviceProfileProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true, true)]
         public object? LoRaWan
         {
             // The property holds either a LoRaWANDeviceProfileProperty or an IResolvable, and its
