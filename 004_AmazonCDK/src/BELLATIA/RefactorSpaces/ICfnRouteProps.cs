@@ -69,12 +69,16 @@ namespace Amazon.CDK.BELLATIA.RefactorSpaces
         }
 
         /// <summary>The service ID of the service that will be called when there is no match when ``IncludeChildPaths == false``.</summary>
-        [JsiiProperty("serviceIdentifier", "{\"union\":{\"types\":[{\"primitive\":\"string\"},{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_refactorspaces.IServiceRef\"}]}}")]
-        object ServiceIdentifier
+        [JsiiOptional]
+        [JsiiProperty("serviceIdentifier", "{\"union\":{\"types\":[{\"primitive\":\"string\"},{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_refactorspaces.IServiceRef\"}]}}", true)]
+        public object ServiceIdentifier
         {
-            // Declared without a default body although it lacks JsiiOptional on the interface
-            // side, so every implementer must supply it; the value is a string or an IServiceRef.
-            get;
+            // Optional, so implementers may omit it and it reads as null; when set, the value is
+            // a string or an IServiceRef.
+            get
+            {
+                return null;
+            }
         }
 
         /// <summary>``BELLATIA::RefactorSpaces::Route.DefaultRoute``.</summary>
@@ -186,7 +190,8 @@ namespace Amazon.CDK.BELLATIA.RefactorSpaces
             }
 
             /// <summary>The service ID of the service that will be called when there is no match when ``IncludeChildPaths == false``.</summary>
-            [JsiiProperty("serviceIdentifier", "{\"union\":{\"types\":[{\"primitive\":\"string\"},{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_refactorspaces.IServiceRef\"}]}}")]
+            [JsiiOptional]
+            [JsiiProperty("serviceIdentifier", "{\"union\":{\"types\":[{\"primitive\":\"string\"},{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_refactorspaces.IServiceRef\"}]}}", true)]
             public object ServiceIdentifier
             {
                 get => GetInstanceProperty<object>()!;
