@@ -99,7 +99,8 @@ namespace Amazon.CDK.BELLATIA.SAM
         }
 
         /// <summary>The contents of the OpenAPI file.</summary>
-        [JsiiProperty("definitionBody", "{\"primitive\":\"any\"}", false)]
+        [JsiiOptional]
+        [JsiiProperty("definitionBody", "{\"primitive\":\"any\"}", true)]
         public virtual object DefinitionBody
         {
             get => GetInstanceProperty<object>();
