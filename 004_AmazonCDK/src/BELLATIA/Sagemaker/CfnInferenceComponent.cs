@@ -372,6 +372,11 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
         [JsiiInterface(typeof(IInferenceComponentRollingUpdatePolicyProperty), "bellatia-cdk-lib.bellatia_sagemaker.CfnInferenceComponent.InferenceComponentRollingUpdatePolicyProperty")]
         public interface IInferenceComponentRollingUpdatePolicyProperty
         {
+            /// <summary>The batch size for each rolling step in the deployment process.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "maximumBatchSize", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnInferenceComponent.InferenceComponentCapacitySizeProperty\"}]}}", isOptional: true)]
+            object? MaximumBatchSize => default;
+
             /// <summary>The time limit for the total deployment.</summary>
             /// <remarks>
             /// Exceeding this limit causes a timeout.
@@ -379,6 +384,11 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
             [JsiiOptional]
             [JsiiProperty(name: "maximumExecutionTimeoutInSeconds", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
             double? MaximumExecutionTimeoutInSeconds => default;
+
+            /// <summary>The batch size for a rollback to the old endpoint fleet.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "rollbackMaximumBatchSize", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnInferenceComponent.InferenceComponentCapacitySizeProperty\"}]}}", isOptional: true)]
+            object? RollbackMaximumBatchSize => default;
 
             /// <summary>The length of the baking period, during which SageMaker monitors alarms for each batch on the new fleet.</summary>
             [JsiiOptional]
@@ -394,8 +404,8 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
                 }
 
                 /// <summary>
-                /// The interface declares only the two timing members, but the proxy also reads
-                /// both batch sizes from the runtime object.
+                /// The proxy reads both batch sizes and the two timing members from the runtime
+                /// object.
                 /// </summary>
                 [JsiiOptional]
                 [JsiiProperty(name: "maximumBatchSize", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnInferenceComponent.InferenceComponentCapacitySizeProperty\"}]}}", isOptional: true)]
