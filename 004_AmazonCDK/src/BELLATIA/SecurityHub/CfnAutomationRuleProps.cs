@@ -343,29 +343,31 @@ namespace Amazon.CDK.BELLATIA.SecurityHub
         /// This field holds either an IResolvable token or a finding-filters property. Its setter
         /// enforces that pair of types.
         /// </summary>
-        object _criteria;
+        object? _criteria;
         /// <summary>A `AutomationRulesFindingFilters` object that specifies the finding filter that triggers the automation rule.</summary>
         /// 
         /// <remarks>
         /// This also accepts an `IResolvable`, which has the coded provided to it via `resolve`. This allows users to define new resolvable type tokens to support native CFN features without CDK native support.
         /// </remarks>
-        [JsiiProperty(name: "criteria", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule.AutomationRulesFindingFiltersProperty\"}]}}", isOptional: false, isOverride: false)]
-        public object Criteria
+        [JsiiOptional]
+        [JsiiProperty(name: "criteria", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule.AutomationRulesFindingFiltersProperty\"}]}}", isOptional: true, isOverride: false)]
+        public object? Criteria
         {
             get => _criteria;
             set
             {
-                // A null value fails every test and throws while checking is on. Only a token, a
-                // finding-filters property or an AnonymousObject gets through. With checking off,
-                // anything is stored.
-                if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable) && value is not CfnAutomationRule.IAutomationRulesFindingFiltersProperty && value is not Amazon.JSII.Runtime.Deputy.AnonymousObject) throw new System.ArgumentException($"Expected {"value"} to be one of: {typeof(IResolvable).FullName}, {typeof(CfnAutomationRule.IAutomationRulesFindingFiltersProperty).FullName}; received {(value == null ? "null" : value.GetType().FullName)}", "value");
+                // A null value is accepted because the property is optional. Otherwise only a
+                // token, a finding-filters property or an AnonymousObject gets through while
+                // checking is on. With checking off, anything is stored.
+                if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable) && value is not CfnAutomationRule.IAutomationRulesFindingFiltersProperty && value is not Amazon.JSII.Runtime.Deputy.AnonymousObject && value != null) throw new System.ArgumentException($"Expected {"value"} to be one of: {typeof(IResolvable).FullName}, {typeof(CfnAutomationRule.IAutomationRulesFindingFiltersProperty).FullName}; received {(value == null ? "null" : value.GetType().FullName)}", "value");
                 _criteria = value;
             }
         }
 
         /// <summary>The description of the rule.</summary>
-        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: false, isOverride: false)]
-        public string Description { get; set; }
+        [JsiiOptional]
+        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+        public string? Description { get; set; }
 
         /// <summary>The name of the rule.</summary>
         [JsiiProperty(name: "ruleName", typeJson: "{\"primitive\":\"string\"}", isOptional: false, isOverride: false)]
@@ -392,7 +394,7 @@ namespace Amazon.CDK.BELLATIA.SecurityHub
             get => _isTerminal;
             set
             {
-                // Unlike Actions and Criteria, this optional property accepts null under checking,
+                // Unlike Actions, this optional property accepts null under checking,
                 // because the final test allows value == null.
                 if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking)
                 {
