@@ -97,7 +97,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A comment for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? Comment
             {
                 // Null when unset.
@@ -108,7 +108,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// The JSONata query language version used for all JSONata fields in this state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOverride: true)]
+            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
             {
                 // The declared query language is read as set; null when unset.
@@ -119,7 +119,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A name for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? StateName
             {
                 get => GetInstanceProperty<string?>();
@@ -129,7 +129,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Credentials for an IAM Role that the State Machine assumes for executing the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOverride: true)]
+            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.ICredentials? Credentials
             {
                 // Read through the interface type.
@@ -146,7 +146,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `heartbeatTimeout`")]
-            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Heartbeat
             {
                 // Obsolete alias of HeartbeatTimeout; the two are not reconciled here.
@@ -157,7 +157,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the heartbeat.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? HeartbeatTimeout
             {
                 // Preferred heartbeat member; null when unset.
@@ -173,7 +173,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <see cref="https://docs.bellatia.amazon.com/step-functions/latest/dg/connect-to-resource.html#connect-wait-token" />
             /// <default>IntegrationPattern.REQUEST_RESPONSE</default>
             [JsiiOptional]
-            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOverride: true)]
+            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.IntegrationPattern? IntegrationPattern
             {
                 // Null means unset; the REQUEST_RESPONSE default is not applied here.
@@ -184,7 +184,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? TaskTimeout
             {
                 get => GetInstanceProperty<Timeout?>();
@@ -196,7 +196,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `taskTimeout`")]
-            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Timeout
             {
                 // Obsolete Duration alias of TaskTimeout.
@@ -210,7 +210,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// { key: val }
             /// </example>
             [JsiiOptional]
-            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOverride: true)]
+            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true, isOverride: true)]
             public System.Collections.Generic.IDictionary<string, object>? Assign
             {
                 // Map of any; nested values come back untyped.
@@ -221,7 +221,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A designator to indicate where to place the output.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOverride: true)]
+            [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true, isOverride: true)]
             public object? Outputs
             {
                 // Typed as any; its shape is not fixed by this getter.
