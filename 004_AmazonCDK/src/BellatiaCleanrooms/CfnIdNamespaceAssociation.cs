@@ -419,11 +419,12 @@ namespace Amazon.CDK.BellatiaCleanrooms
             /// 
             /// </summary>
             /// <remarks>stability: Experimental</remarks>
-            [JsiiProperty(name: "manageResourcePolicies", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
+            [JsiiProperty(name: "manageResourcePolicies", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+            [JsiiOptional]
             object ManageResourcePolicies
             {
                 // Holds a bool or a token; the description gives FALSE as the default.
-                get;
+                get => null;
             }
 
             /// <summary>
@@ -466,7 +467,8 @@ namespace Amazon.CDK.BellatiaCleanrooms
                 /// 
                 /// </summary>
                 /// <remarks>stability: Experimental</remarks>
-                [JsiiProperty(name: "manageResourcePolicies", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
+                [JsiiProperty(name: "manageResourcePolicies", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+                [JsiiOptional]
                 public object ManageResourcePolicies
                 {
                     // Read from the JavaScript object on every access.
@@ -675,13 +677,13 @@ namespace Amazon.CDK.BellatiaCleanrooms
             /// 
             /// </summary>
             /// <remarks>stability: Experimental</remarks>
-            [JsiiProperty(name: "manageResourcePolicies", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
+            [JsiiProperty(name: "manageResourcePolicies", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+            [JsiiOptional]
             public object ManageResourcePolicies
             {
-                // Holds a bool boxed as object, a token or an anonymous object.
+                // Holds a bool boxed as object, a token, an anonymous object or null.
                 get => this._manageResourcePolicies;
-                // Required in the type declaration, so null is turned away even though the service
-                // treats a missing value as FALSE.
+                // Optional, so null is allowed and the service treats a missing value as FALSE.
                 set
                 {
                     // Skipped when runtime type checking is off; any value is then stored.
@@ -689,11 +691,8 @@ namespace Amazon.CDK.BellatiaCleanrooms
                     {
                         // A boxed bool is taken at once, before the token test.
                         if(value is bool) {}
-                        else if(!(value is IResolvable || value is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                        else if(!(value is IResolvable || value is Amazon.JSII.Runtime.Deputy.AnonymousObject) && value != null)
                         {
-                            // Null gets its own message because GetType cannot be called on it.
-                            if (value == null)
-                                throw new System.ArgumentException($"Expected {"value"} to be one of: bool, {typeof(IResolvable).FullName}; received null", "value");
                             // Reached for wrong types, such as a string.
                             throw new System.ArgumentException($"Expected {"value"} to be one of: bool, {typeof(IResolvable).FullName}; received {value.GetType().FullName}", "value");
                         }
