@@ -29,7 +29,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
             /// <summary>The ARN of the CertificateAuthorityActivation resource.</summary>
             [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string CertificateAuthorityArn
+            public string CertificateAuthorityArn
             {
                 // The value is fetched from the runtime by the name certificateAuthorityArn, which
                 // must match the metadata attribute exactly.
