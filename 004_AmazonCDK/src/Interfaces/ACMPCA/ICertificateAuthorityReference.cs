@@ -28,7 +28,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
             /// <summary>The ARN of the CertificateAuthority resource.</summary>
             [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string CertificateAuthorityArn
+            public string CertificateAuthorityArn
             {
                 // The non-null assertion relies on the property being required in the type
                 // metadata.
