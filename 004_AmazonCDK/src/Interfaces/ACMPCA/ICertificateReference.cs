@@ -38,7 +38,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
             /// <summary>The ARN of the Certificate resource.</summary>
             [JsiiProperty(name: "certificateArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string CertificateArn
+            public string CertificateArn
             {
                 // Each getter asks the runtime by property name, and the names must stay identical
                 // to those in the metadata attributes.
@@ -47,7 +47,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
             /// <summary>The CertificateAuthorityArn of the Certificate resource.</summary>
             [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string CertificateAuthorityArn
+            public string CertificateAuthorityArn
             {
                 // This returns the authority ARN, not the certificate ARN. Keep the two distinct
                 // when consuming the reference.
