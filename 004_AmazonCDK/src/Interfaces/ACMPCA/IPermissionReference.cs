@@ -38,7 +38,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
             /// <summary>The CertificateAuthorityArn of the Permission resource.</summary>
             [JsiiProperty(name: "certificateAuthorityArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string CertificateAuthorityArn
+            public string CertificateAuthorityArn
             {
                 // The value is read from the runtime on every access, and the non-null assertion
                 // matches the required metadata.
@@ -47,7 +47,7 @@ namespace Amazon.CDK.Interfaces.ACMPCA
 
             /// <summary>The Principal of the Permission resource.</summary>
             [JsiiProperty(name: "principal", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string Principal
+            public string Principal
             {
                 // The name principal must match the metadata exactly, or the runtime lookup will
                 // fail.
