@@ -29,7 +29,7 @@ namespace Amazon.CDK.Interfaces.AIOps
 
             /// <summary>The ARN of the InvestigationGroup resource.</summary>
             [JsiiProperty(name: "investigationGroupArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string InvestigationGroupArn
+            public string InvestigationGroupArn
             {
                 get => GetInstanceProperty<string>()!;
             }
