@@ -36,7 +36,7 @@ namespace Amazon.CDK.Interfaces.AmazonMQ
 
             /// <summary>The ARN of the Configuration resource.</summary>
             [JsiiProperty(name: "configurationArn", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string ConfigurationArn
+            public string ConfigurationArn
             {
                 // The null-forgiving operator matches the required property in the type metadata.
                 // A null here would come from the runtime rather than from this getter.
@@ -45,7 +45,7 @@ namespace Amazon.CDK.Interfaces.AmazonMQ
 
             /// <summary>The Amazon MQ Configuration ID of the Configuration resource.</summary>
             [JsiiProperty(name: "configurationId", typeJson: "{\"primitive\":\"string\"}")]
-            public virtual string ConfigurationId
+            public string ConfigurationId
             {
                 get => GetInstanceProperty<string>()!;
             }
