@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a Route resource.</summary>
         [JsiiProperty(name: "routeRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteReference))]
         Amazon.CDK.Interfaces.EC2.IRouteReference RouteRef
         {
             // Implementers must return the same reference object shape the JavaScript side
@@ -33,7 +32,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a Route resource.</summary>
             [JsiiProperty(name: "routeRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteReference RouteRef
             {
                 // Every read crosses into the JavaScript runtime; the null-forgiving operator only
