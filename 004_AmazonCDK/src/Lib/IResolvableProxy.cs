@@ -37,11 +37,10 @@ namespace Amazon.CDK.Lib
         /// <summary>Convert an instance of this Token to a string.</summary>
         /// <remarks>This method will be called implicitly by language runtimes.</remarks>
         [JsiiMethod("toString", "{\"type\":{\"primitive\":\"string\"}}")]
-        public string ToString()
+        public override string ToString()
         {
-            // This hides object.ToString instead of overriding it, so the bridged call runs only
-            // through this static type or the interface; a plain object reference still calls the
-            // .NET default.
+            // This overrides object.ToString, so the bridged call runs through this static type,
+            // the interface or a plain object reference.
             return InvokeInstanceMethod<string>(new System.Type[]{}, new object?[]{});
         }
     }
