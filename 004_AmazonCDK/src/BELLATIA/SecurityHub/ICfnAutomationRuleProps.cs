@@ -13,16 +13,18 @@ namespace Amazon.CDK.BELLATIA.SecurityHub
             get;
         }
 
-        [JsiiProperty(name: "criteria", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule.AutomationRulesFindingFiltersProperty\"}]}}", isOptional: false, isOverride: false)]
-        object Criteria
+        [JsiiOptional]
+        [JsiiProperty(name: "criteria", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule.AutomationRulesFindingFiltersProperty\"}]}}", isOptional: true, isOverride: false)]
+        object? Criteria
         {
-            get;
+            get => null;
         }
 
-        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: false, isOverride: false)]
-        string Description
+        [JsiiOptional]
+        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+        string? Description
         {
-            get;
+            get => null;
         }
 
         [JsiiProperty(name: "ruleName", typeJson: "{\"primitive\":\"string\"}", isOptional: false, isOverride: false)]
@@ -72,16 +74,18 @@ namespace Amazon.CDK.BELLATIA.SecurityHub
                 get => GetInstanceProperty<object>()!;
             }
 
-            [JsiiProperty(name: "criteria", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule.AutomationRulesFindingFiltersProperty\"}]}}", isOptional: false, isOverride: false)]
-            public object Criteria
+            [JsiiOptional]
+            [JsiiProperty(name: "criteria", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_securityhub.CfnAutomationRule.AutomationRulesFindingFiltersProperty\"}]}}", isOptional: true, isOverride: false)]
+            public object? Criteria
             {
-                get => GetInstanceProperty<object>()!;
+                get => GetInstanceProperty<object?>();
             }
 
-            [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: false, isOverride: false)]
-            public string Description
+            [JsiiOptional]
+            [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+            public string? Description
             {
-                get => GetInstanceProperty<string>()!;
+                get => GetInstanceProperty<string?>();
             }
 
             [JsiiProperty(name: "ruleName", typeJson: "{\"primitive\":\"string\"}", isOptional: false, isOverride: false)]
