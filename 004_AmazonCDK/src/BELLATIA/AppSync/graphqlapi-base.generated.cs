@@ -273,12 +273,11 @@ namespace Amazon.CDK.BELLATIA.AppSync
             }
 
             /// <summary>
-            /// The interface declares its own ToString, so the proxy uses "new" to hide
-            /// object.ToString; a call through an IIntermediateType reference reaches the
-            /// JavaScript toString, while a call typed as object uses the plain .NET one.
+            /// Overrides object.ToString, so a call through an IIntermediateType reference or a
+            /// plain object reference reaches the JavaScript toString.
             /// </summary>
             [JsiiMethod(name: "toString", returnsJson: "{\"type\":{\"primitive\":\"string\"}}")]
-            public new string ToString()
+            public override string ToString()
             {
                 // toString takes no arguments, so both the type list and the value list are empty;
                 // they must stay the same length.
