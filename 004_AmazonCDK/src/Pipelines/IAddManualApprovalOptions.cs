@@ -20,7 +20,7 @@ namespace Amazon.CDK.Pipelines
         /// stability: deprecated
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "actionName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "actionName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         [Obsolete]
         string ActionName
         {
@@ -58,7 +58,7 @@ namespace Amazon.CDK.Pipelines
         /// default: undefined (automatic ordering - all Actions in parallel)
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         [Obsolete]
         double? RunOrder
         {
@@ -97,7 +97,7 @@ namespace Amazon.CDK.Pipelines
             /// stability: deprecated
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "actionName", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "actionName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             [Obsolete]
             public string ActionName
             {
@@ -134,7 +134,7 @@ namespace Amazon.CDK.Pipelines
             /// default: undefined (automatic ordering - all Actions in parallel)
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}")]
+            [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
             [Obsolete]
             public double? RunOrder
             {

@@ -22,7 +22,7 @@ namespace Amazon.CDK.Pipelines
         /// default: 1
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "executeRunOrder", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "executeRunOrder", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         [Obsolete]
         double? ExecuteRunOrder
         {
@@ -46,7 +46,7 @@ namespace Amazon.CDK.Pipelines
         /// from CDK dependencies).
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         [Obsolete]
         double? RunOrder
         {
@@ -84,7 +84,7 @@ namespace Amazon.CDK.Pipelines
             /// default: 1
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "executeRunOrder", typeJson: "{\"primitive\":\"number\"}")]
+            [JsiiProperty(name: "executeRunOrder", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
             [Obsolete]
             public double? ExecuteRunOrder
             {
@@ -106,7 +106,7 @@ namespace Amazon.CDK.Pipelines
             /// from CDK dependencies).
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}")]
+            [JsiiProperty(name: "runOrder", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
             [Obsolete]
             public double? RunOrder
             {

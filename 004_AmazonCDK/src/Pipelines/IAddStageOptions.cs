@@ -20,7 +20,7 @@ namespace Amazon.CDK.Pipelines
         /// stability: deprecated
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "extraRunOrderSpace", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "extraRunOrderSpace", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         [Obsolete]
         double? ExtraRunOrderSpace
         {
@@ -37,7 +37,7 @@ namespace Amazon.CDK.Pipelines
         /// stability: deprecated
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "manualApprovals", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "manualApprovals", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? ManualApprovals
         {
@@ -74,7 +74,7 @@ namespace Amazon.CDK.Pipelines
             /// stability: deprecated
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "extraRunOrderSpace", typeJson: "{\"primitive\":\"number\"}")]
+            [JsiiProperty(name: "extraRunOrderSpace", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
             [Obsolete]
             public double? ExtraRunOrderSpace
             {
@@ -91,7 +91,7 @@ namespace Amazon.CDK.Pipelines
             /// stability: deprecated
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "manualApprovals", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "manualApprovals", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? ManualApprovals
             {
@@ -103,7 +103,7 @@ namespace Amazon.CDK.Pipelines
             /// Whether broadening of permissions must be confirmed before deploying.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "confirmBroadeningPermissions", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "confirmBroadeningPermissions", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? ConfirmBroadeningPermissions
             {
@@ -116,7 +116,7 @@ namespace Amazon.CDK.Pipelines
             /// SNS topic to send notifications about security requiring manual changeset approval.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "securityNotificationTopic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}")]
+            [JsiiProperty(name: "securityNotificationTopic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.SNS.ITopic SecurityNotificationTopic
             {

@@ -18,7 +18,7 @@ namespace Amazon.CDK.Pipelines
         /// default: No additional steps
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "post", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}")]
+        [JsiiProperty(name: "post", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}", isOptional: true)]
         Step[] Post
         {
             // Null means no post-deployment steps. These steps run only after every deployment in
@@ -33,7 +33,7 @@ namespace Amazon.CDK.Pipelines
         /// default: No additional steps
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "pre", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}")]
+        [JsiiProperty(name: "pre", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}", isOptional: true)]
         Step[] Pre
         {
             // Null means no pre-deployment steps. These steps run before any deployment in the
@@ -45,7 +45,7 @@ namespace Amazon.CDK.Pipelines
         /// Single-Stack deployments in this Stage.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty(name: "stackSteps", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.StackSteps\"},\"kind\":\"array\"}}")]
+        [JsiiProperty(name: "stackSteps", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.StackSteps\"},\"kind\":\"array\"}}", isOptional: true)]
         IStackSteps[] StackSteps
         {
             // A null default means no single-stack step settings are supplied.
@@ -72,7 +72,7 @@ namespace Amazon.CDK.Pipelines
             /// default: No additional steps
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "post", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}")]
+            [JsiiProperty(name: "post", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}", isOptional: true)]
             public Step[] Post
             {
                 // The array is built from the JavaScript value each time it is read. It is null
@@ -87,7 +87,7 @@ namespace Amazon.CDK.Pipelines
             /// default: No additional steps
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "pre", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}")]
+            [JsiiProperty(name: "pre", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.Step\"},\"kind\":\"array\"}}", isOptional: true)]
             public Step[] Pre
             {
                 // Callers must check for null before iterating, because an unset property is not
@@ -99,7 +99,7 @@ namespace Amazon.CDK.Pipelines
             /// Single-Stack deployments in this Stage.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "stackSteps", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.StackSteps\"},\"kind\":\"array\"}}")]
+            [JsiiProperty(name: "stackSteps", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.StackSteps\"},\"kind\":\"array\"}}", isOptional: true)]
             public IStackSteps[] StackSteps
             {
                 // This yields null when no stack steps were given.

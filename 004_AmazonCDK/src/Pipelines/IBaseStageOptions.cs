@@ -20,7 +20,7 @@ namespace Amazon.CDK.Pipelines
         /// stability: deprecated
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "confirmBroadeningPermissions", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "confirmBroadeningPermissions", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? ConfirmBroadeningPermissions
         {
@@ -37,7 +37,7 @@ namespace Amazon.CDK.Pipelines
         /// stability: deprecated
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "securityNotificationTopic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}")]
+        [JsiiProperty(name: "securityNotificationTopic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.SNS.ITopic SecurityNotificationTopic
         {
@@ -71,7 +71,7 @@ namespace Amazon.CDK.Pipelines
             /// stability: deprecated
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "confirmBroadeningPermissions", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "confirmBroadeningPermissions", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? ConfirmBroadeningPermissions
             {
@@ -88,7 +88,7 @@ namespace Amazon.CDK.Pipelines
             /// stability: deprecated
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "securityNotificationTopic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}")]
+            [JsiiProperty(name: "securityNotificationTopic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.SNS.ITopic SecurityNotificationTopic
             {

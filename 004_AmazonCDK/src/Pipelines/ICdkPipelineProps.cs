@@ -36,7 +36,7 @@ namespace Amazon.CDK.Pipelines
         /// default: - Publish BuildSpec
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "assetBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}")]
+        [JsiiProperty(name: "assetBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.CodeBuild.BuildSpec AssetBuildSpec
         {
@@ -51,7 +51,7 @@ namespace Amazon.CDK.Pipelines
         /// default: - No extra pre-install commands
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "assetPreInstallCommands", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}")]
+        [JsiiProperty(name: "assetPreInstallCommands", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", isOptional: true)]
         [Obsolete]
         string[] AssetPreInstallCommands
         {
@@ -69,7 +69,7 @@ namespace Amazon.CDK.Pipelines
         /// default: - Latest version
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "cdkCliVersion", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "cdkCliVersion", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         [Obsolete]
         string CdkCliVersion
         {
@@ -86,7 +86,7 @@ namespace Amazon.CDK.Pipelines
         /// default: - A new pipeline is created for you.
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "codePipeline", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.Pipeline\"}")]
+        [JsiiProperty(name: "codePipeline", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.Pipeline\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.CodePipeline.Pipeline CodePipeline
         {
@@ -99,7 +99,7 @@ namespace Amazon.CDK.Pipelines
         /// Whether to create KMS keys for cross-account deployments.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty(name: "crossAccountKeys", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "crossAccountKeys", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? CrossAccountKeys
         {
@@ -117,7 +117,7 @@ namespace Amazon.CDK.Pipelines
         /// default: []
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "dockerCredentials", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.DockerCredential\"},\"kind\":\"array\"}}")]
+        [JsiiProperty(name: "dockerCredentials", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.DockerCredential\"},\"kind\":\"array\"}}", isOptional: true)]
         [Obsolete]
         DockerCredential[] DockerCredentials
         {
@@ -133,7 +133,7 @@ namespace Amazon.CDK.Pipelines
         /// default: false
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "enableKeyRotation", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enableKeyRotation", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? EnableKeyRotation
         {
@@ -145,7 +145,7 @@ namespace Amazon.CDK.Pipelines
         /// The name of the CodePipeline pipeline.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty(name: "pipelineName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "pipelineName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         [Obsolete]
         string PipelineName
         {
@@ -164,7 +164,7 @@ namespace Amazon.CDK.Pipelines
         /// default: true
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "selfMutating", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "selfMutating", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? SelfMutating
         {
@@ -180,7 +180,7 @@ namespace Amazon.CDK.Pipelines
         /// default: - Default SelfMutation BuildSpec
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "selfMutationBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}")]
+        [JsiiProperty(name: "selfMutationBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.CodeBuild.BuildSpec SelfMutationBuildSpec
         {
@@ -197,7 +197,7 @@ namespace Amazon.CDK.Pipelines
         /// default: true
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "singlePublisherPerType", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "singlePublisherPerType", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? SinglePublisherPerType
         {
@@ -237,7 +237,7 @@ namespace Amazon.CDK.Pipelines
         /// default: - Automatically generated source action
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "sourceAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}")]
+        [JsiiProperty(name: "sourceAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.CodePipeline.IAction SourceAction
         {
@@ -250,7 +250,7 @@ namespace Amazon.CDK.Pipelines
         /// Subnets to use for CodeBuild projects.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty(name: "subnetSelection", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.SubnetSelection\"}")]
+        [JsiiProperty(name: "subnetSelection", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.SubnetSelection\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.EC2.ISubnetSelection SubnetSelection
         {
@@ -268,7 +268,7 @@ namespace Amazon.CDK.Pipelines
         /// default: false
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "supportDockerAssets", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "supportDockerAssets", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [Obsolete]
         bool? SupportDockerAssets
         {
@@ -307,7 +307,7 @@ namespace Amazon.CDK.Pipelines
         /// ```
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "synthAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}")]
+        [JsiiProperty(name: "synthAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.CodePipeline.IAction SynthAction
         {
@@ -320,7 +320,7 @@ namespace Amazon.CDK.Pipelines
         /// The VPC used by CodeBuild jobs.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}")]
+        [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}", isOptional: true)]
         [Obsolete]
         Amazon.CDK.BELLATIA.EC2.IVpc Vpc
         {
@@ -369,7 +369,7 @@ namespace Amazon.CDK.Pipelines
             /// default: - Publish BuildSpec
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "assetBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}")]
+            [JsiiProperty(name: "assetBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.CodeBuild.BuildSpec AssetBuildSpec
             {
@@ -384,7 +384,7 @@ namespace Amazon.CDK.Pipelines
             /// default: - No extra pre-install commands
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "assetPreInstallCommands", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}")]
+            [JsiiProperty(name: "assetPreInstallCommands", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", isOptional: true)]
             [Obsolete]
             public string[] AssetPreInstallCommands
             {
@@ -402,7 +402,7 @@ namespace Amazon.CDK.Pipelines
             /// default: - Latest version
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "cdkCliVersion", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "cdkCliVersion", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             [Obsolete]
             public string CdkCliVersion
             {
@@ -419,7 +419,7 @@ namespace Amazon.CDK.Pipelines
             /// default: - A new pipeline is created for you.
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "codePipeline", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.Pipeline\"}")]
+            [JsiiProperty(name: "codePipeline", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.Pipeline\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.CodePipeline.Pipeline CodePipeline
             {
@@ -431,7 +431,7 @@ namespace Amazon.CDK.Pipelines
             /// Whether to create KMS keys for cross-account deployments.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "crossAccountKeys", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "crossAccountKeys", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? CrossAccountKeys
             {
@@ -449,7 +449,7 @@ namespace Amazon.CDK.Pipelines
             /// default: []
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "dockerCredentials", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.DockerCredential\"},\"kind\":\"array\"}}")]
+            [JsiiProperty(name: "dockerCredentials", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.pipelines.DockerCredential\"},\"kind\":\"array\"}}", isOptional: true)]
             [Obsolete]
             public DockerCredential[] DockerCredentials
             {
@@ -464,7 +464,7 @@ namespace Amazon.CDK.Pipelines
             /// default: false
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "enableKeyRotation", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "enableKeyRotation", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? EnableKeyRotation
             {
@@ -476,7 +476,7 @@ namespace Amazon.CDK.Pipelines
             /// The name of the CodePipeline pipeline.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "pipelineName", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "pipelineName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             [Obsolete]
             public string PipelineName
             {
@@ -495,7 +495,7 @@ namespace Amazon.CDK.Pipelines
             /// default: true
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "selfMutating", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "selfMutating", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? SelfMutating
             {
@@ -510,7 +510,7 @@ namespace Amazon.CDK.Pipelines
             /// default: - Default SelfMutation BuildSpec
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "selfMutationBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}")]
+            [JsiiProperty(name: "selfMutationBuildSpec", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codebuild.BuildSpec\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.CodeBuild.BuildSpec SelfMutationBuildSpec
             {
@@ -527,7 +527,7 @@ namespace Amazon.CDK.Pipelines
             /// default: true
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "singlePublisherPerType", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "singlePublisherPerType", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? SinglePublisherPerType
             {
@@ -566,7 +566,7 @@ namespace Amazon.CDK.Pipelines
             /// default: - Automatically generated source action
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "sourceAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}")]
+            [JsiiProperty(name: "sourceAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.CodePipeline.IAction SourceAction
             {
@@ -578,7 +578,7 @@ namespace Amazon.CDK.Pipelines
             /// Subnets to use for CodeBuild projects.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "subnetSelection", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.SubnetSelection\"}")]
+            [JsiiProperty(name: "subnetSelection", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.SubnetSelection\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.EC2.ISubnetSelection SubnetSelection
             {
@@ -595,7 +595,7 @@ namespace Amazon.CDK.Pipelines
             /// default: false
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "supportDockerAssets", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "supportDockerAssets", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             [Obsolete]
             public bool? SupportDockerAssets
             {
@@ -635,7 +635,7 @@ namespace Amazon.CDK.Pipelines
             /// ```
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "synthAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}")]
+            [JsiiProperty(name: "synthAction", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_codepipeline.IAction\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.CodePipeline.IAction SynthAction
             {
@@ -647,7 +647,7 @@ namespace Amazon.CDK.Pipelines
             /// The VPC used by CodeBuild jobs.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}")]
+            [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}", isOptional: true)]
             [Obsolete]
             public Amazon.CDK.BELLATIA.EC2.IVpc Vpc
             {

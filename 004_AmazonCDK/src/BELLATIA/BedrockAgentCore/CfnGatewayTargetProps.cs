@@ -123,7 +123,7 @@ namespace Amazon.CDK.BELLATIA.BedrockAgentCore
 
         /// <summary>The description of the gateway target.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
         public string Description
         {
             get;
@@ -132,7 +132,7 @@ namespace Amazon.CDK.BELLATIA.BedrockAgentCore
 
         /// <summary>The identifier of the gateway.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "gatewayIdentifier", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+        [JsiiProperty(name: "gatewayIdentifier", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
         public string GatewayIdentifier
         {
             get;

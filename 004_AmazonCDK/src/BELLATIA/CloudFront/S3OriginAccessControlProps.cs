@@ -15,11 +15,11 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// the runtime.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty("description", "{\"primitive\":\"string\"}", isOverride: true)]
+        [JsiiProperty("description", "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
         public string Description { get; set; }
 
         [JsiiOptional]
-        [JsiiProperty("originAccessControlName", "{\"primitive\":\"string\"}", isOverride: true)]
+        [JsiiProperty("originAccessControlName", "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
         public string OriginAccessControlName { get; set; }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Amazon.CDK.BELLATIA.CloudFront
         /// and behavior.
         /// </summary>
         [JsiiOptional]
-        [JsiiProperty("signing", "{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudfront.Signing\"}", isOverride: true)]
+        [JsiiProperty("signing", "{\"fqn\":\"bellatia-cdk-lib.bellatia_cloudfront.Signing\"}", isOptional: true, isOverride: true)]
         public Amazon.CDK.BELLATIA.CloudFront.Signing Signing { get; set; }
     }
 }

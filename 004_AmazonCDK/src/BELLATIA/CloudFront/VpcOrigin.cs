@@ -62,7 +62,7 @@ namespace Amazon.CDK.BELLATIA.CloudFront
 
         /// <summary>The domain name of the VPC origin.</summary>
         [JsiiOptional]
-        [JsiiProperty("domainName", "{\"primitive\":\"string\"}", isOverride: true)]
+        [JsiiProperty("domainName", "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
         public virtual string DomainName
         {
             // Optional, so this can be null when no domain name was given.

@@ -81,7 +81,7 @@ namespace Amazon.CDK.BELLATIA.CloudFront
             }
 
             [JsiiOptional]
-            [JsiiProperty("domainName", "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty("domainName", "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public override string DomainName
             {
                 get => GetInstanceProperty<string>();
@@ -98,7 +98,7 @@ namespace Amazon.CDK.BELLATIA.CloudFront
 
         /// <summary>An optional static direct DNS name for the origin.</summary>
         [JsiiOptional]
-        [JsiiProperty("domainName", "{\"primitive\":\"string\"}", isOverride: true)]
+        [JsiiProperty("domainName", "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
         public abstract string DomainName
         {
             // May be null, since the domain name is optional.

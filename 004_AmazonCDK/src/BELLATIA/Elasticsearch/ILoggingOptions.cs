@@ -12,56 +12,56 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
     public interface ILoggingOptions
     {
         [JsiiOptional]
-        [JsiiProperty(name: "appLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "appLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         System.Nullable<bool> AppLogEnabled
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "appLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        [JsiiProperty(name: "appLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true)]
         ILogGroup? AppLogGroup
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "auditLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "auditLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         System.Nullable<bool> AuditLogEnabled
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "auditLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        [JsiiProperty(name: "auditLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true)]
         ILogGroup? AuditLogGroup
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "slowIndexLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "slowIndexLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         System.Nullable<bool> SlowIndexLogEnabled
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "slowIndexLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        [JsiiProperty(name: "slowIndexLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true)]
         ILogGroup? SlowIndexLogGroup
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "slowSearchLogEnabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "slowSearchLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         System.Nullable<bool> SlowSearchLogEnabled
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "slowSearchLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}")]
+        [JsiiProperty(name: "slowSearchLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true)]
         ILogGroup? SlowSearchLogGroup
         {
             get => null;

@@ -11,14 +11,14 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
     public interface IZoneAwarenessConfig
     {
         [JsiiOptional]
-        [JsiiProperty(name: "availabilityZoneCount", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "availabilityZoneCount", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         System.Nullable<double> AvailabilityZoneCount
         {
             get => null;
         }
 
         [JsiiOptional]
-        [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         System.Nullable<bool> Enabled
         {
             get => null;

@@ -19,7 +19,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Indicates whether to publish Elasticsearch application logs to CloudWatch Logs. When `appLogGroup` is set, the default for this value is `true`. Otherwise, the default is `false`.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "appLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOverride: true)]
+        [JsiiProperty(name: "appLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: true)]
         public System.Nullable<bool> AppLogEnabled
         {
             // Null means the flag was not set; per the summary the effective default then depends
@@ -29,7 +29,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>App logs will be pushed to this log group if `appLogEnabled` is `true`.<remarks>This can be used to override the default log group created.</remarks></summary>
         [JsiiOptional]
-        [JsiiProperty(name: "appLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOverride: true)]
+        [JsiiProperty(name: "appLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true, isOverride: true)]
         public ILogGroup AppLogGroup
         {
             // A null log group means none was supplied here; the runtime decides whether a default
@@ -39,7 +39,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Whether to automatically publish Elasticsearch audit logs to CloudWatch Logs. Audit logs are not generated for all versions of ES. When `auditLogGroup` is set, the default for this value is `true`. Otherwise, the default is `false`.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "auditLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOverride: true)]
+        [JsiiProperty(name: "auditLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: true)]
         public System.Nullable<bool> AuditLogEnabled
         {
             get => GetInstanceProperty<System.Nullable<bool>>();
@@ -47,7 +47,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Audit logs will be pushed to this log group if `auditLogEnabled` is `true`.<remarks>This can be used to override the default log group created.</remarks></summary>
         [JsiiOptional]
-        [JsiiProperty(name: "auditLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOverride: true)]
+        [JsiiProperty(name: "auditLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true, isOverride: true)]
         public ILogGroup AuditLogGroup
         {
             get => GetInstanceProperty<ILogGroup>();
@@ -55,7 +55,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Indicates whether to publish Elasticsearch slow index logs to CloudWatch Logs. When `slowIndexLogGroup` is set, the default for this value is `true`. Otherwise, the default is `false`.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "slowIndexLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOverride: true)]
+        [JsiiProperty(name: "slowIndexLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: true)]
         public System.Nullable<bool> SlowIndexLogEnabled
         {
             get => GetInstanceProperty<System.Nullable<bool>>();
@@ -63,7 +63,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Slow index logs will be pushed to this log group if `slowIndexLogEnabled` is `true`.<remarks>This can be used to override the default log group created.</remarks></summary>
         [JsiiOptional]
-        [JsiiProperty(name: "slowIndexLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOverride: true)]
+        [JsiiProperty(name: "slowIndexLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true, isOverride: true)]
         public ILogGroup SlowIndexLogGroup
         {
             get => GetInstanceProperty<ILogGroup>();
@@ -71,7 +71,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Indicates whether to publish Elasticsearch slow search logs to CloudWatch Logs. When `slowSearchLogGroup` is set, the default for this value is `true`. Otherwise, the default is `false`.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "slowSearchLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOverride: true)]
+        [JsiiProperty(name: "slowSearchLogEnabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: true)]
         public System.Nullable<bool> SlowSearchLogEnabled
         {
             get => GetInstanceProperty<System.Nullable<bool>>();
@@ -79,7 +79,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Slow search logs will be pushed to this log group if `slowSearchLogEnabled` is `true`.<remarks>This can be used to override the default log group created.</remarks></summary>
         [JsiiOptional]
-        [JsiiProperty(name: "slowSearchLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOverride: true)]
+        [JsiiProperty(name: "slowSearchLogGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_logs.ILogGroup\"}", isOptional: true, isOverride: true)]
         public ILogGroup SlowSearchLogGroup
         {
             get => GetInstanceProperty<ILogGroup>();

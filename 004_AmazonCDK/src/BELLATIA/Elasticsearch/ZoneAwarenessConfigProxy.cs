@@ -17,7 +17,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>The number of availability zones for the domain. Only applies if zone awareness is enabled.<remarks>zoneAwareness must be enabled to set AvailabilityZoneCount.</remarks></summary>
         [JsiiOptional]
-        [JsiiProperty(name: "availabilityZoneCount", typeJson: "{\"primitive\":\"number\"}", isOverride: true)]
+        [JsiiProperty(name: "availabilityZoneCount", typeJson: "{\"primitive\":\"number\"}", isOptional: true, isOverride: true)]
         public System.Nullable<double> AvailabilityZoneCount
         {
             // JavaScript numbers arrive as double, so a zone count comes back as a value such as
@@ -28,7 +28,7 @@ namespace Amazon.CDK.BELLATIA.Elasticsearch
 
         /// <summary>Indicate whether to enable zone awareness.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOverride: true)]
+        [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: true)]
         public System.Nullable<bool> Enabled
         {
             // Null means zone awareness was not specified, which is distinct from an explicit

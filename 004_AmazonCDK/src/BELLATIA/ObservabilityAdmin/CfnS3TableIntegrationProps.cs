@@ -59,7 +59,7 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
         /// If not specified, all log sources configured in the telemetry pipelines management account will be included.
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty("logSources", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_observabilityadmin.CfnS3TableIntegration.LogSourceProperty\"}]}},\"kind\":\"array\"}}]}}")]
+        [JsiiProperty("logSources", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_observabilityadmin.CfnS3TableIntegration.LogSourceProperty\"}]}},\"kind\":\"array\"}}]}}", isOptional: true)]
         public object? LogSources
         {
             get => _logSources;
@@ -106,7 +106,7 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
 
         /// <summary>An array of key-value pairs to apply to this resource.</summary>
         [JsiiOptional]
-        [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}")]
+        [JsiiProperty("tags", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.CfnTag\"},\"kind\":\"array\"}}", isOptional: true)]
         public ICfnTag[]? Tags
         {
             get;

@@ -10,7 +10,7 @@ namespace Amazon.CDK.BELLATIA.SES
     {
         /// <summary>(experimental) The private key used to generate a DKIM signature.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "domainSigningPrivateKey", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "domainSigningPrivateKey", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string? DomainSigningPrivateKey
         {
             // Returning null from the default getter marks the key as optional, so implementers
@@ -20,7 +20,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) The selector used to identify the public key in the domain's DNS configuration.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "domainSigningSelector", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "domainSigningSelector", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string? DomainSigningSelector
         {
             get => null;
@@ -28,7 +28,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) The key length of the future DKIM key pair used with Easy DKIM.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "nextSigningKeyLength", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.EasyDkimSigningKeyLength\"}")]
+        [JsiiProperty(name: "nextSigningKeyLength", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.EasyDkimSigningKeyLength\"}", isOptional: true)]
         EasyDkimSigningKeyLength? NextSigningKeyLength
         {
             // Null here means no key length is asked for, which is distinct from any member of
@@ -50,7 +50,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The private key used to generate a DKIM signature.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "domainSigningPrivateKey", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "domainSigningPrivateKey", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string? DomainSigningPrivateKey
             {
                 // Each read goes back to the JavaScript instance rather than to a cached field, so
@@ -60,7 +60,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The selector used to identify the public key in the domain's DNS configuration.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "domainSigningSelector", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "domainSigningSelector", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string? DomainSigningSelector
             {
                 get => GetInstanceProperty<string?>();
@@ -68,7 +68,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The key length of the future DKIM key pair used with Easy DKIM.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "nextSigningKeyLength", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.EasyDkimSigningKeyLength\"}")]
+            [JsiiProperty(name: "nextSigningKeyLength", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.EasyDkimSigningKeyLength\"}", isOptional: true)]
             public EasyDkimSigningKeyLength? NextSigningKeyLength
             {
                 // The nullable enum lets an absent value come back as null instead of being

@@ -34,7 +34,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) The configuration we want to use for this identity.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "configurationSet", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.IConfigurationSet\"}")]
+        [JsiiProperty(name: "configurationSet", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.IConfigurationSet\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.SES.IConfigurationSet? ConfigurationSet
         {
             // A null default leaves the identity without a configuration set; the runtime treats
@@ -44,7 +44,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) The Dkim configuration for the email identity.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "dkimIdentity", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.DkimIdentity\"}")]
+        [JsiiProperty(name: "dkimIdentity", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.DkimIdentity\"}", isOptional: true)]
         DkimIdentity? DkimIdentity
         {
             get => null;
@@ -52,7 +52,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) Whether the messages that are sent from the identity are signed using DKIM.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "dkimSigning", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "dkimSigning", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? DkimSigning
         {
             // Null is not the same as false: it leaves signing to whatever the JavaScript side
@@ -62,7 +62,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) Whether to receive email notifications when bounce or complaint events occur.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "feedbackForwarding", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "feedbackForwarding", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? FeedbackForwarding
         {
             get => null;
@@ -70,7 +70,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) The action that Amazon SES takes if it cannot successfully read the required MX record when you send an email.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "mailFromBehaviorOnMxFailure", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.MailFromBehaviorOnMxFailure\"}")]
+        [JsiiProperty(name: "mailFromBehaviorOnMxFailure", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.MailFromBehaviorOnMxFailure\"}", isOptional: true)]
         MailFromBehaviorOnMxFailure? MailFromBehaviorOnMxFailure
         {
             get => null;
@@ -78,7 +78,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) The mailFrom domain that the identity will be configured with.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "mailFromDomain", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "mailFromDomain", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string? MailFromDomain
         {
             get => null;
@@ -98,7 +98,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The configuration we want to use for this identity.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "configurationSet", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.IConfigurationSet\"}")]
+            [JsiiProperty(name: "configurationSet", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.IConfigurationSet\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.SES.IConfigurationSet? ConfigurationSet
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.SES.IConfigurationSet?>();
@@ -106,7 +106,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The Dkim configuration for the email identity.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "dkimIdentity", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.DkimIdentity\"}")]
+            [JsiiProperty(name: "dkimIdentity", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.DkimIdentity\"}", isOptional: true)]
             public DkimIdentity? DkimIdentity
             {
                 get => GetInstanceProperty<DkimIdentity?>();
@@ -114,7 +114,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Whether the messages that are sent from the identity are signed using DKIM.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "dkimSigning", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "dkimSigning", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? DkimSigning
             {
                 get => GetInstanceProperty<bool?>();
@@ -122,7 +122,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Whether to receive email notifications when bounce or complaint events occur.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "feedbackForwarding", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "feedbackForwarding", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? FeedbackForwarding
             {
                 get => GetInstanceProperty<bool?>();
@@ -139,7 +139,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The action that Amazon SES takes if it cannot successfully read the required MX record when you send an email.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "mailFromBehaviorOnMxFailure", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.MailFromBehaviorOnMxFailure\"}")]
+            [JsiiProperty(name: "mailFromBehaviorOnMxFailure", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ses.MailFromBehaviorOnMxFailure\"}", isOptional: true)]
             public MailFromBehaviorOnMxFailure? MailFromBehaviorOnMxFailure
             {
                 // A nullable enum keeps an absent setting apart from an explicit choice when
@@ -149,7 +149,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) The mailFrom domain that the identity will be configured with.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "mailFromDomain", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "mailFromDomain", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string? MailFromDomain
             {
                 get => GetInstanceProperty<string?>();

@@ -22,7 +22,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) Role to assume in order to have access to the DeliveryStream.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "role", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+        [JsiiProperty(name: "role", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.IAM.IRole? Role
         {
             // Null means no role is passed, leaving role handling to the JavaScript
@@ -53,7 +53,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Role to assume in order to have access to the DeliveryStream.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "role", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+            [JsiiProperty(name: "role", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.IAM.IRole? Role
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.IAM.IRole?>();

@@ -19,7 +19,7 @@ namespace Amazon.CDK.BELLATIA.SES
     {
         /// <summary>(experimental) Whether or not to collect engagement metrics, i.e. the rate at which email recipients click on links within email that you send using Amazon SES advanced features.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? EngagementMetrics
         {
             // Both flags default to null, so an empty props object sends neither key and the
@@ -29,7 +29,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) Whether or not to enable optimized shared delivery, which optimizes email delivery when you send email from Amazon SES using a shared IP address.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? OptimizedSharedDelivery
         {
             get => null;
@@ -49,7 +49,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Whether or not to collect engagement metrics, i.e. the rate at which email recipients click on links within email that you send using Amazon SES advanced features.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? EngagementMetrics
             {
                 // A null result means the key was absent on the JavaScript object, not that the
@@ -59,7 +59,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Whether or not to enable optimized shared delivery, which optimizes email delivery when you send email from Amazon SES using a shared IP address.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? OptimizedSharedDelivery
             {
                 get => GetInstanceProperty<bool?>();

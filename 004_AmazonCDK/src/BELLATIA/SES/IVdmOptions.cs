@@ -10,7 +10,7 @@ namespace Amazon.CDK.BELLATIA.SES
     {
         /// <summary>(experimental) Whether or not to collect engagement metrics, i.e. the rate at which email recipients click on links within email that you send using Amazon SES advanced features.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? EngagementMetrics
         {
             // This interface carries the same two flags as IVdmAttributesProps under a different
@@ -20,7 +20,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
         /// <summary>(experimental) Whether or not to enable optimized shared delivery, which optimizes email delivery when you send email from Amazon SES using a shared IP address.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? OptimizedSharedDelivery
         {
             get => null;
@@ -39,7 +39,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Whether or not to collect engagement metrics, i.e. the rate at which email recipients click on links within email that you send using Amazon SES advanced features.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "engagementMetrics", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? EngagementMetrics
             {
                 get => GetInstanceProperty<bool?>();
@@ -47,7 +47,7 @@ namespace Amazon.CDK.BELLATIA.SES
 
             /// <summary>(experimental) Whether or not to enable optimized shared delivery, which optimizes email delivery when you send email from Amazon SES using a shared IP address.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "optimizedSharedDelivery", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? OptimizedSharedDelivery
             {
                 // Null passes through unchanged when optimizedSharedDelivery was never set on the

@@ -15,7 +15,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// see: https://www.iana.org/time-zones
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "timeZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.TimeZone\"}")]
+        [JsiiProperty(name: "timeZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.TimeZone\"}", isOptional: true)]
         TimeZone TimeZone
         {
             // Returning null here makes the time zone optional for implementers; a null value
@@ -46,7 +46,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// see: https://www.iana.org/time-zones
             /// </remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "timeZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.TimeZone\"}")]
+            [JsiiProperty(name: "timeZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.TimeZone\"}", isOptional: true)]
             public TimeZone TimeZone
             {
                 // Each getter reads the value live from the runtime object on every access, so
@@ -56,7 +56,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The day(s) to run this rule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "day", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "day", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string Day
             {
                 // The cron fields below are inherited from ICronOptions and are all strings, so
@@ -67,7 +67,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The hour to run this rule at.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "hour", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "hour", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string Hour
             {
                 get => GetInstanceProperty<string>();
@@ -75,7 +75,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The minute to run this rule at.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "minute", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "minute", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string Minute
             {
                 get => GetInstanceProperty<string>();
@@ -83,7 +83,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The month(s) to run this rule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "month", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "month", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string Month
             {
                 get => GetInstanceProperty<string>();
@@ -91,7 +91,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The day(s) of the week to run this rule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "weekDay", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "weekDay", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string WeekDay
             {
                 get => GetInstanceProperty<string>();
@@ -99,7 +99,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The year to run this rule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "year", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "year", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string Year
             {
                 get => GetInstanceProperty<string>();

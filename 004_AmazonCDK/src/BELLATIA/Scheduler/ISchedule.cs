@@ -27,7 +27,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         }
         /// <summary>The schedule group associated with this schedule.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}")]
+        [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.IScheduleGroup ScheduleGroup
         {
             // The default body makes the group optional; null stands for a schedule that is not
@@ -62,7 +62,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The schedule group associated with this schedule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}")]
+            [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.IScheduleGroup ScheduleGroup
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.IScheduleGroup>();

@@ -11,7 +11,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>Used to specify the removal policy for the schedule.</summary>
         /// <remarks>Defaults to `RemovalPolicy.RETAIN` which means that deleting version won't delete the schedule group.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}")]
+        [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", isOptional: true)]
         Amazon.CDK.RemovalPolicy? RemovalPolicy
         {
             // Nullable so that "not set" can be told apart from any enum value; null leaves the
@@ -22,7 +22,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>A name for the schedule group.</summary>
         /// <remarks>If you don't specify a name, BELLATIA CloudFormation generates a unique physical ID and uses that ID for the group name. For more information, see Name Type.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "scheduleGroupName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "scheduleGroupName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string ScheduleGroupName
         {
             // Leaving this null lets CloudFormation generate the group name, and with it any
@@ -44,7 +44,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>Used to specify the removal policy for the schedule.</summary>
             /// <remarks>Defaults to `RemovalPolicy.RETAIN` which means that deleting version won't delete the schedule group.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}")]
+            [JsiiProperty(name: "removalPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", isOptional: true)]
             public Amazon.CDK.RemovalPolicy? RemovalPolicy
             {
                 // Read as a nullable enum so that a missing value comes back as null and not as
@@ -55,7 +55,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>A name for the schedule group.</summary>
             /// <remarks>If you don't specify a name, BELLATIA CloudFormation generates a unique physical ID and uses that ID for the group name. For more information, see Name Type.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "scheduleGroupName", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "scheduleGroupName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string ScheduleGroupName
             {
                 get => GetInstanceProperty<string>();

@@ -27,7 +27,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         }
         /// <summary>A description for the schedule.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string Description
         {
             get => null;
@@ -35,7 +35,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>Indicates whether the schedule is enabled.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? Enabled
         {
             // Nullable on purpose: null means the runtime default applies, whereas false
@@ -46,7 +46,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>The date, in UTC, before which the schedule can invoke its target.</summary>
         /// <remarks>Depending on the schedule's recurrence expression, invocations might stop on, or before, the EndDate you specify. EventBridge Scheduler ignores EndDate for one-time schedules.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "end", typeJson: "{\"primitive\":\"date\"}")]
+        [JsiiProperty(name: "end", typeJson: "{\"primitive\":\"date\"}", isOptional: true)]
         System.DateTime? End
         {
             // The jsii "date" primitive maps to DateTime; the value is read as UTC, so a
@@ -57,7 +57,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>The customer managed KMS key that EventBridge Scheduler uses to encrypt and decrypt your schedule when it interacts with KMS.</summary>
         /// <remarks>The key policy for the customer managed KMS key that you specify for this field must grant both `kms:Encrypt` and `kms:Decrypt` actions to EventBridge Scheduler.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "key", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_kms.IKey\"}")]
+        [JsiiProperty(name: "key", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_kms.IKey\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.KMS.IKey Key
         {
             // When a key is given, its key policy must let EventBridge Scheduler both encrypt and
@@ -68,7 +68,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>The schedule group to associate with this schedule.</summary>
         /// <remarks>If you omit this, the `default` schedule group is used.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}")]
+        [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.IScheduleGroup ScheduleGroup
         {
             // Null places the schedule in the service's default group.
@@ -78,7 +78,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>The name of the schedule you are creating.</summary>
         /// <remarks>If you don't specify a name for the schedule, BELLATIA CloudFormation uses a unique physical ID as the name.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "scheduleName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "scheduleName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string ScheduleName
         {
             get => null;
@@ -87,7 +87,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         /// <summary>The date, in UTC, after which the schedule can begin invoking its target.</summary>
         /// <remarks>Depending on the schedule's recurrence expression, invocations might occur on, or after, the StartDate you specify.</remarks>
         [JsiiOptional]
-        [JsiiProperty(name: "start", typeJson: "{\"primitive\":\"date\"}")]
+        [JsiiProperty(name: "start", typeJson: "{\"primitive\":\"date\"}", isOptional: true)]
         System.DateTime? Start
         {
             // Start and End together bound the period of invocations; for one-time schedules only
@@ -97,7 +97,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>Defines a time window during which EventBridge Scheduler invokes the schedule.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "timeWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.TimeWindow\"}")]
+        [JsiiProperty(name: "timeWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.TimeWindow\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.TimeWindow TimeWindow
         {
             // Null leaves the time window at the runtime default.
@@ -133,7 +133,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>A description for the schedule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string Description
             {
                 get => GetInstanceProperty<string>();
@@ -141,7 +141,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>Indicates whether the schedule is enabled.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}")]
+            [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? Enabled
             {
                 get => GetInstanceProperty<bool?>();
@@ -150,7 +150,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>The date, in UTC, before which the schedule can invoke its target.</summary>
             /// <remarks>Depending on the schedule's recurrence expression, invocations might stop on, or before, the EndDate you specify. EventBridge Scheduler ignores EndDate for one-time schedules.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "end", typeJson: "{\"primitive\":\"date\"}")]
+            [JsiiProperty(name: "end", typeJson: "{\"primitive\":\"date\"}", isOptional: true)]
             public System.DateTime? End
             {
                 // Dates are converted by the runtime; a missing value comes back as null rather
@@ -161,7 +161,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>The customer managed KMS key that EventBridge Scheduler uses to encrypt and decrypt your schedule when it interacts with KMS.</summary>
             /// <remarks>The key policy for the customer managed KMS key that you specify for this field must grant both `kms:Encrypt` and `kms:Decrypt` actions to EventBridge Scheduler.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "key", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_kms.IKey\"}")]
+            [JsiiProperty(name: "key", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_kms.IKey\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.KMS.IKey Key
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.KMS.IKey>();
@@ -170,7 +170,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>The schedule group to associate with this schedule.</summary>
             /// <remarks>If you omit this, the `default` schedule group is used.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}")]
+            [JsiiProperty(name: "scheduleGroup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.IScheduleGroup\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.IScheduleGroup ScheduleGroup
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.IScheduleGroup>();
@@ -179,7 +179,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>The name of the schedule you are creating.</summary>
             /// <remarks>If you don't specify a name for the schedule, BELLATIA CloudFormation uses a unique physical ID as the name.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "scheduleName", typeJson: "{\"primitive\":\"string\"}")]
+            [JsiiProperty(name: "scheduleName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
             public string ScheduleName
             {
                 get => GetInstanceProperty<string>();
@@ -188,7 +188,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
             /// <summary>The date, in UTC, after which the schedule can begin invoking its target.</summary>
             /// <remarks>Depending on the schedule's recurrence expression, invocations might occur on, or after, the StartDate you specify.</remarks>
             [JsiiOptional]
-            [JsiiProperty(name: "start", typeJson: "{\"primitive\":\"date\"}")]
+            [JsiiProperty(name: "start", typeJson: "{\"primitive\":\"date\"}", isOptional: true)]
             public System.DateTime? Start
             {
                 get => GetInstanceProperty<System.DateTime?>();
@@ -196,7 +196,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>Defines a time window during which EventBridge Scheduler invokes the schedule.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "timeWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.TimeWindow\"}")]
+            [JsiiProperty(name: "timeWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.TimeWindow\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.TimeWindow TimeWindow
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.TimeWindow>();

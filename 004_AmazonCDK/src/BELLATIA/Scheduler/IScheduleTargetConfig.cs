@@ -26,7 +26,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
         }
         /// <summary>The dead-letter queue configuration for the target.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "deadLetterConfig", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.DeadLetterConfigProperty\"}")]
+        [JsiiProperty(name: "deadLetterConfig", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.DeadLetterConfigProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IDeadLetterConfigProperty DeadLetterConfig
         {
             // Each optional parameter block below applies only to its own kind of target; leave
@@ -36,7 +36,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>These are custom parameters to be used when the target is an Amazon ECS task.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "ecsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EcsParametersProperty\"}")]
+        [JsiiProperty(name: "ecsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EcsParametersProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IEcsParametersProperty EcsParameters
         {
             // Set only when the ARN is an ECS cluster; otherwise null.
@@ -45,7 +45,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>The templated target type for the Amazon EventBridge PutEvents API operation.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "eventBridgeParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EventBridgeParametersProperty\"}")]
+        [JsiiProperty(name: "eventBridgeParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EventBridgeParametersProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IEventBridgeParametersProperty EventBridgeParameters
         {
             get => null;
@@ -53,7 +53,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>The text to pass to the target.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "input", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.ScheduleTargetInput\"}")]
+        [JsiiProperty(name: "input", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.ScheduleTargetInput\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.ScheduleTargetInput Input
         {
             // Null means no payload is sent to the target.
@@ -62,7 +62,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>The custom parameters to be used when the target is an Amazon Kinesis stream.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "kinesisParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.KinesisParametersProperty\"}")]
+        [JsiiProperty(name: "kinesisParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.KinesisParametersProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IKinesisParametersProperty KinesisParameters
         {
             get => null;
@@ -70,7 +70,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>A RetryPolicy object that includes information about the retry policy settings.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "retryPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.RetryPolicyProperty\"}")]
+        [JsiiProperty(name: "retryPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.RetryPolicyProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IRetryPolicyProperty RetryPolicy
         {
             // Null leaves the retry settings at the service defaults.
@@ -79,7 +79,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>The custom parameters to be used when the target is a Amazon SageMaker Pipeline.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "sageMakerPipelineParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SageMakerPipelineParametersProperty\"}")]
+        [JsiiProperty(name: "sageMakerPipelineParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SageMakerPipelineParametersProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.ISageMakerPipelineParametersProperty SageMakerPipelineParameters
         {
             get => null;
@@ -87,7 +87,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
         /// <summary>The custom parameters to be used when the target is an Amazon SQS queue.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "sqsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SqsParametersProperty\"}")]
+        [JsiiProperty(name: "sqsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SqsParametersProperty\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.ISqsParametersProperty SqsParameters
         {
             get => null;
@@ -122,7 +122,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The dead-letter queue configuration for the target.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "deadLetterConfig", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.DeadLetterConfigProperty\"}")]
+            [JsiiProperty(name: "deadLetterConfig", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.DeadLetterConfigProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IDeadLetterConfigProperty DeadLetterConfig
             {
                 // The CfnSchedule property types are passed through unchanged to the underlying
@@ -132,7 +132,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>These are custom parameters to be used when the target is an Amazon ECS task.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "ecsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EcsParametersProperty\"}")]
+            [JsiiProperty(name: "ecsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EcsParametersProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IEcsParametersProperty EcsParameters
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IEcsParametersProperty>();
@@ -140,7 +140,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The templated target type for the Amazon EventBridge PutEvents API operation.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "eventBridgeParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EventBridgeParametersProperty\"}")]
+            [JsiiProperty(name: "eventBridgeParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.EventBridgeParametersProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IEventBridgeParametersProperty EventBridgeParameters
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IEventBridgeParametersProperty>();
@@ -148,7 +148,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The text to pass to the target.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "input", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.ScheduleTargetInput\"}")]
+            [JsiiProperty(name: "input", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.ScheduleTargetInput\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.ScheduleTargetInput Input
             {
                 // The input object is resolved into text by the runtime, not by this proxy.
@@ -157,7 +157,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The custom parameters to be used when the target is an Amazon Kinesis stream.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "kinesisParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.KinesisParametersProperty\"}")]
+            [JsiiProperty(name: "kinesisParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.KinesisParametersProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IKinesisParametersProperty KinesisParameters
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IKinesisParametersProperty>();
@@ -165,7 +165,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>A RetryPolicy object that includes information about the retry policy settings.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "retryPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.RetryPolicyProperty\"}")]
+            [JsiiProperty(name: "retryPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.RetryPolicyProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IRetryPolicyProperty RetryPolicy
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.IRetryPolicyProperty>();
@@ -173,7 +173,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The custom parameters to be used when the target is a Amazon SageMaker Pipeline.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "sageMakerPipelineParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SageMakerPipelineParametersProperty\"}")]
+            [JsiiProperty(name: "sageMakerPipelineParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SageMakerPipelineParametersProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.ISageMakerPipelineParametersProperty SageMakerPipelineParameters
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.ISageMakerPipelineParametersProperty>();
@@ -181,7 +181,7 @@ namespace Amazon.CDK.BELLATIA.Scheduler
 
             /// <summary>The custom parameters to be used when the target is an Amazon SQS queue.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "sqsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SqsParametersProperty\"}")]
+            [JsiiProperty(name: "sqsParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_scheduler.CfnSchedule.SqsParametersProperty\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.Scheduler.CfnSchedule.ISqsParametersProperty SqsParameters
             {
                 // As with the other parameter blocks, null means the setting is simply left off.

@@ -15,7 +15,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
     {
         /// <summary>Whether to assign a public IP to the Fargate task that the service runs.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "assignPublicIp", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "assignPublicIp", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? AssignPublicIp
         {
             // Null means the setting was left out, so the deployed engine picks the value; false
@@ -25,7 +25,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The number of CPU units for the task.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "cpu", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "cpu", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? Cpu
         {
             // Carried as a JSON number, hence double; a fractional value passes this type
@@ -35,7 +35,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The amount of memory to give the default container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "memoryLimitMiB", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "memoryLimitMiB", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? MemoryLimitMiB
         {
             // Also a JSON number read as double, in MiB; null leaves the size to the engine rather
@@ -45,7 +45,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The platform version on which to run your tasks.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "platformVersion", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.FargatePlatformVersion\"}")]
+        [JsiiProperty(name: "platformVersion", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.FargatePlatformVersion\"}", isOptional: true)]
         FargatePlatformVersion? PlatformVersion
         {
             // Nullable enum, so "not set" stays distinct from every named platform version.
@@ -54,7 +54,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The Fargate task definition to use for this service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "taskDefinition", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.FargateTaskDefinition\"}")]
+        [JsiiProperty(name: "taskDefinition", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.FargateTaskDefinition\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.FargateTaskDefinition TaskDefinition
         {
             // Typed as the concrete class, not an interface, so only an actual Fargate task
@@ -64,7 +64,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The subnets to associate with the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "taskSubnets", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.SubnetSelection\"}")]
+        [JsiiProperty(name: "taskSubnets", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.SubnetSelection\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.EC2.ISubnetSelection TaskSubnets
         {
             // Declared by the interface type, so any implementation of the selection can be
@@ -74,7 +74,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Specifies whether the service will use CloudMap service discovery.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "cloudMapOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CloudMapOptions\"}")]
+        [JsiiProperty(name: "cloudMapOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CloudMapOptions\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.ICloudMapOptions CloudMapOptions
         {
             // Redeclared from the base interface with the same JSII name and type, so both
@@ -84,7 +84,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The name of the cluster that hosts the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "cluster", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.ICluster\"}")]
+        [JsiiProperty(name: "cluster", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.ICluster\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.ICluster Cluster
         {
             // Null leaves cluster choice to the engine; this property and Vpc are separate
@@ -94,7 +94,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Specifies which deployment controller to use for the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "deploymentController", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.DeploymentController\"}")]
+        [JsiiProperty(name: "deploymentController", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.DeploymentController\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.IDeploymentController DeploymentController
         {
             // Interface-typed, so a proxy for an engine-side object is as acceptable as a local
@@ -104,7 +104,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The desired number of instantiations of the task definition to keep running on the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "desiredCount", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "desiredCount", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? DesiredCount
         {
             // A count carried as double; null means unset and is not a request for zero tasks.
@@ -113,7 +113,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The domain name for the service, e.g. "api.example.com."</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "domainName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "domainName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string DomainName
         {
             // Plain string with no validation in this layer; it is sent to the engine as given.
@@ -122,7 +122,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The Route53 hosted zone for the domain, e.g. "example.com."</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "domainZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_route53.IHostedZone\"}")]
+        [JsiiProperty(name: "domainZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_route53.IHostedZone\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Route53.IHostedZone DomainZone
         {
             // Kept separate from DomainName; this type does not check that the name falls inside
@@ -132,7 +132,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Whether to enable ECS managed tags for the tasks within the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "enableECSManagedTags", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enableECSManagedTags", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? EnableECSManagedTags
         {
             // Null means unset, so the engine's own default applies instead of false.
@@ -141,7 +141,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The period of time, in seconds, that the Amazon ECS service scheduler ignores unhealthy Elastic Load Balancing target health checks after a task has first started.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}")]
+        [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
         Amazon.CDK.Duration HealthCheckGracePeriod
         {
             // Carried as a Duration object rather than a number of seconds, so the unit travels
@@ -151,7 +151,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The desired listener port that the load balancer will listen on.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "listenerPort", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "listenerPort", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? ListenerPort
         {
             // Double because the engine speaks JSON numbers; port range is not enforced by this
@@ -161,7 +161,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The name of the load balancer.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "loadBalancer", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.INetworkLoadBalancer\"}")]
+        [JsiiProperty(name: "loadBalancer", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.INetworkLoadBalancer\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ElasticLoadBalancingV2.INetworkLoadBalancer LoadBalancer
         {
             // Despite the summary text, this takes a load balancer object, not a name.
@@ -170,7 +170,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The maximum number of tasks, specified as a percentage of the Amazon ECS service's DesiredCount value, that can run in a service during a deployment.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "maxHealthyPercent", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "maxHealthyPercent", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? MaxHealthyPercent
         {
             // A percentage of DesiredCount: 200 with a count of 4 lets up to 8 tasks run during a
@@ -180,7 +180,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The minimum number of tasks, specified as a percentage of the Amazon ECS service's DesiredCount value, that must continue to run and remain healthy during a deployment.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "minHealthyPercent", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "minHealthyPercent", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? MinHealthyPercent
         {
             // A percentage of DesiredCount: 50 with a count of 4 keeps at least 2 tasks healthy
@@ -190,7 +190,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The property specifies whether to propagate the tags from the task definition or the service to the tasks in the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "propagateTags", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.PropagatedTagSource\"}")]
+        [JsiiProperty(name: "propagateTags", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.PropagatedTagSource\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.PropagatedTagSource? PropagateTags
         {
             // Nullable enum; null leaves tag propagation to the engine rather than choosing a
@@ -200,7 +200,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Determines whether the Network Load Balancer will be internet-facing.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "publicLoadBalancer", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "publicLoadBalancer", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? PublicLoadBalancer
         {
             // Null, true and false are three distinct states sent to the engine.
@@ -209,7 +209,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Specifies whether the Route53 record should be IPv4 or IPv6.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "recordType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedServiceRecordType\"}")]
+        [JsiiProperty(name: "recordType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedServiceRecordType\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.Patterns.NetworkLoadBalancedServiceRecordType? RecordType
         {
             // Nullable enum, so an unset record type is distinguishable from either named choice.
@@ -218,7 +218,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>A name for the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "serviceName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "serviceName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string ServiceName
         {
             // Free-form string passed through as given; uniqueness and format are not checked
@@ -228,7 +228,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The container details for the service running on Fargate Tasks.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "taskImageOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedTaskImageOptions\"}")]
+        [JsiiProperty(name: "taskImageOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedTaskImageOptions\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.Patterns.INetworkLoadBalancedTaskImageOptions TaskImageOptions
         {
             // By-value options whose own Image member is required even though this property is
@@ -238,7 +238,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The VPC where the container instances will be launched or the elastic network interfaces (ENIs) will be deployed.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}")]
+        [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.EC2.IVpc Vpc
         {
             // Repeats the base interface member under the same JSII name so both resolve to one

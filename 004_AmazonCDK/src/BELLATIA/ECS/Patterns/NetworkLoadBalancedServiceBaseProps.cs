@@ -13,7 +13,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
     {
         /// <summary>Specifies whether the service will use CloudMap service discovery.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "cloudMapOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CloudMapOptions\"}")]
+        [JsiiProperty(name: "cloudMapOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CloudMapOptions\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.ICloudMapOptions CloudMapOptions
         {
             // This base shape is shared, so a change here changes every props type that extends
@@ -23,7 +23,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The name of the cluster that hosts the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "cluster", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.ICluster\"}")]
+        [JsiiProperty(name: "cluster", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.ICluster\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.ICluster Cluster
         {
             get;
@@ -31,7 +31,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Specifies which deployment controller to use for the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "deploymentController", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.DeploymentController\"}")]
+        [JsiiProperty(name: "deploymentController", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.DeploymentController\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.IDeploymentController DeploymentController
         {
             get;
@@ -39,7 +39,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The desired number of instantiations of the task definition to keep running on the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "desiredCount", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "desiredCount", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? DesiredCount
         {
             // Double because the engine speaks JSON numbers; null means not given.
@@ -48,7 +48,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The domain name for the service, e.g. "api.example.com."</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "domainName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "domainName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string DomainName
         {
             get;
@@ -56,7 +56,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The Route53 hosted zone for the domain, e.g. "example.com."</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "domainZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_route53.IHostedZone\"}")]
+        [JsiiProperty(name: "domainZone", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_route53.IHostedZone\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.Route53.IHostedZone DomainZone
         {
             get;
@@ -64,7 +64,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Whether to enable ECS managed tags for the tasks within the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "enableECSManagedTags", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enableECSManagedTags", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? EnableECSManagedTags
         {
             get;
@@ -72,7 +72,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The period of time, in seconds, that the Amazon ECS service scheduler ignores unhealthy Elastic Load Balancing target health checks after a task has first started.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}")]
+        [JsiiProperty(name: "healthCheckGracePeriod", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
         Amazon.CDK.Duration HealthCheckGracePeriod
         {
             get;
@@ -80,7 +80,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The desired listener port that the load balancer will listen on.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "listenerPort", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "listenerPort", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? ListenerPort
         {
             get;
@@ -88,7 +88,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The name of the load balancer.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "loadBalancer", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.INetworkLoadBalancer\"}")]
+        [JsiiProperty(name: "loadBalancer", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_elasticloadbalancingv2.INetworkLoadBalancer\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ElasticLoadBalancingV2.INetworkLoadBalancer LoadBalancer
         {
             get;
@@ -96,7 +96,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The maximum number of tasks, specified as a percentage of the Amazon ECS service's DesiredCount value, that can run in a service during a deployment.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "maxHealthyPercent", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "maxHealthyPercent", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? MaxHealthyPercent
         {
             // With DesiredCount 2 and 150 here, at most 3 tasks may run at once during a
@@ -106,7 +106,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The minimum number of tasks, specified as a percentage of the Amazon ECS service's DesiredCount value, that must continue to run and remain healthy during a deployment.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "minHealthyPercent", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "minHealthyPercent", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? MinHealthyPercent
         {
             // With DesiredCount 2 and 50 here, at least 1 task must stay healthy during a
@@ -116,7 +116,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The property specifies whether to propagate the tags from the task definition or the service to the tasks in the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "propagateTags", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.PropagatedTagSource\"}")]
+        [JsiiProperty(name: "propagateTags", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.PropagatedTagSource\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.PropagatedTagSource? PropagateTags
         {
             get;
@@ -124,7 +124,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Determines whether the Network Load Balancer will be internet-facing.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "publicLoadBalancer", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "publicLoadBalancer", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? PublicLoadBalancer
         {
             // Three-state value: null is unset and is not read as false.
@@ -133,7 +133,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Specifies whether the Route53 record should be IPv4 or IPv6.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "recordType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedServiceRecordType\"}")]
+        [JsiiProperty(name: "recordType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedServiceRecordType\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.Patterns.NetworkLoadBalancedServiceRecordType? RecordType
         {
             get;
@@ -141,7 +141,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>A name for the service.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "serviceName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "serviceName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string ServiceName
         {
             get;
@@ -149,7 +149,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The container details for the service running on Fargate Tasks.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "taskImageOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedTaskImageOptions\"}")]
+        [JsiiProperty(name: "taskImageOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs_patterns.NetworkLoadBalancedTaskImageOptions\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.Patterns.INetworkLoadBalancedTaskImageOptions TaskImageOptions
         {
             get;
@@ -157,7 +157,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The VPC where the container instances will be launched or the elastic network interfaces (ENIs) will be deployed.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}")]
+        [JsiiProperty(name: "vpc", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.IVpc\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.EC2.IVpc Vpc
         {
             get;

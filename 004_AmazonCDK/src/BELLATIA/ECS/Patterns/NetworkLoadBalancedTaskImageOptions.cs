@@ -21,7 +21,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The name of the container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "containerName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "containerName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string ContainerName
         {
             // Null lets the engine choose the container name.
@@ -30,7 +30,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The port number the container will listen on.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "containerPort", typeJson: "{\"primitive\":\"number\"}")]
+        [JsiiProperty(name: "containerPort", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         double? ContainerPort
         {
             // A single port, unlike ContainerPorts on the task image props; carried as double.
@@ -39,7 +39,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Indicates whether to the add the default log driver to the task.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "enableLogging", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enableLogging", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? EnableLogging
         {
             // Null leaves the logging choice to the engine rather than turning it off.
@@ -48,7 +48,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the environment variables to pass to the container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "environment", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"map\"}}")]
+        [JsiiProperty(name: "environment", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"map\"}}", isOptional: true)]
         System.Collections.Generic.IDictionary<string, string> Environment
         {
             // Map from variable name to value; because keys are unique, a name cannot be given
@@ -58,7 +58,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the role used by Amazon ECS and the Fargate agent.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "executionRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+        [JsiiProperty(name: "executionRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.IAM.IRole ExecutionRole
         {
             // Null lets the engine supply the role it uses.
@@ -67,7 +67,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>A name for the task definition.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "family", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "family", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string Family
         {
             get;
@@ -75,7 +75,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the log driver to use.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "logDriver", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LogDriver\"}")]
+        [JsiiProperty(name: "logDriver", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LogDriver\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.LogDriver LogDriver
         {
             // Only has an effect alongside logging; no check for that is made here.
@@ -84,7 +84,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the secret environment variables to pass to the container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "secrets", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.Secret\"},\"kind\":\"map\"}}")]
+        [JsiiProperty(name: "secrets", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.Secret\"},\"kind\":\"map\"}}", isOptional: true)]
         System.Collections.Generic.IDictionary<string, Amazon.CDK.BELLATIA.ECS.Secret> Secrets
         {
             // Keyed by variable name; values are secret references rather than the literal secret
@@ -94,7 +94,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the name of the IAM task execution role that grants the ECS agent to call BELLATIA APIs on your behalf.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "taskRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+        [JsiiProperty(name: "taskRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.IAM.IRole TaskRole
         {
             // Despite the summary, this takes a role object, not a role name.

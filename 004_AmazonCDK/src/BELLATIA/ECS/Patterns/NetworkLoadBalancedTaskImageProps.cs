@@ -21,7 +21,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The name of the container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "containerName", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "containerName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string ContainerName
         {
             get;
@@ -29,7 +29,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>The ports number the container will listen on.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "containerPorts", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"number\"},\"kind\":\"array\"}}")]
+        [JsiiProperty(name: "containerPorts", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"number\"},\"kind\":\"array\"}}", isOptional: true)]
         double[] ContainerPorts
         {
             // Array of ports, unlike the single ContainerPort in the task image options; null and
@@ -39,7 +39,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>Indicates whether to the add the default log driver to the task.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "enableLogging", typeJson: "{\"primitive\":\"boolean\"}")]
+        [JsiiProperty(name: "enableLogging", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         bool? EnableLogging
         {
             // Null defers the choice to the engine and does not mean disabled.
@@ -48,7 +48,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the environment variables to pass to the container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "environment", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"map\"}}")]
+        [JsiiProperty(name: "environment", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"map\"}}", isOptional: true)]
         System.Collections.Generic.IDictionary<string, string> Environment
         {
             // Keys are variable names, unique by map semantics.
@@ -57,7 +57,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the role used by Amazon ECS and the Fargate agent.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "executionRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+        [JsiiProperty(name: "executionRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.IAM.IRole ExecutionRole
         {
             get;
@@ -65,7 +65,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>A name for the task definition.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "family", typeJson: "{\"primitive\":\"string\"}")]
+        [JsiiProperty(name: "family", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
         string Family
         {
             get;
@@ -73,7 +73,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the log driver to use.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "logDriver", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LogDriver\"}")]
+        [JsiiProperty(name: "logDriver", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LogDriver\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.LogDriver LogDriver
         {
             get;
@@ -81,7 +81,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the secret environment variables to pass to the container.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "secrets", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.Secret\"},\"kind\":\"map\"}}")]
+        [JsiiProperty(name: "secrets", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.Secret\"},\"kind\":\"map\"}}", isOptional: true)]
         System.Collections.Generic.IDictionary<string, Amazon.CDK.BELLATIA.ECS.Secret> Secrets
         {
             // Values reference secrets held elsewhere rather than the secret text itself.
@@ -90,7 +90,7 @@ namespace Amazon.CDK.BELLATIA.ECS.Patterns
 
         /// <summary>the name of the IAM task execution role that grants the ECS agent to call BELLATIA APIs on your behalf.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "taskRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}")]
+        [JsiiProperty(name: "taskRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.IAM.IRole TaskRole
         {
             // Takes a role object, not a name, whatever the summary says.

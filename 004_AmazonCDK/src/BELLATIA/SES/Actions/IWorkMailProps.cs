@@ -21,7 +21,7 @@ namespace Amazon.CDK.BELLATIA.SES.Actions
 
         /// <summary>SNS topic to optionally send notification to about email being processed by WorkMail.</summary>
         [JsiiOptional]
-        [JsiiProperty(name: "topic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}")]
+        [JsiiProperty(name: "topic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.SNS.ITopic? Topic
         {
             // Null means no notification topic is passed.
@@ -50,7 +50,7 @@ namespace Amazon.CDK.BELLATIA.SES.Actions
 
             /// <summary>SNS topic to optionally send notification to about email being processed by WorkMail.</summary>
             [JsiiOptional]
-            [JsiiProperty(name: "topic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}")]
+            [JsiiProperty(name: "topic", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"}", isOptional: true)]
             public Amazon.CDK.BELLATIA.SNS.ITopic? Topic
             {
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.SNS.ITopic?>();

@@ -49,7 +49,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A reference to where to place the result of the task's work in the state input.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "resultPath", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "resultPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? ResultPath
             {
                 // Null when unset; this getter does not supply a default path.
@@ -60,7 +60,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A reference to where to place the result of the state's work.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "resultSelector", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOverride: true)]
+            [JsiiProperty(name: "resultSelector", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true, isOverride: true)]
             public System.Collections.Generic.IDictionary<string, object>? ResultSelector
             {
                 // Map of any, so values come back as loosely typed objects after crossing the
@@ -72,7 +72,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A comment for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? Comment
             {
                 get => GetInstanceProperty<string?>();
@@ -82,7 +82,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// The JSONPath query language version used for all JSONPath fields in this state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOverride: true)]
+            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
             {
                 // The declared query language is read as set on the object; null when unset.
@@ -93,7 +93,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A name for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? StateName
             {
                 get => GetInstanceProperty<string?>();
@@ -103,7 +103,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Credentials for an IAM Role that the State Machine assumes for executing the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOverride: true)]
+            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.ICredentials? Credentials
             {
                 // Read as the interface type so any credentials implementation passed on the
@@ -121,7 +121,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `heartbeatTimeout`")]
-            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Heartbeat
             {
                 // Obsolete alias kept readable next to HeartbeatTimeout; the two are not
@@ -133,7 +133,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the heartbeat.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? HeartbeatTimeout
             {
                 // Preferred over Heartbeat; null when unset.
@@ -149,7 +149,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <see cref="https://docs.bellatia.amazon.com/step-functions/latest/dg/connect-to-resource.html#connect-wait-token" />
             /// <default>IntegrationPattern.REQUEST_RESPONSE</default>
             [JsiiOptional]
-            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOverride: true)]
+            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.IntegrationPattern? IntegrationPattern
             {
                 // Null means unset; REQUEST_RESPONSE is the documented default and is not filled
@@ -161,7 +161,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? TaskTimeout
             {
                 get => GetInstanceProperty<Timeout?>();
@@ -173,7 +173,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `taskTimeout`")]
-            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Timeout
             {
                 // Obsolete Duration alias of TaskTimeout; both stay readable side by side.
@@ -187,7 +187,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// { key: val }
             /// </example>
             [JsiiOptional]
-            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOverride: true)]
+            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true, isOverride: true)]
             public System.Collections.Generic.IDictionary<string, object>? Assign
             {
                 // Exposed on the JSONPath variant as well, since it belongs to the assignable
@@ -200,7 +200,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// </summary>
             /// <default>$</default>
             [JsiiOptional]
-            [JsiiProperty(name: "inputPath", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "inputPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? InputPath
             {
                 // Null when unset; the "$" default is not substituted by this getter.
@@ -212,7 +212,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// </summary>
             /// <default>$</default>
             [JsiiOptional]
-            [JsiiProperty(name: "outputPath", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "outputPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? OutputPath
             {
                 // Null when unset; the "$" default is applied elsewhere.

@@ -51,7 +51,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A comment for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? Comment
             {
                 // Optional members return null when the JavaScript object leaves them unset, so
@@ -63,7 +63,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// The JSONata query language version used for all JSONata fields in this state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOverride: true)]
+            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
             {
                 // The declared query language is read from the object as set; unset gives null,
@@ -75,7 +75,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A name for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? StateName
             {
                 get => GetInstanceProperty<string?>();
@@ -85,7 +85,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Credentials for an IAM Role that the State Machine assumes for executing the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOverride: true)]
+            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.ICredentials? Credentials
             {
                 // Read as the interface type, so the runtime hands back whichever credentials
@@ -103,7 +103,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `heartbeatTimeout`")]
-            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Heartbeat
             {
                 // Obsolete alias of HeartbeatTimeout that is still exposed; both can be read, and
@@ -115,7 +115,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the heartbeat.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? HeartbeatTimeout
             {
                 // A Timeout rather than a Duration, which lets the heartbeat limit be given in
@@ -132,7 +132,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <see cref="https://docs.bellatia.amazon.com/step-functions/latest/dg/connect-to-resource.html#connect-wait-token" />
             /// <default>IntegrationPattern.REQUEST_RESPONSE</default>
             [JsiiOptional]
-            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOverride: true)]
+            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.IntegrationPattern? IntegrationPattern
             {
                 // Null means unset here; the REQUEST_RESPONSE default is not applied by this
@@ -144,7 +144,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? TaskTimeout
             {
                 get => GetInstanceProperty<Timeout?>();
@@ -156,7 +156,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `taskTimeout`")]
-            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Timeout
             {
                 // Obsolete alias of TaskTimeout, returned as the raw Duration with no conversion
@@ -171,7 +171,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// { key: val }
             /// </example>
             [JsiiOptional]
-            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOverride: true)]
+            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true, isOverride: true)]
             public System.Collections.Generic.IDictionary<string, object>? Assign
             {
                 // Values are typed as object because the jsii type is a map of any; nested values
@@ -183,7 +183,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A designator to indicate where to place the output.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOverride: true)]
+            [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true, isOverride: true)]
             public object? Outputs
             {
                 // Typed as any on the jsii side, so the shape of this value is not fixed by this

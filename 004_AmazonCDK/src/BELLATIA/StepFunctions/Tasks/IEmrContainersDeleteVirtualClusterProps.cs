@@ -49,7 +49,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A reference to where to place the result of the task's work in the state input.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "resultPath", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "resultPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? ResultPath
             {
                 // Path member of the combined props; null when unset.
@@ -60,7 +60,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A reference to where to place the result of the state's work.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "resultSelector", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOverride: true)]
+            [JsiiProperty(name: "resultSelector", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true, isOverride: true)]
             public System.Collections.Generic.IDictionary<string, object>? ResultSelector
             {
                 // Map of any, so entries come back as untyped objects.
@@ -71,7 +71,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A comment for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? Comment
             {
                 get => GetInstanceProperty<string?>();
@@ -81,7 +81,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// The JSONata query language version used for all JSONata fields in this state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOverride: true)]
+            [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
             {
                 // Shared by both syntaxes on this type; null leaves the choice to the caller.
@@ -92,7 +92,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A name for the state.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? StateName
             {
                 get => GetInstanceProperty<string?>();
@@ -102,7 +102,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Credentials for an IAM Role that the State Machine assumes for executing the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOverride: true)]
+            [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.ICredentials? Credentials
             {
                 // Read through the interface so any credentials implementation can be returned.
@@ -119,7 +119,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `heartbeatTimeout`")]
-            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Heartbeat
             {
                 // Obsolete alias; it can be set along with HeartbeatTimeout, and this getter does
@@ -131,7 +131,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the heartbeat.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? HeartbeatTimeout
             {
                 // Preferred heartbeat member; null when unset.
@@ -147,7 +147,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <see cref="https://docs.bellatia.amazon.com/step-functions/latest/dg/connect-to-resource.html#connect-wait-token" />
             /// <default>IntegrationPattern.REQUEST_RESPONSE</default>
             [JsiiOptional]
-            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOverride: true)]
+            [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true, isOverride: true)]
             public Amazon.CDK.BELLATIA.StepFunctions.IntegrationPattern? IntegrationPattern
             {
                 // Null means unset; the default is not filled in by this getter.
@@ -158,7 +158,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// Timeout for the task.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOverride: true)]
+            [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true, isOverride: true)]
             public Timeout? TaskTimeout
             {
                 get => GetInstanceProperty<Timeout?>();
@@ -170,7 +170,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// <default>None</default>
             [JsiiOptional]
             [Obsolete(@"use `taskTimeout`")]
-            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: true)]
+            [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true, isOverride: true)]
             public Duration? Timeout
             {
                 // Obsolete Duration alias of TaskTimeout.
@@ -184,7 +184,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// { key: val }
             /// </example>
             [JsiiOptional]
-            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOverride: true)]
+            [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true, isOverride: true)]
             public System.Collections.Generic.IDictionary<string, object>? Assign
             {
                 // Map of any; values are not validated here.
@@ -196,7 +196,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// </summary>
             /// <default>$</default>
             [JsiiOptional]
-            [JsiiProperty(name: "inputPath", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "inputPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? InputPath
             {
                 // The documented "$" default is not substituted by this getter.
@@ -208,7 +208,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// </summary>
             /// <default>$</default>
             [JsiiOptional]
-            [JsiiProperty(name: "outputPath", typeJson: "{\"primitive\":\"string\"}", isOverride: true)]
+            [JsiiProperty(name: "outputPath", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: true)]
             public string? OutputPath
             {
                 // The documented "$" default is not substituted by this getter.
@@ -219,7 +219,7 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             /// A designator to indicate where to place the output.
             /// </summary>
             [JsiiOptional]
-            [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOverride: true)]
+            [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true, isOverride: true)]
             public object? Outputs
             {
                 // Present on this type only because it also inherits the JSONata common options;
