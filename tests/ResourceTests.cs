@@ -1,5 +1,6 @@
 using System;
 using Amazon.CDK.BELLATIA.Route53;
+using Amazon.CDK.BELLATIA.SecurityHub;
 using Amazon.CDK.BELLATIA.SMSVOICE;
 using Amazon.CDK.BELLATIA.StepFunctions;
 using Amazon.CDK.BELLATIA.StepFunctions.Tasks;
@@ -118,6 +119,7 @@ namespace Amazon.CDK.Tests
                 Assert.Throws<ArgumentException>(() => props.MandatoryKeywords = null!);
                 props.DeletionProtectionEnabled = null!;
                 Assert.Null(props.DeletionProtectionEnabled);
+                Assert.Null(new CfnAutomationRuleProps { Criteria = null }.Criteria);
             }
             finally
             {
