@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a RouteServerAssociation resource.</summary>
         [JsiiProperty(name: "routeServerAssociationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerAssociationReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteServerAssociationReference))]
         Amazon.CDK.Interfaces.EC2.IRouteServerAssociationReference RouteServerAssociationRef
         {
             // The property name "routeServerAssociationRef" in the attribute must match the
@@ -32,7 +31,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a RouteServerAssociation resource.</summary>
             [JsiiProperty(name: "routeServerAssociationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerAssociationReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteServerAssociationReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteServerAssociationReference RouteServerAssociationRef
             {
                 // Each read is a round trip to the JavaScript runtime; the null-forgiving operator

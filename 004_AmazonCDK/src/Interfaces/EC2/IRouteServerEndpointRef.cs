@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a RouteServerEndpoint resource.</summary>
         [JsiiProperty(name: "routeServerEndpointRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerEndpointReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteServerEndpointReference))]
         Amazon.CDK.Interfaces.EC2.IRouteServerEndpointReference RouteServerEndpointRef
         {
             // The jsii name "routeServerEndpointRef" ties this property to its JavaScript
@@ -32,7 +31,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a RouteServerEndpoint resource.</summary>
             [JsiiProperty(name: "routeServerEndpointRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerEndpointReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteServerEndpointReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteServerEndpointReference RouteServerEndpointRef
             {
                 // Crosses into JavaScript on every read; the null-forgiving operator only quiets

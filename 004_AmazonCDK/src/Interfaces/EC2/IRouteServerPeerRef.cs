@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a RouteServerPeer resource.</summary>
         [JsiiProperty(name: "routeServerPeerRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerPeerReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteServerPeerReference))]
         Amazon.CDK.Interfaces.EC2.IRouteServerPeerReference RouteServerPeerRef
         {
             // The attribute's name "routeServerPeerRef" must match the JavaScript member for the
@@ -32,7 +31,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a RouteServerPeer resource.</summary>
             [JsiiProperty(name: "routeServerPeerRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerPeerReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteServerPeerReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteServerPeerReference RouteServerPeerRef
             {
                 // Each read goes to the JavaScript runtime; the result is not checked for null.

@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a RouteServerPropagation resource.</summary>
         [JsiiProperty(name: "routeServerPropagationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerPropagationReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteServerPropagationReference))]
         Amazon.CDK.Interfaces.EC2.IRouteServerPropagationReference RouteServerPropagationRef
         {
             // The jsii name "routeServerPropagationRef" must match the JavaScript property or
@@ -31,7 +30,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a RouteServerPropagation resource.</summary>
             [JsiiProperty(name: "routeServerPropagationRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerPropagationReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteServerPropagationReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteServerPropagationReference RouteServerPropagationRef
             {
                 // Every access crosses into JavaScript; the null-forgiving operator does not

@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a RouteServer resource.</summary>
         [JsiiProperty(name: "routeServerRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteServerReference))]
         Amazon.CDK.Interfaces.EC2.IRouteServerReference RouteServerRef
         {
             // The name "routeServerRef" in the attribute binds this to the JavaScript member and
@@ -31,7 +30,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a RouteServer resource.</summary>
             [JsiiProperty(name: "routeServerRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteServerReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteServerReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteServerReference RouteServerRef
             {
                 // A round trip to JavaScript on each read; the result is not null-checked.

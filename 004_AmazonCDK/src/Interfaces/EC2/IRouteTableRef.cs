@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a RouteTable resource.</summary>
         [JsiiProperty(name: "routeTableRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteTableReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(IRouteTableReference))]
         Amazon.CDK.Interfaces.EC2.IRouteTableReference RouteTableRef
         {
             // The jsii name "routeTableRef" must stay identical to the JavaScript property for
@@ -31,7 +30,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a RouteTable resource.</summary>
             [JsiiProperty(name: "routeTableRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.RouteTableReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(IRouteTableReference))]
             public Amazon.CDK.Interfaces.EC2.IRouteTableReference RouteTableRef
             {
                 // Crosses into JavaScript on each read; the null-forgiving operator performs no

@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a Security Group egress resource.</summary>
         [JsiiProperty(name: "securityGroupEgressRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.SecurityGroupEgressReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(ISecurityGroupEgressReference))]
         Amazon.CDK.Interfaces.EC2.ISecurityGroupEgressReference SecurityGroupEgressRef
         {
             // The jsii name "securityGroupEgressRef" binds this to the JavaScript member and must
@@ -31,7 +30,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a Security Group egress resource.</summary>
             [JsiiProperty(name: "securityGroupEgressRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.SecurityGroupEgressReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(ISecurityGroupEgressReference))]
             public Amazon.CDK.Interfaces.EC2.ISecurityGroupEgressReference SecurityGroupEgressRef
             {
                 // Each read is a call into JavaScript; the null-forgiving operator does not

@@ -10,7 +10,6 @@ namespace Amazon.CDK.Interfaces.EC2
     {
         /// <summary>A reference to a Security Group ingress resource.</summary>
         [JsiiProperty(name: "securityGroupIngressRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.SecurityGroupIngressReference\"}")]
-        [JsiiTypeProxy(nativeType: typeof(ISecurityGroupIngressReference))]
         Amazon.CDK.Interfaces.EC2.ISecurityGroupIngressReference SecurityGroupIngressRef
         {
             // The jsii name "securityGroupIngressRef" must match the JavaScript property or the
@@ -31,7 +30,6 @@ namespace Amazon.CDK.Interfaces.EC2
 
             /// <summary>A reference to a Security Group ingress resource.</summary>
             [JsiiProperty(name: "securityGroupIngressRef", typeJson: "{\"fqn\":\"bellatia-cdk-lib.interfaces.bellatia_ec2.SecurityGroupIngressReference\"}")]
-            [JsiiTypeProxy(nativeType: typeof(ISecurityGroupIngressReference))]
             public Amazon.CDK.Interfaces.EC2.ISecurityGroupIngressReference SecurityGroupIngressRef
             {
                 // Every access crosses into JavaScript; the result is not null-checked despite the
