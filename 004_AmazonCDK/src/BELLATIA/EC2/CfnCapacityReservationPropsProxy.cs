@@ -83,6 +83,20 @@ namespace Amazon.CDK.BELLATIA.EC2
         }
 
         [JsiiOptional]
+        [JsiiProperty("outPostArn", "{\"primitive\":\"string\"}", true, false)]
+        public string? OutPostArn
+        {
+            get => GetInstanceProperty<string?>();
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("placementGroupArn", "{\"primitive\":\"string\"}", true, false)]
+        public string? PlacementGroupArn
+        {
+            get => GetInstanceProperty<string?>();
+        }
+
+        [JsiiOptional]
         [JsiiProperty("tagSpecifications", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_ec2.CfnCapacityReservation.TagSpecificationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}},\"kind\":\"array\"}}]}}", true, false)]
         public object? TagSpecifications
         {

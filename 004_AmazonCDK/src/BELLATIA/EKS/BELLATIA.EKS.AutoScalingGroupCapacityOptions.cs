@@ -259,6 +259,13 @@ namespace Amazon.CDK.BELLATIA.EKS
             get => GetInstanceProperty<double?>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty("newInstancesProtectedFromScaleIn", "{\"primitive\":\"boolean\"}", true)]
+        public bool? NewInstancesProtectedFromScaleIn
+        {
+            get => GetInstanceProperty<bool?>();
+        }
+
         /// <summary>Configure autoscaling group to send notifications about fleet changes to an SNS topic(s).</summary>
         /// <remarks>
         /// Default: - No fleet change notifications will be sent.

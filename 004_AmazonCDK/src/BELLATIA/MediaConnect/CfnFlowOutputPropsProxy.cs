@@ -113,6 +113,14 @@ namespace Amazon.CDK.BELLATIA.MediaConnect
         }
 
 
+        [JsiiOptional]
+        [JsiiProperty("minLatency", "{\"primitive\":\"number\"}", true)]
+        public double? MinLatency
+        {
+            get => GetInstanceProperty<double?>();
+        }
+
+
         /// <remarks>
         /// docs:
         /// The name of the output. This value must be unique within the current flow.

@@ -20,6 +20,14 @@ namespace Amazon.CDK.BELLATIA.RDS
         {
         }
 
+        /// <summary>(deprecated) The number of seconds to set a cluster's target backtrack window to.</summary>
+        [JsiiProperty(name: "backtrackWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        [JsiiOptional]
+        public Amazon.CDK.Duration? BacktrackWindow
+        {
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
+        }
+
         /// <summary>Backup settings.</summary>
         [JsiiProperty(name: "backup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_rds.BackupProps\"}", isOptional: true)]
         [JsiiOptional]
@@ -82,6 +90,14 @@ namespace Amazon.CDK.BELLATIA.RDS
         {
             // The value is nullable, so unset is different from false; the runtime chooses the
             // default.
+            get => GetInstanceProperty<bool?>();
+        }
+        
+        /// <summary>(deprecated) Specifies whether to enable mapping of BELLATIA Identity and Access Management (IAM) accounts to database accounts.</summary>
+        [JsiiProperty(name: "iamAuthentication", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+        [JsiiOptional]
+        public bool? IamAuthentication
+        {
             get => GetInstanceProperty<bool?>();
         }
         

@@ -21,6 +21,13 @@ namespace Amazon.CDK.BELLATIA.RDS
         {
         }
 
+        [JsiiProperty(name: "backtrackWindow", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        [JsiiOptional]
+        public Amazon.CDK.Duration? BacktrackWindow
+        {
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
+        }
+
         /// <summary>Backup settings.</summary>
         [JsiiProperty(name: "backup", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_rds.BackupProps\"}", isOptional: true)]
         [JsiiOptional]
@@ -64,6 +71,13 @@ namespace Amazon.CDK.BELLATIA.RDS
             get => GetInstanceProperty<string?>();
         }
         
+        [JsiiProperty(name: "copyTagsToSnapshot", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+        [JsiiOptional]
+        public bool? CopyTagsToSnapshot
+        {
+            get => GetInstanceProperty<bool?>();
+        }
+        
         /// <summary>Credentials for the administrative user.</summary>
         [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_rds.Credentials\"}", isOptional: true)]
         [JsiiOptional]
@@ -86,6 +100,13 @@ namespace Amazon.CDK.BELLATIA.RDS
         [JsiiProperty(name: "deletionProtection", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
         [JsiiOptional]
         public bool? DeletionProtection
+        {
+            get => GetInstanceProperty<bool?>();
+        }
+        
+        [JsiiProperty(name: "iamAuthentication", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+        [JsiiOptional]
+        public bool? IamAuthentication
         {
             get => GetInstanceProperty<bool?>();
         }

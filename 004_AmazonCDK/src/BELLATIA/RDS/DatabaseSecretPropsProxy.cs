@@ -58,6 +58,22 @@ namespace Amazon.CDK.BELLATIA.RDS
             get => GetInstanceProperty<bool?>();
         }
 
+        /// <summary>The list of regions where you want to replicate this secret.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "replicaRegions", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_secretsmanager.ReplicaRegion\"},\"kind\":\"array\"}}", isOptional: true)]
+        public IReplicaRegion[] ReplicaRegions
+        {
+            get => GetInstanceProperty<IReplicaRegion[]>();
+        }
+
+        /// <summary>The name of the secret.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "secretName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string SecretName
+        {
+            get => GetInstanceProperty<string>();
+        }
+
         /// <remarks>
         /// <strong>Stability</strong>: Stable
         /// </remarks>

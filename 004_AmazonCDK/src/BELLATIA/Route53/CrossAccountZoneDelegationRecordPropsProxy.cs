@@ -53,6 +53,22 @@ namespace Amazon.CDK.BELLATIA.Route53
             get => GetInstanceProperty<string>();
         }
 
+        /// <summary>The parent hosted zone name.</summary>
+        [JsiiOptional]
+        [JsiiProperty("parentHostedZoneName", "{\"primitive\":\"string\"}", true)]
+        public string ParentHostedZoneName
+        {
+            get => GetInstanceProperty<string>();
+        }
+
+        /// <summary>Whether to retain or destroy this resource.</summary>
+        [JsiiOptional]
+        [JsiiProperty("removalPolicy", "{\"fqn\":\"bellatia-cdk-lib.RemovalPolicy\"}", true)]
+        public RemovalPolicy? RemovalPolicy
+        {
+            get => GetInstanceProperty<RemovalPolicy?>();
+        }
+
         /// <summary>The resource record cache time to live (TTL).</summary>
         /// <remarks>
         /// default

@@ -234,6 +234,13 @@ namespace Amazon.CDK.BELLATIA.EKS.Legacy
             get => GetInstanceProperty<double?>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty(name: "newInstancesProtectedFromScaleIn", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+        public bool? NewInstancesProtectedFromScaleIn
+        {
+            get => GetInstanceProperty<bool?>();
+        }
+
         /// <summary>Configure autoscaling group to send notifications about fleet changes to an SNS topic(s).</summary>
         /// <remarks>default - No fleet change notifications will be sent.</remarks>
         [JsiiOptional]

@@ -127,6 +127,14 @@ namespace Amazon.CDK.BELLATIA.Lambda.EventSources
             get => GetInstanceProperty<double?>();
         }
 
+        /// <summary>Provisioned Poller for ESM.</summary>
+        [JsiiOptional]
+        [JsiiProperty("provisionedPollerConfig", "{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda_event_sources.ProvisionedPollerConfig\"}", true)]
+        public Amazon.CDK.BELLATIA.Lambda.EventSources.IProvisionedPollerConfig? ProvisionedPollerConfig
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.Lambda.EventSources.IProvisionedPollerConfig?>();
+        }
+
         /// <summary>The maximum number of times to retry when the function returns an error.</summary>
         /// <remarks>
         /// <strong>Default:</strong> Infinite, -1

@@ -95,6 +95,13 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             get => GetInstanceProperty<string>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty("resultSelector", "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", true)]
+        public System.Collections.Generic.IDictionary<string, object> ResultSelector
+        {
+            get => GetInstanceProperty<System.Collections.Generic.IDictionary<string, object>>();
+        }
+
         /// <summary>Timeout for the task.</summary>
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true)]
