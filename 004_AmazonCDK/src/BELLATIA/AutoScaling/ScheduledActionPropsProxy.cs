@@ -87,5 +87,12 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
             // Null means the action is active from the start, with no earliest time.
             get => GetInstanceProperty<System.DateTime?>();
         }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "timeZone", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public string TimeZone
+        {
+            get => GetInstanceProperty<string>();
+        }
     }
 }

@@ -70,6 +70,20 @@ namespace Amazon.CDK.BELLATIA.AutoScaling
             get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty(name: "evaluationPeriods", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
+        public double? EvaluationPeriods
+        {
+            get => GetInstanceProperty<double?>();
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "metricAggregationType", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.MetricAggregationType\"}", isOptional: true)]
+        public MetricAggregationType? MetricAggregationType
+        {
+            get => GetInstanceProperty<MetricAggregationType?>();
+        }
+
         /// <summary>Minimum absolute number to adjust capacity with as result of percentage scaling.</summary>
         /// <remarks>Only when using AdjustmentType = PercentChangeInCapacity, this number controls
         /// the minimum amount of adjustment to apply when it is result of a percentage scaling.

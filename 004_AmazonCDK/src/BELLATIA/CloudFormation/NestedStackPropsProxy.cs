@@ -21,6 +21,14 @@ namespace Amazon.CDK.BELLATIA.CloudFormation
         {
         }
 
+        /// <summary>The Simple Notification Service (SNS) topics to publish stack related events.</summary>
+        [JsiiOptional]
+        [JsiiProperty("notificationArns", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true, false)]
+        public string[]? NotificationArns
+        {
+            get => GetInstanceProperty<string[]>();
+        }
+        
         [JsiiOptional]
         [JsiiProperty("notifications", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_sns.ITopic\"},\"kind\":\"array\"}}", true, false)]
         public Amazon.CDK.BELLATIA.SNS.ITopic[]? Notifications

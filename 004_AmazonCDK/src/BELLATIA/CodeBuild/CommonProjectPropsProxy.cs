@@ -74,6 +74,14 @@ namespace Amazon.CDK.BELLATIA.CodeBuild
             get => GetInstanceProperty<bool?>();
         }
 
+        /// <summary>``ICommonProjectProps.concurrentBuildLimit``.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "concurrentBuildLimit", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
+        public double? ConcurrentBuildLimit
+        {
+            get => GetInstanceProperty<double?>();
+        }
+
         /// <summary>A description of the project.</summary>
         /// <remarks>Use this property to provide a description for this CodeBuild project</remarks>
         [JsiiOptional]
@@ -151,6 +159,14 @@ namespace Amazon.CDK.BELLATIA.CodeBuild
             // Null means the name is left to CloudFormation to generate, per the default
             // documented above.
             get => GetInstanceProperty<string?>();
+        }
+
+        /// <summary>``ICommonProjectProps.queuedTimeout``.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "queuedTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        public Amazon.CDK.Duration? QueuedTimeout
+        {
+            get => GetInstanceProperty<Amazon.CDK.Duration?>();
         }
 
         /// <summary>An IAM role for this project.</summary>
