@@ -69,6 +69,13 @@ namespace Amazon.CDK.BELLATIA.AppMesh
                 get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.Backend[]?>();
             }
 
+            [JsiiOptional]
+            [JsiiProperty(name: "backendsDefaultClientPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.ClientPolicy\"}", isOptional: true)]
+            public Amazon.CDK.BELLATIA.AppMesh.ClientPolicy? BackendsDefaultClientPolicy
+            {
+                get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.ClientPolicy?>();
+            }
+
             /// <summary>The listener that the virtual node is expected to receive inbound traffic from.</summary>
             /// <remarks>Currently only one listener is supported per virtual node. Default: - no listeners</remarks>
             [JsiiOptional]

@@ -31,6 +31,13 @@ namespace Amazon.CDK.BELLATIA.AppMesh
             get => GetInstanceProperty<AccessLog>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty(name: "backendDefaults", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.BackendDefaults\"}", isOptional: true, isOverride: false)]
+        public IBackendDefaults BackendDefaults
+        {
+            get => GetInstanceProperty<IBackendDefaults>();
+        }
+
         /// <summary>The backends the virtual node is expected to send outbound traffic to.</summary>
         [JsiiOptional]
         [JsiiProperty(name: "backends", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.IVirtualService\"},\"kind\":\"array\"}}", isOptional: true, isOverride: false)]

@@ -484,6 +484,14 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         {
         }
 
+        /// <summary>(experimental) Connection pool for gRPC gateway listener.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "connectionPool", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.GrpcConnectionPool\"}", isOptional: true, isOverride: false)]
+        public Amazon.CDK.BELLATIA.AppMesh.IGrpcConnectionPool? ConnectionPool
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.IGrpcConnectionPool?>();
+        }
+
         /// <summary>Health checking strategy upstream nodes should use when communicating with the listener.</summary>
         /// <remarks>
         /// Stability:
@@ -506,6 +514,14 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         public double? Port
         {
             get => GetInstanceProperty<double?>();
+        }
+
+        /// <summary>(experimental) Optional transport layer security (TLS) options for the gateway listener.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "tls", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.ListenerTlsOptions\"}", isOptional: true, isOverride: false)]
+        public Amazon.CDK.BELLATIA.AppMesh.IListenerTlsOptions? Tls
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.IListenerTlsOptions?>();
         }
 
         /// <summary>A reference object to the Tls Certificate for the gateway listener.</summary>
@@ -545,6 +561,30 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         public string ServiceName
         {
             get => GetInstanceProperty<string>()!;
+        }
+
+        /// <summary>(experimental) Specify the hostname to match on.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "hostname", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.GatewayRouteHostnameMatch\"}", isOptional: true, isOverride: false)]
+        public Amazon.CDK.BELLATIA.AppMesh.GatewayRouteHostnameMatch? Hostname
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.GatewayRouteHostnameMatch?>();
+        }
+
+        /// <summary>(experimental) An object that represents the data to match from the request.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "metadata", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.HeaderMatch\"},\"kind\":\"array\"}}", isOptional: true, isOverride: false)]
+        public Amazon.CDK.BELLATIA.AppMesh.HeaderMatch[]? Metadata
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.HeaderMatch[]?>();
+        }
+
+        /// <summary>(experimental) Whether the hostname of the request is rewritten.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "rewriteRequestHostname", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true, isOverride: false)]
+        public bool? RewriteRequestHostname
+        {
+            get => GetInstanceProperty<bool?>();
         }
     }
 }
@@ -611,6 +651,22 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         {
             get => GetInstanceProperty<string>()!;
         }
+
+        /// <summary>(experimental) An object that represents the data to match from the request.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "metadata", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.HeaderMatch\"},\"kind\":\"array\"}}", isOptional: true, isOverride: false)]
+        public Amazon.CDK.BELLATIA.AppMesh.HeaderMatch[]? Metadata
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.HeaderMatch[]?>();
+        }
+
+        /// <summary>(experimental) Method name to match from the request.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "methodName", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+        public string? MethodName
+        {
+            get => GetInstanceProperty<string?>();
+        }
     }
 }
 
@@ -648,6 +704,21 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         public Amazon.CDK.BELLATIA.AppMesh.IWeightedTarget[] WeightedTargets
         {
             get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.IWeightedTarget[]>()!;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "priority", typeJson: "{\"primitive\":\"number\"}", isOptional: true, isOverride: false)]
+        public double? Priority
+        {
+            get => GetInstanceProperty<double?>();
+        }
+
+        /// <summary>(experimental) An object that represents the retry policy.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "retryPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.GrpcRetryPolicy\"}", isOptional: true, isOverride: false)]
+        public Amazon.CDK.BELLATIA.AppMesh.IGrpcRetryPolicy? RetryPolicy
+        {
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.AppMesh.IGrpcRetryPolicy?>();
         }
 
         /// <summary>An object that represents the timeout for GRPC requests.</summary>

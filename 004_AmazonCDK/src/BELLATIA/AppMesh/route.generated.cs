@@ -394,6 +394,13 @@ namespace Amazon.CDK.BELLATIA.AppMesh
             get => GetInstanceProperty<AccessLog?>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty("backendDefaults", "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.BackendDefaults\"}", true, false)]
+        public IBackendDefaults? BackendDefaults
+        {
+            get => GetInstanceProperty<IBackendDefaults?>();
+        }
+
         /// <summary>Default Route Client Policy to be used.</summary>
         [JsiiOptional]
         [JsiiProperty("backendsDefaultClientPolicy", "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.ClientPolicy\"}", true, false)]
@@ -479,6 +486,13 @@ namespace Amazon.CDK.BELLATIA.AppMesh
             get => GetInstanceProperty<AccessLog?>();
         }
 
+        [JsiiOptional]
+        [JsiiProperty("backendDefaults", "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.BackendDefaults\"}", true, false)]
+        public IBackendDefaults? BackendDefaults
+        {
+            get => GetInstanceProperty<IBackendDefaults?>();
+        }
+
         /// <summary>Default Route Client Policy to be used.</summary>
         [JsiiOptional]
         [JsiiProperty("backendsDefaultClientPolicy", "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.ClientPolicy\"}", true, false)]
@@ -543,6 +557,13 @@ namespace Amazon.CDK.BELLATIA.AppMesh
         public AccessLog? AccessLog
         {
             get => GetInstanceProperty<AccessLog?>();
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("backendDefaults", "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.BackendDefaults\"}", true, false)]
+        public IBackendDefaults? BackendDefaults
+        {
+            get => GetInstanceProperty<IBackendDefaults?>();
         }
 
         /// <summary>Virtual Services that this is node expected to send outbound traffic to.</summary>
