@@ -192,6 +192,18 @@ namespace Amazon.CDK.BELLATIA.APIGateway
             get => GetInstanceProperty<IStageOptions>();
         }
 
+        /// <summary>
+        /// Specifies whether clients can invoke your API by using the default execute-api endpoint.
+        /// 
+        /// To require that clients use a custom domain name to invoke your API, disable the default endpoint.
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty("disableExecuteApiEndpoint", "{\"primitive\":\"boolean\"}", true, false)]
+        public bool? DisableExecuteApiEndpoint
+        {
+            get => GetInstanceProperty<bool?>();
+        }
+
         /// <summary>Indicates whether to create and configure a DomainName using the given properties.</summary>
         /// <remarks>
         /// default: - don't create a domain

@@ -141,6 +141,18 @@ namespace Amazon.CDK.BELLATIA.APIGateway
             get => GetInstanceProperty<Amazon.CDK.BELLATIA.APIGateway.IStageOptions?>();
         }
 
+        /// <summary>
+        /// Specifies whether clients can invoke your API by using the default execute-api endpoint.
+        /// 
+        /// To require that clients use a custom domain name to invoke your API, disable the default endpoint.
+        /// </summary>
+        [JsiiOptional]
+        [JsiiProperty("disableExecuteApiEndpoint", "{\"primitive\":\"boolean\"}", true, false)]
+        public System.Nullable<bool> DisableExecuteApiEndpoint
+        {
+            get => GetInstanceProperty<System.Nullable<bool>>();
+        }
+
         /// <summary>Custom domain name for this API.</summary>
         /// <remarks>
         /// default: none

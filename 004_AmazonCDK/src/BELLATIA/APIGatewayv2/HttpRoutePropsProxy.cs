@@ -34,6 +34,20 @@ namespace Amazon.CDK.BELLATIA.Apigatewayv2
             get => GetInstanceProperty<BELLATIA.Apigatewayv2.HttpRouteKey>()!;
         }
 
+        [JsiiOptional]
+        [JsiiProperty("authorizationScopes", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
+        public string[] AuthorizationScopes
+        {
+            get => GetInstanceProperty<string[]>()!;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty("authorizer", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IHttpRouteAuthorizer\"}", true)]
+        public BELLATIA.Apigatewayv2.IHttpRouteAuthorizer Authorizer
+        {
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IHttpRouteAuthorizer>()!;
+        }
+
         /// <summary>The integration to be configured on this route.</summary>
         [JsiiProperty("integration", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.HttpRouteIntegration\"}")]
         public BELLATIA.Apigatewayv2.HttpRouteIntegration Integration

@@ -55,6 +55,41 @@ namespace Amazon.CDK.BELLATIA.Apigatewayv2
             get => GetInstanceProperty<BELLATIA.Apigatewayv2.IDomainMappingOptions?>();
         }
 
+        [JsiiProperty("accessLogSettings", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.IAccessLogSettings\"}", true)]
+        [JsiiOptional]
+        public BELLATIA.Apigatewayv2.IAccessLogSettings? AccessLogSettings
+        {
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IAccessLogSettings?>();
+        }
+
+        [JsiiProperty("description", "{\"primitive\":\"string\"}", true)]
+        [JsiiOptional]
+        public string? Description
+        {
+            get => GetInstanceProperty<string?>();
+        }
+
+        [JsiiProperty("detailedMetricsEnabled", "{\"primitive\":\"boolean\"}", true)]
+        [JsiiOptional]
+        public bool? DetailedMetricsEnabled
+        {
+            get => GetInstanceProperty<bool?>();
+        }
+
+        [JsiiProperty("stageVariables", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"map\"}}", true)]
+        [JsiiOptional]
+        public System.Collections.Generic.IDictionary<string, string>? StageVariables
+        {
+            get => GetInstanceProperty<System.Collections.Generic.IDictionary<string, string>?>();
+        }
+
+        [JsiiProperty("throttle", "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigatewayv2.ThrottleSettings\"}", true)]
+        [JsiiOptional]
+        public BELLATIA.Apigatewayv2.IThrottleSettings? Throttle
+        {
+            get => GetInstanceProperty<BELLATIA.Apigatewayv2.IThrottleSettings?>();
+        }
+
         /// <summary>Whether updates to an API automatically trigger a new deployment.</summary>
         /// <remarks>
         /// To use autoDeploy, do not configure Stage.stageName.
