@@ -436,6 +436,18 @@ namespace Amazon.CDK.BELLATIA.Batch
                 get => GetInstanceProperty<string>()!;
             }
 
+            /// <summary>
+            /// The BELLATIA Batch compute resources.
+            /// 
+            /// If not specified, it will create a managed EC2 compute environment.
+            /// </summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "computeResources", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_batch.ComputeResources\"}", isOptional: true)]
+            public IComputeResources ComputeResources
+            {
+                get => GetInstanceProperty<IComputeResources>();
+            }
+
             /// <summary>Whether or not this compute environment is enabled and able to accept jobs from a queue.</summary>
             /// <remarks>
             /// Default: true
@@ -443,6 +455,14 @@ namespace Amazon.CDK.BELLATIA.Batch
             [JsiiOptional]
             [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? Enabled
+            {
+                get => GetInstanceProperty<bool?>();
+            }
+
+            /// <summary>Whether or not to manage compute resources.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "managed", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+            public bool? Managed
             {
                 get => GetInstanceProperty<bool?>();
             }

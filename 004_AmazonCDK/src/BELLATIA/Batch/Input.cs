@@ -695,10 +695,30 @@ namespace Amazon.CDK.BELLATIA.Batch
                 get => GetInstanceProperty<string?>();
             }
 
+            /// <summary>
+            /// The BELLATIA Batch compute resources.
+            /// 
+            /// If not specified, it will create a managed EC2 compute environment.
+            /// </summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "computeResources", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_batch.ComputeResources\"}", isOptional: true)]
+            public IComputeResources ComputeResources
+            {
+                get => GetInstanceProperty<IComputeResources>()!;
+            }
+
             /// <summary>Specifies whether this compute environment is enabled.</summary>
             [JsiiOptional]
             [JsiiProperty(name: "enabled", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
             public bool? Enabled
+            {
+                get => GetInstanceProperty<bool?>();
+            }
+
+            /// <summary>Whether or not to manage compute resources.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "managed", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+            public bool? Managed
             {
                 get => GetInstanceProperty<bool?>();
             }

@@ -840,8 +840,38 @@ namespace Amazon.CDK.BELLATIA.KinesisFirehose
                 [JsiiProperty("bufferingHints", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.BufferingHintsProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
                 public object? BufferingHints => GetInstanceProperty<object>("BufferingHints");
 
+                /// <summary>Describes the Amazon CloudWatch logging options for your delivery stream.</summary>
+                [JsiiOptional]
+                [JsiiProperty("cloudWatchLoggingOptions", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.CloudWatchLoggingOptionsProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+                public object? CloudWatchLoggingOptions => GetInstanceProperty<object>("CloudWatchLoggingOptions");
+
                 [JsiiProperty("endpointConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.HttpEndpointConfigurationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
                 public object EndpointConfiguration => GetInstanceProperty<object>("EndpointConfiguration")!;
+
+                /// <summary>Describes the data processing configuration.</summary>
+                [JsiiOptional]
+                [JsiiProperty("processingConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.ProcessingConfigurationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+                public object? ProcessingConfiguration => GetInstanceProperty<object>("ProcessingConfiguration");
+
+                /// <summary>Describes the request when the `SimpleHTTPRequest` method is used.</summary>
+                [JsiiOptional]
+                [JsiiProperty("requestConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.HttpEndpointRequestConfigurationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+                public object? RequestConfiguration => GetInstanceProperty<object>("RequestConfiguration");
+
+                /// <summary>Describes a retry policy for a failed HTTP endpoint request.</summary>
+                [JsiiOptional]
+                [JsiiProperty("retryOptions", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.RetryOptionsProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+                public object? RetryOptions => GetInstanceProperty<object>("RetryOptions");
+
+                /// <summary>BELLATIA Identity and Access Management (IAM) roles enable customers to grant permissions to entities or BELLATIA services to perform actions and access resources.</summary>
+                [JsiiOptional]
+                [JsiiProperty("roleArn", "{\"primitive\":\"string\"}", true)]
+                public string? RoleArn => GetInstanceProperty<string>("RoleArn");
+
+                /// <summary>Describes the S3 bucket backup options for the data that Kinesis Firehose delivers to the HTTP endpoint destination.</summary>
+                [JsiiOptional]
+                [JsiiProperty("s3BackupMode", "{\"primitive\":\"string\"}", true)]
+                public string? S3BackupMode => GetInstanceProperty<string>("S3BackupMode");
 
                 [JsiiProperty("s3Configuration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_kinesisfirehose.CfnDeliveryStream.S3DestinationConfigurationProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}")]
                 public object S3Configuration => GetInstanceProperty<object>("S3Configuration")!;

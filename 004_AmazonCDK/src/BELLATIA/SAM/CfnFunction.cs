@@ -764,6 +764,14 @@ namespace Amazon.CDK.BELLATIA.SAM
                     // proxy members.
                     get => GetInstanceProperty<string>();
                 }
+
+                /// <summary>`CfnFunction.AuthProperty.ResourcePolicy`.</summary>
+                [JsiiOptional]
+                [JsiiProperty("resourcePolicy", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_sam.CfnFunction.AuthResourcePolicyProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+                public object ResourcePolicy
+                {
+                    get => GetInstanceProperty<object>();
+                }
             }
         }
 
