@@ -98,12 +98,12 @@ namespace Amazon.JSII.Runtime
             return type.IsClass && !type.IsPrimitive && type.Namespace?.StartsWith("System") != true;
         }
 
-        internal static object? Invoke(HostObject target, string name, object?[] arguments, Type result)
+        internal static object? Invoke(HostObject target, string name, object?[] arguments, Type resultType)
         {
             var call = new HostCall(name, arguments);
             target.Record(call);
-            if (result == typeof(void) || !IsHostType(result)) return Default(result);
-            return Wrap(new HostObject(result, arguments, call), result);
+            if (resultType == typeof(void) || !IsHostType(resultType)) return Default(resultType);
+            return Wrap(new HostObject(resultType, arguments, call), resultType);
         }
 
         private static bool IsHostType(Type type)

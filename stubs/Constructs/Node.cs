@@ -10,11 +10,11 @@ namespace Constructs
     {
         private readonly List<IConstruct> _children = new();
 
-        internal Node(IConstruct host, IConstruct? scope, string id)
+        internal Node(IConstruct construct, IConstruct? scope, string id)
         {
             Scope = scope;
             Id = id;
-            scope?.Node?.AddChild(id, host);
+            scope?.Node?.AddChild(id, construct);
         }
 
         public IConstruct? Scope { get; }
