@@ -9,13 +9,13 @@ using Amazon.CDK.CustomResources;
 using Amazon.JSII.Runtime;
 using Constructs;
 
-var app = new Stack(null, "ExampleApp");
-new BellatiaCliAsset(app, "Cli", new AssetOptions { DisplayName = "command line tools" });
-new CfnRecordSetGroup(app, "Records", new CfnRecordSetGroupProps { HostedZoneName = "example.com.", Comment = "records of the example" });
-var provider = new Provider(app, "Provider", new ProviderProps());
-provider.Bind(app);
+var stack = new Stack(null, "ExampleApp");
+new BellatiaCliAsset(stack, "Cli", new AssetOptions { DisplayName = "command line tools" });
+new CfnRecordSetGroup(stack, "Records", new CfnRecordSetGroupProps { HostedZoneName = "example.com.", Comment = "records of the example" });
+var provider = new Provider(stack, "Provider", new ProviderProps());
+provider.Bind(stack);
 
-Print(app, "");
+Print(stack, "");
 
 static void Print(IConstruct construct, string indent)
 {
