@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.Interfaces.Sagemaker
 {
     /// <summary>
-    /// Despite its file, this type carries only the image version ARN, copied by value.
+    /// This type carries only the image version ARN, copied by value.
     /// </summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.interfaces.bellatia_sagemaker.ImageVersionReference")]
     public class ImageVersionReference : IImageVersionReference

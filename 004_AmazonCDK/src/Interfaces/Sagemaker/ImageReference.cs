@@ -3,7 +3,7 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.Interfaces.Sagemaker
 {
     /// <summary>
-    /// Despite its file, this type carries only the image ARN.
+    /// This type carries only the image ARN.
     /// </summary>
     [JsiiByValue(fqn: "bellatia-cdk-lib.interfaces.bellatia_sagemaker.ImageReference")]
     public class ImageReference : IImageReference
