@@ -81,7 +81,7 @@ namespace Amazon.CDK.BELLATIA.DataZone
                                 }
                                 else
                                 {
-                                    throw new System.ArgumentException(System.String.Format("Expected {0}[{3}] to be one of: {1}, {2}; received {4}", "value", "Amazon.CDK.IResolvable", typeof(BELLATIA.DataZone.CfnProject.IEnvironmentConfigurationUserParameterProperty).FullName, __idx, ((System.Object)__array[__idx]).GetType().FullName), "value");
+                                    throw new System.ArgumentException(System.String.Format("Expected {0}[{3}] to be one of: {1}, {2}; received {4}", "value", "Amazon.CDK.IResolvable", typeof(BELLATIA.DataZone.CfnProject.IEnvironmentConfigurationUserParameterProperty).FullName, __idx, __array[__idx].GetType().FullName), "value");
                                 }
                             }
                         }
