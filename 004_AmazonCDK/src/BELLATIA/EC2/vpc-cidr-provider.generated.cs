@@ -285,26 +285,26 @@ namespace Amazon.CDK.BELLATIA.EC2
                     }
                     else
                     {
-                        for (int b = 0; b < a.Length; b++)
+                        for (int i = 0; i < a.Length; i++)
                         {
-                            object? c = a[b];
+                            object? e = a[i];
 
                             // Each element must be a token, a tag or an anonymous runtime object.
                             // An empty array has no elements and passes.
-                            if (!(c is Amazon.CDK.IResolvable) && !(c is Amazon.CDK.ICfnTag) && !(c is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                            if (!(e is Amazon.CDK.IResolvable) && !(e is Amazon.CDK.ICfnTag) && !(e is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                             {
                                 // A null element is rejected even though a null array is accepted.
                                 // It gets its own message because GetType on null would throw
                                 // NullReferenceException instead of the intended
                                 // ArgumentException.
-                                if (c == null)
+                                if (e == null)
                                 {
-                                    throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.ICfnTag).FullName}; received null", "value");
+                                    throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.ICfnTag).FullName}; received null", "value");
                                 }
 
                                 // The message carries the element index, so an array of three with
                                 // a bad third entry reports value[2].
-                                throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.ICfnTag).FullName}; received {c.GetType().FullName}", "value");
+                                throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.ICfnTag).FullName}; received {e.GetType().FullName}", "value");
                             }
                         }
                     }
@@ -402,20 +402,20 @@ namespace Amazon.CDK.BELLATIA.EC2
                     }
                     else
                     {
-                        for (int b = 0; b < a.Length; b++)
+                        for (int i = 0; i < a.Length; i++)
                         {
-                            object? c = a[b];
+                            object? e = a[i];
 
                             // Each element must be a token, a provisioned-CIDR property or an
                             // anonymous runtime object. A null element fails.
-                            if (!(c is Amazon.CDK.IResolvable) && !(c is Amazon.CDK.BELLATIA.EC2.CfnIPAMPool.IProvisionedCidrProperty) && !(c is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                            if (!(e is Amazon.CDK.IResolvable) && !(e is Amazon.CDK.BELLATIA.EC2.CfnIPAMPool.IProvisionedCidrProperty) && !(e is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                             {
-                                if (c == null)
+                                if (e == null)
                                 {
-                                    throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAMPool.IProvisionedCidrProperty).FullName}; received null", "value");
+                                    throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAMPool.IProvisionedCidrProperty).FullName}; received null", "value");
                                 }
 
-                                throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAMPool.IProvisionedCidrProperty).FullName}; received {c.GetType().FullName}", "value");
+                                throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAMPool.IProvisionedCidrProperty).FullName}; received {e.GetType().FullName}", "value");
                             }
                         }
                     }
@@ -540,20 +540,20 @@ namespace Amazon.CDK.BELLATIA.EC2
                     }
                     else
                     {
-                        for (int b = 0; b < a.Length; b++)
+                        for (int i = 0; i < a.Length; i++)
                         {
-                            object? c = a[b];
+                            object? e = a[i];
 
                             // A null element or an element of any other type throws, and the
                             // message reports its index.
-                            if (!(c is Amazon.CDK.IResolvable) && !(c is Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOrganizationalUnitExclusionProperty) && !(c is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                            if (!(e is Amazon.CDK.IResolvable) && !(e is Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOrganizationalUnitExclusionProperty) && !(e is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                             {
-                                if (c == null)
+                                if (e == null)
                                 {
-                                    throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOrganizationalUnitExclusionProperty).FullName}; received null", "value");
+                                    throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOrganizationalUnitExclusionProperty).FullName}; received null", "value");
                                 }
 
-                                throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOrganizationalUnitExclusionProperty).FullName}; received {c.GetType().FullName}", "value");
+                                throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOrganizationalUnitExclusionProperty).FullName}; received {e.GetType().FullName}", "value");
                             }
                         }
                     }
@@ -635,20 +635,20 @@ namespace Amazon.CDK.BELLATIA.EC2
                     }
                     else
                     {
-                        for (int b = 0; b < a.Length; b++)
+                        for (int i = 0; i < a.Length; i++)
                         {
-                            object? c = a[b];
+                            object? e = a[i];
 
                             // Every element is checked in order, and the first bad one throws, so
                             // later elements are not reported.
-                            if (!(c is Amazon.CDK.IResolvable) && !(c is Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOperatingRegionProperty) && !(c is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                            if (!(e is Amazon.CDK.IResolvable) && !(e is Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOperatingRegionProperty) && !(e is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                             {
-                                if (c == null)
+                                if (e == null)
                                 {
-                                    throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOperatingRegionProperty).FullName}; received null", "value");
+                                    throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOperatingRegionProperty).FullName}; received null", "value");
                                 }
 
-                                throw new System.ArgumentException($"Expected {"value"}[{b}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOperatingRegionProperty).FullName}; received {c.GetType().FullName}", "value");
+                                throw new System.ArgumentException($"Expected {"value"}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.EC2.CfnIPAM.IIpamOperatingRegionProperty).FullName}; received {e.GetType().FullName}", "value");
                             }
                         }
                     }

@@ -417,7 +417,7 @@ namespace Amazon.CDK.BELLATIA.GameLift
                 // assignment. The message names its index, for example value[2], and prints "null"
                 // for a null element instead of throwing NullReferenceException while building the
                 // message.
-                if (Configuration.RuntimeTypeChecking && value is object[] __valueInstanceInboundPermissionsArray0) { for (var __raii0 = 0; __raii0 < __valueInstanceInboundPermissionsArray0.Length; __raii0++) { var __element0 = __valueInstanceInboundPermissionsArray0[__raii0]; if (!(__element0 is IResolvable) && !(__element0 is CfnContainerFleet.IIpPermissionProperty) && !(__element0 is AnonymousObject)) throw new System.ArgumentException($"Expected {"value"}[{__raii0}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnContainerFleet.IIpPermissionProperty).FullName}; received {(__element0 == null ? "null" : __element0.GetType().FullName)}", "value"); } }
+                if (Configuration.RuntimeTypeChecking && value is object[] __valueInstanceInboundPermissionsArray0) { for (var __idx0 = 0; __idx0 < __valueInstanceInboundPermissionsArray0.Length; __idx0++) { var __element0 = __valueInstanceInboundPermissionsArray0[__idx0]; if (!(__element0 is IResolvable) && !(__element0 is CfnContainerFleet.IIpPermissionProperty) && !(__element0 is AnonymousObject)) throw new System.ArgumentException($"Expected {"value"}[{__idx0}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnContainerFleet.IIpPermissionProperty).FullName}; received {(__element0 == null ? "null" : __element0.GetType().FullName)}", "value"); } }
                 SetInstanceProperty<object>(value, "InstanceInboundPermissions");
             }
         }
@@ -458,7 +458,7 @@ namespace Amazon.CDK.BELLATIA.GameLift
                 // Each location entry is validated on its own, and a bad entry is reported by its
                 // index, for example value[0]. A null element is rejected because null is neither
                 // IResolvable, the location interface nor AnonymousObject.
-                if (Configuration.RuntimeTypeChecking && value is object[] __valueLocationsArray0) { for (var __raii0 = 0; __raii0 < __valueLocationsArray0.Length; __raii0++) { var __element0 = __valueLocationsArray0[__raii0]; if (!(__element0 is IResolvable) && !(__element0 is CfnContainerFleet.ILocationConfigurationProperty) && !(__element0 is AnonymousObject)) throw new System.ArgumentException($"Expected {"value"}[{__raii0}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnContainerFleet.ILocationConfigurationProperty).FullName}; received {(__element0 == null ? "null" : __element0.GetType().FullName)}", "value"); } }
+                if (Configuration.RuntimeTypeChecking && value is object[] __valueLocationsArray0) { for (var __idx0 = 0; __idx0 < __valueLocationsArray0.Length; __idx0++) { var __element0 = __valueLocationsArray0[__idx0]; if (!(__element0 is IResolvable) && !(__element0 is CfnContainerFleet.ILocationConfigurationProperty) && !(__element0 is AnonymousObject)) throw new System.ArgumentException($"Expected {"value"}[{__idx0}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnContainerFleet.ILocationConfigurationProperty).FullName}; received {(__element0 == null ? "null" : __element0.GetType().FullName)}", "value"); } }
                 SetInstanceProperty<object>(value, "Locations");
             }
         }
@@ -553,7 +553,7 @@ namespace Amazon.CDK.BELLATIA.GameLift
                 // Element checks mirror the inbound-permissions setter. Any element that is not a
                 // token, a scaling policy or an AnonymousObject aborts the set before anything is
                 // forwarded, so the earlier value stays in place.
-                if (Configuration.RuntimeTypeChecking && value is object[] __valueScalingPoliciesArray0) { for (var __raii0 = 0; __raii0 < __valueScalingPoliciesArray0.Length; __raii0++) { var __element0 = __valueScalingPoliciesArray0[__raii0]; if (!(__element0 is IResolvable) && !(__element0 is CfnContainerFleet.IScalingPolicyProperty) && !(__element0 is AnonymousObject)) throw new System.ArgumentException($"Expected {"value"}[{__raii0}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnContainerFleet.IScalingPolicyProperty).FullName}; received {(__element0 == null ? "null" : __element0.GetType().FullName)}", "value"); } }
+                if (Configuration.RuntimeTypeChecking && value is object[] __valueScalingPoliciesArray0) { for (var __idx0 = 0; __idx0 < __valueScalingPoliciesArray0.Length; __idx0++) { var __element0 = __valueScalingPoliciesArray0[__idx0]; if (!(__element0 is IResolvable) && !(__element0 is CfnContainerFleet.IScalingPolicyProperty) && !(__element0 is AnonymousObject)) throw new System.ArgumentException($"Expected {"value"}[{__idx0}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnContainerFleet.IScalingPolicyProperty).FullName}; received {(__element0 == null ? "null" : __element0.GetType().FullName)}", "value"); } }
                 SetInstanceProperty<object>(value, "ScalingPolicies");
             }
         }
