@@ -27,8 +27,7 @@ namespace Amazon.CDK.BELLATIA.ResilienceHub
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private static DeputyBase.DeputyProps _MakeDeputyProps(Constructs.Construct scope, string id, ICfnResiliencyPolicyProps props)
         {
-            var jsiiProps = new DeputyBase.DeputyProps(new object[]{scope, id, props});
-            return jsiiProps;
+            return new DeputyBase.DeputyProps(new object[]{scope, id, props});
         }
 
         /// <summary>
