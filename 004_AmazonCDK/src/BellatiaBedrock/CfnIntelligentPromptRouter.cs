@@ -195,8 +195,8 @@ namespace Amazon.CDK.BellatiaBedrock
                 // accepted whole, since its contents are only known once it is resolved.
                 if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable))
                 {
-                    var with_0 = value as object[];
-                    if (with_0 == null)
+                    var valueAsArray = value as object[];
+                    if (valueAsArray == null)
                     {
                         // An anonymous object is accepted as is and its contents are not
                         // inspected, because it is a value that came back through the runtime
@@ -220,17 +220,17 @@ namespace Amazon.CDK.BellatiaBedrock
                         // index, for example "value[1]" when the second entry is null. An empty
                         // array passes this loop with nothing to check, so the element count is
                         // not enforced here.
-                        for (var with_1 = 0; with_1 < with_0.Length; with_1++)
+                        for (var index = 0; index < valueAsArray.Length; index++)
                         {
-                            var element = with_0[with_1];
+                            var element = valueAsArray[index];
                             // An element may itself be a token, a typed target model or an
                             // anonymous object; anything else fails, and a null element gets its
                             // own "received null" message.
                             if (!(element is IResolvable) && !(element is CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty) && !(element is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                             {
                                 if (element == null)
-                                    throw new System.ArgumentException("Expected " + "value" + "[" + with_1 + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received null", nameof(value));
-                                throw new System.ArgumentException("Expected " + "value" + "[" + with_1 + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received " + with_0[with_1].GetType().FullName, nameof(value));
+                                    throw new System.ArgumentException("Expected " + "value" + "[" + index + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received null", nameof(value));
+                                throw new System.ArgumentException("Expected " + "value" + "[" + index + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received " + valueAsArray[index].GetType().FullName, nameof(value));
                             }
                         }
                     }

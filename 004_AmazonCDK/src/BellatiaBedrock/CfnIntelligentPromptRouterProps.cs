@@ -58,8 +58,8 @@ namespace Amazon.CDK.BellatiaBedrock
                 // With runtime checking off, nothing here runs and any value is stored.
                 if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable))
                 {
-                    var with_0 = value as object[];
-                    if (with_0 == null)
+                    var valueAsArray = value as object[];
+                    if (valueAsArray == null)
                     {
                         if (value is Amazon.JSII.Runtime.Deputy.AnonymousObject)
                         {
@@ -73,16 +73,16 @@ namespace Amazon.CDK.BellatiaBedrock
                     }
                     else
                     {
-                        for (var with_1 = 0; with_1 < with_0.Length; with_1++)
+                        for (var index = 0; index < valueAsArray.Length; index++)
                         {
-                            var element = with_0[with_1];
+                            var element = valueAsArray[index];
                             // Elements are tested one by one in index order, so only the first
                             // failing element is reported, and later elements are not examined.
                             if (!(element is IResolvable) && !(element is CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty) && !(element is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                             {
                                 if (element == null)
-                                    throw new System.ArgumentException("Expected " + "value" + "[" + with_1 + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received null", nameof(value));
-                                throw new System.ArgumentException("Expected " + "value" + "[" + with_1 + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received " + with_0[with_1].GetType().FullName, nameof(value));
+                                    throw new System.ArgumentException("Expected " + "value" + "[" + index + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received null", nameof(value));
+                                throw new System.ArgumentException("Expected " + "value" + "[" + index + "] to be one of: " + typeof(IResolvable).FullName + ", " + typeof(CfnIntelligentPromptRouter.IPromptRouterTargetModelProperty).FullName + "; received " + valueAsArray[index].GetType().FullName, nameof(value));
                             }
                         }
                     }

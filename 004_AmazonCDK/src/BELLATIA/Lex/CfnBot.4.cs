@@ -131,24 +131,24 @@ namespace Amazon.CDK.BELLATIA.Lex
                         // Only a real object[] has its elements checked; List<T> or other
                         // collections fall through to the else branch and are rejected unless they
                         // are AnonymousObject. An empty array passes with no checks.
-                        if (value is object[] value2)
+                        if (value is object[] valueAsArray)
                         {
-                            for (var i = 0; i < value2.Length; i++)
+                            for (var i = 0; i < valueAsArray.Length; i++)
                             {
-                                var temp0 = value2[i];
+                                var element = valueAsArray[i];
                                 // Each element must itself be a token, an IMessageGroupProperty or
                                 // an AnonymousObject; the first bad element stops the loop, and
                                 // the message names its index, e.g. value[2].
-                                if (!(temp0 is IResolvable) && !(temp0 is CfnBot.IMessageGroupProperty) && !(temp0 is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                                if (!(element is IResolvable) && !(element is CfnBot.IMessageGroupProperty) && !(element is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                                 {
                                     // Null elements are rejected, so an array such as { group,
                                     // null } fails at index 1 rather than being stored with a gap.
-                                    if (temp0 == null)
+                                    if (element == null)
                                     {
                                         throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IMessageGroupProperty).FullName}; received null", "value");
                                     }
 
-                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IMessageGroupProperty).FullName}; received {value2[i].GetType().FullName}", "value");
+                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IMessageGroupProperty).FullName}; received {valueAsArray[i].GetType().FullName}", "value");
                                 }
                             }
                         }
@@ -245,12 +245,12 @@ namespace Amazon.CDK.BELLATIA.Lex
                             // message quotes the key of the first bad entry, e.g. value["city"].
                             foreach (var kvp0 in dict0)
                             {
-                                var temp0 = kvp0.Value;
-                                if (!(temp0 is IResolvable) && !(temp0 is CfnBot.ISpecificationsProperty) && !(temp0 is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                                var entryValue = kvp0.Value;
+                                if (!(entryValue is IResolvable) && !(entryValue is CfnBot.ISpecificationsProperty) && !(entryValue is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                                 {
                                     // Null map values are rejected even though the whole map may
                                     // be null.
-                                    if (temp0 == null)
+                                    if (entryValue == null)
                                     {
                                         throw new System.ArgumentException($"Expected {nameof(value)}[\"{kvp0.Key}\"] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.ISpecificationsProperty).FullName}; received null", "value");
                                     }
@@ -357,21 +357,21 @@ namespace Amazon.CDK.BELLATIA.Lex
                     // because the property is optional.
                     if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable))
                     {
-                        if (value is object[] value2)
+                        if (value is object[] valueAsArray)
                         {
-                            for (var i = 0; i < value2.Length; i++)
+                            for (var i = 0; i < valueAsArray.Length; i++)
                             {
-                                var temp0 = value2[i];
+                                var element = valueAsArray[i];
                                 // Each utterance must be a token, an ISampleUtteranceProperty or
                                 // an AnonymousObject; null entries are rejected.
-                                if (!(temp0 is IResolvable) && !(temp0 is CfnBot.ISampleUtteranceProperty) && !(temp0 is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                                if (!(element is IResolvable) && !(element is CfnBot.ISampleUtteranceProperty) && !(element is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                                 {
-                                    if (temp0 == null)
+                                    if (element == null)
                                     {
                                         throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.ISampleUtteranceProperty).FullName}; received null", "value");
                                     }
 
-                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.ISampleUtteranceProperty).FullName}; received {value2[i].GetType().FullName}", "value");
+                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.ISampleUtteranceProperty).FullName}; received {valueAsArray[i].GetType().FullName}", "value");
                                 }
                             }
                         }
@@ -424,21 +424,21 @@ namespace Amazon.CDK.BELLATIA.Lex
                     // and only object[] has its elements checked.
                     if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable))
                     {
-                        if (value is object[] value2)
+                        if (value is object[] valueAsArray)
                         {
-                            for (var i = 0; i < value2.Length; i++)
+                            for (var i = 0; i < valueAsArray.Length; i++)
                             {
-                                var temp0 = value2[i];
+                                var element = valueAsArray[i];
                                 // Null items inside the array are rejected even though the array
                                 // itself may be null.
-                                if (!(temp0 is IResolvable) && !(temp0 is CfnBot.IBotAliasLocaleSettingsItemProperty) && !(temp0 is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                                if (!(element is IResolvable) && !(element is CfnBot.IBotAliasLocaleSettingsItemProperty) && !(element is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                                 {
-                                    if (temp0 == null)
+                                    if (element == null)
                                     {
                                         throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IBotAliasLocaleSettingsItemProperty).FullName}; received null", "value");
                                     }
 
-                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IBotAliasLocaleSettingsItemProperty).FullName}; received {value2[i].GetType().FullName}", "value");
+                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(IResolvable).FullName}, {typeof(CfnBot.IBotAliasLocaleSettingsItemProperty).FullName}; received {valueAsArray[i].GetType().FullName}", "value");
                                 }
                             }
                         }

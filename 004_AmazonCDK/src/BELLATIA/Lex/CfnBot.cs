@@ -456,10 +456,10 @@ namespace Amazon.CDK.BELLATIA.Lex
                 {
                     if(Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking)
                     {
-                        if(value is object[] rgValue3)
+                        if(value is object[] valueAsArray)
                         {
                             var index = 0;
-                            foreach (var item in rgValue3)
+                            foreach (var item in valueAsArray)
                             {
                                 if (!(item is Amazon.CDK.IResolvable) && !(item is CfnBot.IIntentProperty) && !(item is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                                 {
@@ -495,10 +495,10 @@ namespace Amazon.CDK.BELLATIA.Lex
                 {
                     if(Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking)
                     {
-                        if(value is object[] rgValue3)
+                        if(value is object[] valueAsArray)
                         {
                             var index = 0;
-                            foreach (var item in rgValue3)
+                            foreach (var item in valueAsArray)
                             {
                                 if (!(item is Amazon.CDK.IResolvable) && !(item is CfnBot.ISlotTypeProperty) && !(item is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                                 {

@@ -313,14 +313,14 @@ namespace Amazon.CDK.BELLATIA.Lightsail
                     // Any reference-type array passes this pattern through array covariance, so a
                     // string[] is accepted here and then fails on its first element. A List or
                     // other collection is not an array and is rejected by the branch below.
-                    if (value is object?[] hybridArray_86)
+                    if (value is object?[] valueAsArray)
                     {
                         // An empty array passes with no checks. The loop stops at the first bad
                         // element, and the message names that element's index; for example, if
                         // index 2 is wrong, the message names value[2].
-                        for (var index = 0; index < hybridArray_86.Length; index++)
+                        for (var index = 0; index < valueAsArray.Length; index++)
                         {
-                            var element = hybridArray_86[index];
+                            var element = valueAsArray[index];
                             // A null element fails every test here and is reported as "null". A
                             // null inside the array is an error even though a null array is
                             // allowed.
@@ -407,11 +407,11 @@ namespace Amazon.CDK.BELLATIA.Lightsail
                     // array is checked element by element, and null clears the value.
                     if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && value is not IResolvable)
                     {
-                        if (value is object?[] hybridArray_87)
+                        if (value is object?[] valueAsArray)
                         {
-                            for (var index = 0; index < hybridArray_87.Length; index++)
+                            for (var index = 0; index < valueAsArray.Length; index++)
                             {
-                                var element = hybridArray_87[index];
+                                var element = valueAsArray[index];
                                 // Each entry must be a token, an environment variable entry, or an
                                 // AnonymousObject; a null entry throws.
                                 if (element is not IResolvable && element is not IEnvironmentVariableProperty && element is not Amazon.JSII.Runtime.Deputy.AnonymousObject)
@@ -454,11 +454,11 @@ namespace Amazon.CDK.BELLATIA.Lightsail
                     // an empty array is accepted.
                     if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && value is not IResolvable)
                     {
-                        if (value is object?[] hybridArray_88)
+                        if (value is object?[] valueAsArray)
                         {
-                            for (var index = 0; index < hybridArray_88.Length; index++)
+                            for (var index = 0; index < valueAsArray.Length; index++)
                             {
-                                var element = hybridArray_88[index];
+                                var element = valueAsArray[index];
                                 // Each entry must be a token, a port entry or an AnonymousObject;
                                 // a null entry is reported by its index.
                                 if (element is not IResolvable && element is not IPortInfoProperty && element is not Amazon.JSII.Runtime.Deputy.AnonymousObject)
@@ -509,11 +509,11 @@ namespace Amazon.CDK.BELLATIA.Lightsail
                     // entries checked.
                     if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && value is not IResolvable)
                     {
-                        if (value is object?[] hybridArray_89)
+                        if (value is object?[] valueAsArray)
                         {
-                            for (var index = 0; index < hybridArray_89.Length; index++)
+                            for (var index = 0; index < valueAsArray.Length; index++)
                             {
-                                var element = hybridArray_89[index];
+                                var element = valueAsArray[index];
                                 // Each container entry must be a token, a container entry or an
                                 // AnonymousObject; the first mismatch throws with its index.
                                 if (element is not IResolvable && element is not IContainerProperty && element is not Amazon.JSII.Runtime.Deputy.AnonymousObject)

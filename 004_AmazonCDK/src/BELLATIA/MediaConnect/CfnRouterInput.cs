@@ -338,13 +338,13 @@ namespace Amazon.CDK.BELLATIA.MediaConnect
                         // Only an object[] is walked; through array covariance a typed array of a
                         // reference type also matches, but a List or other collection falls
                         // through to the error below.
-                        if (value is object[] i0)
+                        if (value is object[] valueAsArray)
                         {
                             // An empty array passes with no check; the limit of two sources is not
                             // enforced here.
-                            for (var idx = 0; idx < i0.Length; idx++)
+                            for (var idx = 0; idx < valueAsArray.Length; idx++)
                             {
-                                object el = i0[idx];
+                                object el = valueAsArray[idx];
                                 // Each element must itself be a token, a protocol configuration or
                                 // a runtime object; the first bad element stops the assignment.
                                 if (!(el is IResolvable || el is CfnRouterInput.IFailoverRouterInputProtocolConfigurationProperty || el is Amazon.JSII.Runtime.Deputy.AnonymousObject))
@@ -1041,12 +1041,12 @@ namespace Amazon.CDK.BELLATIA.MediaConnect
                     // object[] or a covariant reference-type array is walked.
                     if (Amazon.JSII.Runtime.Configuration.RuntimeTypeChecking && !(value is IResolvable) && !(value is Amazon.JSII.Runtime.Deputy.AnonymousObject))
                     {
-                        if (value is object[] i0)
+                        if (value is object[] valueAsArray)
                         {
                             // An empty array passes; no count is enforced in this setter.
-                            for (var idx = 0; idx < i0.Length; idx++)
+                            for (var idx = 0; idx < valueAsArray.Length; idx++)
                             {
-                                object el = i0[idx];
+                                object el = valueAsArray[idx];
                                 // The first element that is neither a token, a merge protocol
                                 // configuration nor a runtime object stops the assignment.
                                 if (!(el is IResolvable || el is CfnRouterInput.IMergeRouterInputProtocolConfigurationProperty || el is Amazon.JSII.Runtime.Deputy.AnonymousObject))

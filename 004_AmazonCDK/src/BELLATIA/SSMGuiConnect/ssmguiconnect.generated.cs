@@ -221,17 +221,17 @@ namespace Amazon.CDK.BELLATIA.SSMGuiConnect
                         // an IResolvable, an IS3BucketProperty or an AnonymousObject; the first
                         // bad element throws and names its index, for example "value[2]", so
                         // nothing is stored. An empty array passes the loop and is stored as is.
-                        if (value is object?[] a0)
+                        if (value is object?[] valueAsArray)
                         {
-                            for (int i = 0; i < a0.Length; i++)
+                            for (int i = 0; i < valueAsArray.Length; i++)
                             {
                                 // Each element may itself be a token, so a single bucket can be
                                 // left unresolved while the rest are concrete.
-                                var e1 = a0[i];
-                                if (!(e1 is Amazon.CDK.IResolvable)
-                                    && !(e1 is Amazon.CDK.BELLATIA.SSMGuiConnect.CfnPreferences.IS3BucketProperty)
-                                    && !(e1 is Amazon.JSII.Runtime.Deputy.AnonymousObject))
-                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.SSMGuiConnect.CfnPreferences.IS3BucketProperty).FullName}; received {(e1 == null ? "null" : e1.GetType().FullName)}", nameof(value));
+                                var element = valueAsArray[i];
+                                if (!(element is Amazon.CDK.IResolvable)
+                                    && !(element is Amazon.CDK.BELLATIA.SSMGuiConnect.CfnPreferences.IS3BucketProperty)
+                                    && !(element is Amazon.JSII.Runtime.Deputy.AnonymousObject))
+                                    throw new System.ArgumentException($"Expected {nameof(value)}[{i}] to be one of: {typeof(Amazon.CDK.IResolvable).FullName}, {typeof(Amazon.CDK.BELLATIA.SSMGuiConnect.CfnPreferences.IS3BucketProperty).FullName}; received {(element == null ? "null" : element.GetType().FullName)}", nameof(value));
                             }
                         }
                         else if (!(value is Amazon.JSII.Runtime.Deputy.AnonymousObject))
