@@ -52,6 +52,14 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
             get => null;
         }
 
+        /// <summary>The JSON that you want to override your default result selection.</summary>
+        [JsiiOptional]
+        [JsiiProperty("resultSelector", "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", true, false)]
+        System.Collections.Generic.IDictionary<string, object>? ResultSelector
+        {
+            get => null;
+        }
+
         [JsiiOptional]
         [JsiiProperty("timeout", "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", true, false)]
         Amazon.CDK.Duration? Timeout
