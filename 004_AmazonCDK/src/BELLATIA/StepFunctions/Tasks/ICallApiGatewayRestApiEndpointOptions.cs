@@ -6,6 +6,14 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
     [JsiiInterface(nativeType: typeof(ICallApiGatewayRestApiEndpointOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.CallApiGatewayRestApiEndpointOptions")]
     public interface ICallApiGatewayRestApiEndpointOptions
     {
+        /// <summary>Region where the API is deployed to.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "region", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string? Region
+        {
+            get => null;
+        }
+
         /// <summary>Base properties for calling an REST API Endpoint.</summary>
         [JsiiTypeProxy(nativeType: typeof(ICallApiGatewayRestApiEndpointOptions), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.CallApiGatewayRestApiEndpointOptions")]
         internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.StepFunctions.Tasks.ICallApiGatewayRestApiEndpointOptions
