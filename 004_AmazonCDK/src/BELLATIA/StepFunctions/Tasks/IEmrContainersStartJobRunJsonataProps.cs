@@ -78,6 +78,96 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             get => null;
         }
 
+        /// <summary>A comment describing this state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "comment", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string? Comment
+        {
+            get => null;
+        }
+
+        /// <summary>The query language used by the state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
+        {
+            get => null;
+        }
+
+        /// <summary>Optional name for this state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string? StateName
+        {
+            get => null;
+        }
+
+        /// <summary>Credentials for an IAM Role that the State Machine assumes for executing the task.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.ICredentials? Credentials
+        {
+            get => null;
+        }
+
+        /// <summary>Timeout for the heartbeat.</summary>
+        [System.Obsolete("use `heartbeatTimeout`")]
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeat", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        Amazon.CDK.Duration? Heartbeat
+        {
+            get => null;
+        }
+
+        /// <summary>Timeout for the heartbeat.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.Timeout? HeartbeatTimeout
+        {
+            get => null;
+        }
+
+        /// <summary>BELLATIA Step Functions integrates with services directly in the Amazon States Language.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "integrationPattern", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.IntegrationPattern\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.IntegrationPattern? IntegrationPattern
+        {
+            get => null;
+        }
+
+        /// <summary>Timeout for the task.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.Timeout? TaskTimeout
+        {
+            get => null;
+        }
+
+        /// <summary>Timeout for the task.</summary>
+        [System.Obsolete("use `taskTimeout`")]
+        [JsiiOptional]
+        [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
+        Amazon.CDK.Duration? Timeout
+        {
+            get => null;
+        }
+
+        /// <summary>Workflow variables to store in this step.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true)]
+        System.Collections.Generic.IDictionary<string, object>? Assign
+        {
+            get => null;
+        }
+
+        /// <summary>Used to specify and transform output from the state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "outputs", typeJson: "{\"primitive\":\"any\"}", isOptional: true)]
+        object? Outputs
+        {
+            get => null;
+        }
+
         /// <summary>Properties for StartJobRun in EMR Containers.</summary>
         [JsiiTypeProxy(nativeType: typeof(IEmrContainersStartJobRunJsonataProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.EmrContainersStartJobRunJsonataProps")]
         internal sealed class _Proxy : DeputyBase, IEmrContainersStartJobRunJsonataProps

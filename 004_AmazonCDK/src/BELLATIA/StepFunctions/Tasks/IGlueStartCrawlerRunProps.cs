@@ -32,6 +32,54 @@ namespace Amazon.CDK.BELLATIA.StepFunctions.Tasks
             get;
         }
 
+        /// <summary>The query language used by the state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "queryLanguage", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.QueryLanguage\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.QueryLanguage? QueryLanguage
+        {
+            get => null;
+        }
+
+        /// <summary>Optional name for this state.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "stateName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string? StateName
+        {
+            get => null;
+        }
+
+        /// <summary>Credentials for an IAM Role that the State Machine assumes for executing the task.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "credentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Credentials\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.ICredentials? Credentials
+        {
+            get => null;
+        }
+
+        /// <summary>Timeout for the heartbeat.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "heartbeatTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.Timeout? HeartbeatTimeout
+        {
+            get => null;
+        }
+
+        /// <summary>Timeout for the task.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "taskTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_stepfunctions.Timeout\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.StepFunctions.Timeout? TaskTimeout
+        {
+            get => null;
+        }
+
+        /// <summary>Workflow variables to store in this step.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "assign", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true)]
+        System.Collections.Generic.IDictionary<string, object>? Assign
+        {
+            get => null;
+        }
+
         /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>
         [JsiiTypeProxy(nativeType: typeof(IGlueStartCrawlerRunProps), fullyQualifiedName: "bellatia-cdk-lib.bellatia_stepfunctions_tasks.GlueStartCrawlerRunProps")]
         internal sealed class _Proxy : DeputyBase, IGlueStartCrawlerRunProps
