@@ -18,6 +18,17 @@ namespace Amazon.CDK
             }
         }
 
+        /// <summary>ARN from which the environment of this resource is derived.</summary>
+        [JsiiOptional]
+        [JsiiProperty("environmentFromArn", "{\"primitive\":\"string\"}", isOptional: true)]
+        string EnvironmentFromArn
+        {
+            get
+            {
+                return null;
+            }
+        }
+
         /// <summary>A name to use for the resource instead of a CloudFormation generated name.</summary>
         /// <remarks>
         /// By specifying this property, in case an immutable resource is updated or deleted,

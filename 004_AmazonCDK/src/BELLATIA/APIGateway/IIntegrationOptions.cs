@@ -79,6 +79,20 @@ namespace Amazon.CDK.BELLATIA.APIGateway
         }
 
         [JsiiOptional]
+        [JsiiProperty(name: "responseTransferMode", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigateway.ResponseTransferMode\"}", isOverride: false, isOptional: true)]
+        ResponseTransferMode? ResponseTransferMode
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "timeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOverride: false, isOptional: true)]
+        Duration Timeout
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
         [JsiiProperty(name: "vpcLink", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_apigateway.IVpcLink\"}", isOverride: false, isOptional: true)]
         IVpcLink VpcLink
         {

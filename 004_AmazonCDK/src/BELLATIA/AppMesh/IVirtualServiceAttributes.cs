@@ -22,6 +22,14 @@ namespace Amazon.CDK.BELLATIA.AppMesh
             get;
         }
 
+        /// <summary>The client policy for this service.</summary>
+        [JsiiOptional]
+        [JsiiProperty(name: "clientPolicy", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_appmesh.ClientPolicy\"}", isOptional: true)]
+        ClientPolicy ClientPolicy
+        {
+            get => null;
+        }
+
         /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>
         [JsiiTypeProxy(nativeType: typeof(IVirtualServiceAttributes), fullyQualifiedName: "bellatia-cdk-lib.bellatia_appmesh.VirtualServiceAttributes")]
         internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.AppMesh.IVirtualServiceAttributes

@@ -21,6 +21,13 @@ namespace Amazon.CDK.BELLATIA.Batch
             get;
         }
 
+        [JsiiOptional]
+        [JsiiProperty(name: "serviceRole", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.IRole\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.IAM.IRole ServiceRole
+        {
+            get => null;
+        }
+
         [JsiiTypeProxy(nativeType: typeof(IComputeEnvironment), fullyQualifiedName: "bellatia-cdk-lib.bellatia_batch.IComputeEnvironment")]
         internal sealed class _Proxy : DeputyBase, Amazon.CDK.BELLATIA.Batch.IComputeEnvironment
         {

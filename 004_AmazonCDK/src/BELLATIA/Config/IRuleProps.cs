@@ -23,6 +23,13 @@ namespace Amazon.CDK.BELLATIA.Config
         }
 
         [JsiiOptional]
+        [JsiiProperty(name: "evaluationModes", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_config.EvaluationMode\"}", isOptional: true)]
+        EvaluationMode? EvaluationModes
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
         [JsiiProperty(name: "inputParameters", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isOptional: true)]
         System.Collections.Generic.IDictionary<string, object> InputParameters
         {

@@ -25,6 +25,13 @@ namespace Amazon.CDK.BELLATIA.ECS
         }
 
         [JsiiOptional]
+        [JsiiProperty(name: "containerName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string? ContainerName
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
         [JsiiProperty(name: "cpu", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         System.Nullable<double> Cpu
         {
@@ -123,6 +130,13 @@ namespace Amazon.CDK.BELLATIA.ECS
         }
 
         [JsiiOptional]
+        [JsiiProperty(name: "inferenceAcceleratorResources", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", isOptional: true)]
+        string[]? InferenceAcceleratorResources
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
         [JsiiProperty(name: "linuxParameters", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.LinuxParameters\"}", isOptional: true)]
         Amazon.CDK.BELLATIA.ECS.LinuxParameters? LinuxParameters
         {
@@ -146,6 +160,13 @@ namespace Amazon.CDK.BELLATIA.ECS
         [JsiiOptional]
         [JsiiProperty(name: "memoryReservationMiB", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
         System.Nullable<double> MemoryReservationMiB
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "portMappings", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.PortMapping\"},\"kind\":\"array\"}}", isOptional: true)]
+        IPortMapping[]? PortMappings
         {
             get => null;
         }
@@ -181,6 +202,13 @@ namespace Amazon.CDK.BELLATIA.ECS
         [JsiiOptional]
         [JsiiProperty(name: "stopTimeout", typeJson: "{\"fqn\":\"bellatia-cdk-lib.Duration\"}", isOptional: true)]
         Amazon.CDK.Duration? StopTimeout
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "systemControls", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.SystemControl\"},\"kind\":\"array\"}}", isOptional: true)]
+        ISystemControl[]? SystemControls
         {
             get => null;
         }

@@ -11,5 +11,12 @@ namespace Amazon.CDK.BELLATIA.ECS
         {
             get;
         }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "repositoryCredentials", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CfnTaskDefinition.RepositoryCredentialsProperty\"}", isOptional: true)]
+        Amazon.CDK.BELLATIA.ECS.CfnTaskDefinition.IRepositoryCredentialsProperty RepositoryCredentials
+        {
+            get => null;
+        }
     }
 }

@@ -11,5 +11,26 @@ namespace Amazon.CDK.BELLATIA.ECS
         {
             get;
         }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "dockerVolumeConfiguration", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.DockerVolumeConfiguration\"}", isOptional: true)]
+        IDockerVolumeConfiguration? DockerVolumeConfiguration
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "efsVolumeConfiguration", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.EfsVolumeConfiguration\"}", isOptional: true)]
+        IEfsVolumeConfiguration? EfsVolumeConfiguration
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "host", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.Host\"}", isOptional: true)]
+        IHost? Host
+        {
+            get => null;
+        }
     }
 }

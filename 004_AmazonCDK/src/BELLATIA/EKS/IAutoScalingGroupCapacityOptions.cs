@@ -149,6 +149,13 @@ namespace Amazon.CDK.BELLATIA.EKS
         }
 
         [JsiiOptional]
+        [JsiiProperty(name: "newInstancesProtectedFromScaleIn", typeJson: "{\"primitive\":\"boolean\"}", isOptional: true)]
+        bool? NewInstancesProtectedFromScaleIn
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
         [JsiiProperty(name: "notifications", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_autoscaling.NotificationConfiguration\"},\"kind\":\"array\"}}", isOptional: true)]
         Amazon.CDK.BELLATIA.AutoScaling.INotificationConfiguration[]? Notifications
         {

@@ -28,6 +28,37 @@ namespace Amazon.CDK.BELLATIA.Lambda
             }
         }
 
+        [JsiiProperty(name: "architecture", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda.Architecture\"}", isOptional: true)]
+        [JsiiOptional]
+        Amazon.CDK.BELLATIA.Lambda.Architecture? Architecture
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        [Obsolete("use `architecture`")]
+        [JsiiProperty(name: "architectures", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda.Architecture\"},\"kind\":\"array\"}}", isOptional: true)]
+        [JsiiOptional]
+        Amazon.CDK.BELLATIA.Lambda.Architecture[]? Architectures
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        [JsiiProperty(name: "codeSigningConfig", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda.ICodeSigningConfig\"}", isOptional: true)]
+        [JsiiOptional]
+        Amazon.CDK.BELLATIA.Lambda.ICodeSigningConfig? CodeSigningConfig
+        {
+            get
+            {
+                return null;
+            }
+        }
+
         [JsiiProperty(name: "currentVersionOptions", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda.VersionOptions\"}", isOptional: true)]
         [JsiiOptional]
         IVersionOptions? CurrentVersionOptions
@@ -121,6 +152,16 @@ namespace Amazon.CDK.BELLATIA.Lambda
         [JsiiProperty(name: "initialPolicy", typeJson: "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.bellatia_iam.PolicyStatement\"},\"kind\":\"array\"}}", isOptional: true)]
         [JsiiOptional]
         Amazon.CDK.BELLATIA.IAM.PolicyStatement[]? InitialPolicy
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        [JsiiProperty(name: "insightsVersion", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_lambda.LambdaInsightsVersion\"}", isOptional: true)]
+        [JsiiOptional]
+        Amazon.CDK.BELLATIA.Lambda.LambdaInsightsVersion? InsightsVersion
         {
             get
             {
