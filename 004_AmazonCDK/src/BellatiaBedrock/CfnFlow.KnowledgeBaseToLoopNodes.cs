@@ -24,6 +24,35 @@ namespace Amazon.CDK.BellatiaBedrock
         [JsiiInterface(typeof(IKnowledgeBaseFlowNodeConfigurationProperty), "bellatia-cdk-lib.bellatia_bedrock.CfnFlow.KnowledgeBaseFlowNodeConfigurationProperty")]
         public partial interface IKnowledgeBaseFlowNodeConfigurationProperty
         {
+            /// <summary>The unique identifier of the knowledge base to query.</summary>
+            [JsiiProperty("knowledgeBaseId", "{\"primitive\":\"string\"}")]
+            string KnowledgeBaseId
+            {
+                get;
+            }
+
+            /// <summary>Configuration details for the guardrail.</summary>
+            [JsiiProperty("guardrailConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_bedrock.CfnFlow.GuardrailConfigurationProperty\"}]}}", true)]
+            [JsiiOptional]
+            object? GuardrailConfiguration
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>Contains inference configurations related to model inference for a prompt.</summary>
+            [JsiiProperty("inferenceConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_bedrock.CfnFlow.PromptInferenceConfigurationProperty\"}]}}", true)]
+            [JsiiOptional]
+            object? InferenceConfiguration
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>The unique identifier of the model or [inference profile](https://docs.bellatia.amazon.com/bedrock/latest/userguide/cross-region-inference.html) to use to generate a response from the query results.</summary>
             /// <remarks>
             /// <para>Omit this field if you want to return the retrieved results as an array.</para>

@@ -414,6 +414,13 @@ namespace Amazon.CDK.BELLATIA.ApplicationSignals
             double? AttainmentGoal => null;
 
             /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.GoalProperty.Interval``.
+            /// </remarks>
+            [JsiiProperty("interval", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_applicationsignals.CfnServiceLevelObjective.IntervalProperty\"}]}}", true)]
+            [JsiiOptional]
+            object Interval => null;
+
+            /// <remarks>
             /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.GoalProperty.WarningThreshold``.
             /// </remarks>
             [JsiiProperty("warningThreshold", "{\"primitive\":\"number\"}", true)]
@@ -485,6 +492,13 @@ namespace Amazon.CDK.BELLATIA.ApplicationSignals
             }
 
             /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.RequestBasedSliProperty.ComparisonOperator``.
+            /// </remarks>
+            [JsiiProperty("comparisonOperator", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string ComparisonOperator => null;
+
+            /// <remarks>
             /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.RequestBasedSliProperty.MetricThreshold``.
             /// </remarks>
             [JsiiProperty("metricThreshold", "{\"primitive\":\"number\"}", true)]
@@ -545,11 +559,53 @@ namespace Amazon.CDK.BELLATIA.ApplicationSignals
         public interface ISliMetricProperty
         {
             /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.DependencyConfig``.
+            /// </remarks>
+            [JsiiProperty("dependencyConfig", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_applicationsignals.CfnServiceLevelObjective.DependencyConfigProperty\"}]}}", true)]
+            [JsiiOptional]
+            object DependencyConfig => null;
+
+            /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.KeyAttributes``.
+            /// </remarks>
+            [JsiiProperty("keyAttributes", "{\"union\":{\"types\":[{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"map\"}},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+            [JsiiOptional]
+            object KeyAttributes => null;
+
+            /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.MetricDataQueries``.
+            /// </remarks>
+            [JsiiProperty("metricDataQueries", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_applicationsignals.CfnServiceLevelObjective.MetricDataQueryProperty\"}]}},\"kind\":\"array\"}}]}}", true)]
+            [JsiiOptional]
+            object MetricDataQueries => null;
+
+            /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.MetricType``.
+            /// </remarks>
+            [JsiiProperty("metricType", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string MetricType => null;
+
+            /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.OperationName``.
+            /// </remarks>
+            [JsiiProperty("operationName", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string OperationName => null;
+
+            /// <remarks>
             /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.PeriodSeconds``.
             /// </remarks>
             [JsiiProperty("periodSeconds", "{\"primitive\":\"number\"}", true)]
             [JsiiOptional]
             double? PeriodSeconds => null;
+
+            /// <remarks>
+            /// <strong>CloudformationProperty</strong>: ``CfnServiceLevelObjective.SliMetricProperty.Statistic``.
+            /// </remarks>
+            [JsiiProperty("statistic", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string Statistic => null;
 
             /// <summary>
             /// The proxy for indicator metric shapes returned by the runtime.

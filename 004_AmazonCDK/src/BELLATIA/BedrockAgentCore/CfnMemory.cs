@@ -1867,6 +1867,20 @@ namespace Amazon.CDK.BELLATIA.BedrockAgentCore
 				get => null;
 			}
 
+			[JsiiProperty("invocationConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_bedrockagentcore.CfnMemory.InvocationConfigurationInputProperty\"}]}}", true, false)]
+			[JsiiOptional]
+			object? InvocationConfiguration
+			{
+				get => null;
+			}
+
+			[JsiiProperty("triggerConditions", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_bedrockagentcore.CfnMemory.TriggerConditionInputProperty\"}]}},\"kind\":\"array\"}}]}}", true, false)]
+			[JsiiOptional]
+			object? TriggerConditions
+			{
+				get => null;
+			}
+
 			[JsiiTypeProxy(typeof(CfnMemory.ISelfManagedConfigurationProperty), "bellatia-cdk-lib.bellatia_bedrockagentcore.CfnMemory.SelfManagedConfigurationProperty")]
 			internal sealed class _Proxy : DeputyBase, ISelfManagedConfigurationProperty
 			{

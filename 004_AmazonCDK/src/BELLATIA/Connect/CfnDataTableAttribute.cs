@@ -254,6 +254,13 @@ namespace Amazon.CDK.BELLATIA.Connect
         [JsiiInterface(typeof(CfnDataTableAttribute.IValidationProperty), "bellatia-cdk-lib.bellatia_connect.CfnDataTableAttribute.ValidationProperty")]
         public interface IValidationProperty
         {
+            [JsiiProperty("enum", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_connect.CfnDataTableAttribute.EnumProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            object Enum
+            {
+                get { return null; }
+            }
+
             [JsiiProperty("exclusiveMaximum", "{\"primitive\":\"number\"}", true, false)]
             [JsiiOptional]
             double? ExclusiveMaximum
@@ -330,10 +337,6 @@ namespace Amazon.CDK.BELLATIA.Connect
                 {
                 }
 
-                /// <summary>
-                /// Enum is exposed only on the proxy and on ValidationProperty, not declared on
-                /// IValidationProperty itself, so code holding the interface type cannot read it.
-                /// </summary>
                 [JsiiOptional]
                 [JsiiProperty("enum", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_connect.CfnDataTableAttribute.EnumProperty\"}]}}", true, false)]
                 public object Enum

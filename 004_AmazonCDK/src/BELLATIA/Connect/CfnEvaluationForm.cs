@@ -1168,6 +1168,46 @@ namespace Amazon.CDK.BELLATIA.Connect
                 get;
             }
 
+            [JsiiProperty("enablement", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_connect.CfnEvaluationForm.EvaluationFormItemEnablementConfigurationProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            object Enablement
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            [JsiiProperty("instructions", "{\"primitive\":\"string\"}", true, false)]
+            [JsiiOptional]
+            string Instructions
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            [JsiiProperty("notApplicableEnabled", "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true, false)]
+            [JsiiOptional]
+            object NotApplicableEnabled
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            [JsiiProperty("questionTypeProperties", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_connect.CfnEvaluationForm.EvaluationFormQuestionTypePropertiesProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            object QuestionTypeProperties
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>
             /// Null means no weight is given, as distinct from a weight of 0.
             /// </summary>
@@ -1431,6 +1471,26 @@ namespace Amazon.CDK.BELLATIA.Connect
                 get;
             }
 
+            [JsiiProperty("instructions", "{\"primitive\":\"string\"}", true, false)]
+            [JsiiOptional]
+            string Instructions
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            [JsiiProperty("items", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_connect.CfnEvaluationForm.EvaluationFormItemProperty\"}]}},\"kind\":\"array\"}}]}}", true, false)]
+            [JsiiOptional]
+            object Items
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             [JsiiProperty("weight", "{\"primitive\":\"number\"}", true, false)]
             [JsiiOptional]
             System.Nullable<double> Weight
@@ -1669,6 +1729,26 @@ namespace Amazon.CDK.BELLATIA.Connect
             string Text
             {
                 get;
+            }
+
+            [JsiiProperty("automaticFail", "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true, false)]
+            [JsiiOptional]
+            object AutomaticFail
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            [JsiiProperty("automaticFailConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_connect.CfnEvaluationForm.AutomaticFailConfigurationProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            object AutomaticFailConfiguration
+            {
+                get
+                {
+                    return null;
+                }
             }
 
             [JsiiProperty("score", "{\"primitive\":\"number\"}", true, false)]

@@ -454,6 +454,20 @@ namespace Amazon.CDK.BELLATIA.CustomerProfiles
                 get => default;
             }
 
+            [JsiiProperty(name: "range", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_customerprofiles.CfnCalculatedAttributeDefinition.RangeProperty\"}]}}", isOptional: true, isOverride: false)]
+            [JsiiOptional]
+            virtual object Range
+            {
+                get => default;
+            }
+
+            [JsiiProperty(name: "threshold", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_customerprofiles.CfnCalculatedAttributeDefinition.ThresholdProperty\"}]}}", isOptional: true, isOverride: false)]
+            [JsiiOptional]
+            virtual object Threshold
+            {
+                get => default;
+            }
+
             /// <summary>
             /// Wraps objects that live on the JavaScript side so that they can be read through this
             /// interface.
@@ -555,6 +569,20 @@ namespace Amazon.CDK.BELLATIA.CustomerProfiles
                 get;
             }
 
+            [JsiiProperty(name: "timestampFormat", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+            [JsiiOptional]
+            virtual string TimestampFormat
+            {
+                get => default;
+            }
+
+            [JsiiProperty(name: "timestampSource", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+            [JsiiOptional]
+            virtual string TimestampSource
+            {
+                get => default;
+            }
+
             /// <summary>
             /// Optional, so a range may use either Value or ValueRange; no rule between them is
             /// enforced here.
@@ -562,6 +590,13 @@ namespace Amazon.CDK.BELLATIA.CustomerProfiles
             [JsiiProperty(name: "value", typeJson: "{\"primitive\":\"number\"}", isOptional: true, isOverride: false)]
             [JsiiOptional]
             virtual double? Value
+            {
+                get => default;
+            }
+
+            [JsiiProperty(name: "valueRange", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_customerprofiles.CfnCalculatedAttributeDefinition.ValueRangeProperty\"}]}}", isOptional: true, isOverride: false)]
+            [JsiiOptional]
+            virtual object ValueRange
             {
                 get => default;
             }
@@ -655,6 +690,13 @@ namespace Amazon.CDK.BELLATIA.CustomerProfiles
         [JsiiInterface(nativeType: typeof(CfnCalculatedAttributeDefinition.IReadinessProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_customerprofiles.CfnCalculatedAttributeDefinition.ReadinessProperty")]
         public interface IReadinessProperty
         {
+            [JsiiProperty(name: "message", typeJson: "{\"primitive\":\"string\"}", isOptional: true, isOverride: false)]
+            [JsiiOptional]
+            virtual string Message
+            {
+                get => default;
+            }
+
             /// <summary>
             /// Optional; null means no progress has been reported, which is different from 0.
             /// </summary>

@@ -402,19 +402,38 @@ namespace Amazon.CDK.BELLATIA.DMS
             get => GetInstanceProperty<IDataMigrationReference>();
         }
 
-        /// <summary>
-        /// This interface only declares NumberOfJobs, which defaults to null. The other settings
-        /// are reached through the proxy or the concrete class.
-        /// </summary>
+        /// <summary>Specifies configuration settings related to migrating data.</summary>
         [JsiiInterface(typeof(CfnDataMigration.IDataMigrationSettingsProperty), "bellatia-cdk-lib.bellatia_dms.CfnDataMigration.DataMigrationSettingsProperty")]
         public interface IDataMigrationSettingsProperty
         {
+            /// <summary>Whether to stream task logs to CloudWatch Logs.</summary>
+            [JsiiOptional]
+            [JsiiProperty("cloudwatchLogsEnabled", "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true, false)]
+            object CloudwatchLogsEnabled
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>
             /// Null means the setting is left unset.
             /// </summary>
             [JsiiOptional]
             [JsiiProperty("numberOfJobs", "{\"primitive\":\"number\"}", true, false)]
             double? NumberOfJobs
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>A JSON-formatted string where you are using selection rules to choose the source tables to migrate.</summary>
+            [JsiiOptional]
+            [JsiiProperty("selectionRules", "{\"primitive\":\"string\"}", true, false)]
+            string SelectionRules
             {
                 get
                 {

@@ -586,6 +586,60 @@ namespace Amazon.CDK.BELLATIA.DataZone
                 get;
             }
 
+            /// <summary>Currently not supported.</summary>
+            [JsiiOptional]
+            [JsiiProperty("bellatiaAccount", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_datazone.CfnProjectProfile.BellatiaAccountProperty\"}]}}", true, false)]
+            object BellatiaAccount
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>The configuration parameters for the environment being created.</summary>
+            [JsiiOptional]
+            [JsiiProperty("configurationParameters", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_datazone.CfnProjectProfile.EnvironmentConfigurationParametersDetailsProperty\"}]}}", true, false)]
+            object ConfigurationParameters
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>The deployment mode of the environment being created.</summary>
+            [JsiiOptional]
+            [JsiiProperty("deploymentMode", "{\"primitive\":\"string\"}", true, false)]
+            string DeploymentMode
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>The description of the environment configuration.</summary>
+            [JsiiOptional]
+            [JsiiProperty("description", "{\"primitive\":\"string\"}", true, false)]
+            string Description
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            [JsiiOptional]
+            [JsiiProperty("environmentConfigurationId", "{\"primitive\":\"string\"}", true, false)]
+            string EnvironmentConfigurationId
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>
             /// Stands for a configuration object that exists only in the JavaScript runtime; every
             /// read goes across to it.

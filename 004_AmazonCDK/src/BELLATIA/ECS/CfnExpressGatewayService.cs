@@ -354,6 +354,28 @@ namespace Amazon.CDK.BELLATIA.ECS
                 get;
             }
 
+            /// <summary>The Amazon CloudWatch logging configuration for the container.</summary>
+            [JsiiOptional]
+            [JsiiProperty("bellatiaLogsConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CfnExpressGatewayService.ExpressGatewayServiceBellatiaLogsConfigurationProperty\"}]}}", true)]
+            object? BellatiaLogsConfiguration
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary><p>The entry point command for the container.</p></summary>
+            [JsiiOptional]
+            [JsiiProperty("command", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
+            string[]? Command
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>The port number for the container.</summary>
             [JsiiOptional]
             [JsiiProperty("containerPort", "{\"primitive\":\"number\"}", true)]
@@ -365,6 +387,39 @@ namespace Amazon.CDK.BELLATIA.ECS
                 get
                 {
                     return default(double?);
+                }
+            }
+
+            /// <summary>The environment variables for the container.</summary>
+            [JsiiOptional]
+            [JsiiProperty("environment", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CfnExpressGatewayService.KeyValuePairProperty\"}]}},\"kind\":\"array\"}}]}}", true)]
+            object? Environment
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>The repository credentials for the container.</summary>
+            [JsiiOptional]
+            [JsiiProperty("repositoryCredentials", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CfnExpressGatewayService.ExpressGatewayRepositoryCredentialsProperty\"}]}}", true)]
+            object? RepositoryCredentials
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>The secrets for the container.</summary>
+            [JsiiOptional]
+            [JsiiProperty("secrets", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_ecs.CfnExpressGatewayService.SecretProperty\"}]}},\"kind\":\"array\"}}]}}", true)]
+            object? Secrets
+            {
+                get
+                {
+                    return null;
                 }
             }
 
@@ -647,6 +702,17 @@ namespace Amazon.CDK.BELLATIA.ECS
         [JsiiInterface(typeof(IExpressGatewayScalingTargetProperty), "bellatia-cdk-lib.bellatia_ecs.CfnExpressGatewayService.ExpressGatewayScalingTargetProperty")]
         public interface IExpressGatewayScalingTargetProperty
         {
+            /// <summary>The service metric to be tracked and to make auto scaling adjustment.</summary>
+            [JsiiOptional]
+            [JsiiProperty("autoScalingMetric", "{\"primitive\":\"string\"}", true)]
+            string? AutoScalingMetric
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>The target value for your metric to be tracked and to make auto scaling adjustment.</summary>
             [JsiiOptional]
             [JsiiProperty("autoScalingTargetValue", "{\"primitive\":\"number\"}", true)]
@@ -682,10 +748,6 @@ namespace Amazon.CDK.BELLATIA.ECS
                 }
             }
 
-            /// <summary>
-            /// AutoScalingMetric appears only on the proxy and the class and has no default on the
-            /// interface, so it can only be read through those concrete types.
-            /// </summary>
             [JsiiTypeProxy(typeof(CfnExpressGatewayService.IExpressGatewayScalingTargetProperty), "bellatia-cdk-lib.bellatia_ecs.CfnExpressGatewayService.ExpressGatewayScalingTargetProperty")]
             internal sealed class _Proxy : DeputyBase, CfnExpressGatewayService.IExpressGatewayScalingTargetProperty
             {

@@ -233,6 +233,14 @@ namespace Amazon.CDK.BELLATIA.OpenSearchServerless {
         [global::Amazon.JSII.Runtime.Deputy.JsiiInterface(nativeType: typeof(IIndexProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_opensearchserverless.CfnIndex.IndexProperty")]
         public interface IIndexProperty
         {
+            /// <summary>Specifies to k-NN plugin settings.</summary>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "knn", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            object? Knn
+            {
+                get => default;
+            }
+
             /// <summary>Ef_search size for index construction. Valid values are between 100 and 1,000, inclusive.</summary>
             [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "knnAlgoParamEfSearch", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
             [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
@@ -241,6 +249,14 @@ namespace Amazon.CDK.BELLATIA.OpenSearchServerless {
                 // A default interface member, so implementers that leave it out report null, which
                 // means the setting is omitted. Per the summary, valid values run from 100 to 1000
                 // inclusive, but nothing here enforces that range.
+                get => default;
+            }
+
+            /// <summary>How often newly inserted documents are available for searching.</summary>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "refreshInterval", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            string? RefreshInterval
+            {
                 get => default;
             }
 
@@ -709,6 +725,38 @@ namespace Amazon.CDK.BELLATIA.OpenSearchServerless {
             {
                 // A default member, so an omitted dimension reads as null. The documented maximum
                 // is 16000 and is not checked here.
+                get => default;
+            }
+
+            /// <summary>If `true` , the field will be searchable.</summary>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "index", typeJson: "{\"union\":{\"types\":[{\"primitive\":\"boolean\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", isOptional: true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            object? Index
+            {
+                get => default;
+            }
+
+            /// <summary>Get and set the method for the index field.</summary>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "method", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_opensearchserverless.CfnIndex.MethodProperty\"}]}}", isOptional: true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            object? Method
+            {
+                get => default;
+            }
+
+            /// <summary>Define a subfield within the field.</summary>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "properties", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_opensearchserverless.CfnIndex.PropertyMappingProperty\"}]}},\"kind\":\"map\"}}]}}", isOptional: true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            object? Properties
+            {
+                get => default;
+            }
+
+            /// <summary>The value for the K-NN vector search index field.</summary>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty(name: "value", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            string? Value
+            {
                 get => default;
             }
 

@@ -351,6 +351,28 @@ namespace Amazon.CDK.BELLATIA.OpenSearchServerless
                 get;
             }
 
+            /// <summary>The group attribute for this SAML configuration.</summary>
+            [JsiiProperty("groupAttribute", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string? GroupAttribute
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
+            /// <summary>The OpenSearch Serverless entity for your SAML configuration.</summary>
+            [JsiiProperty("openSearchServerlessEntityId", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string? OpenSearchServerlessEntityId
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>The session timeout, in minutes.</summary>
             [JsiiProperty("sessionTimeout", "{\"primitive\":\"number\"}", true)]
             [JsiiOptional]
@@ -360,6 +382,17 @@ namespace Amazon.CDK.BELLATIA.OpenSearchServerless
                 {
                     // Default interface member: an implementer that omits SessionTimeout reports
                     // null, which leaves the timeout unset rather than zero.
+                    return null;
+                }
+            }
+
+            /// <summary>The user attribute for this SAML configuration.</summary>
+            [JsiiProperty("userAttribute", "{\"primitive\":\"string\"}", true)]
+            [JsiiOptional]
+            string? UserAttribute
+            {
+                get
+                {
                     return null;
                 }
             }
