@@ -23,6 +23,18 @@ namespace Amazon.CDK.BellatiaArcregionswitch
         [JsiiInterface(typeof(IExecutionBlockConfigurationProperty), "bellatia-cdk-lib.bellatia_arcregionswitch.CfnPlan.ExecutionBlockConfigurationProperty")]
         public partial interface IExecutionBlockConfigurationProperty
         {
+            /// <summary>A step that routes traffic by updating Amazon Route 53 Application Recovery Controller routing controls.</summary>
+            [JsiiOptional]
+            [JsiiProperty("arcRoutingControlConfig", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_arcregionswitch.CfnPlan.ArcRoutingControlConfigurationProperty\"}]}}", true, false)]
+            object? ArcRoutingControlConfig { get => null; }
+            /// <summary>A custom step that you provide.</summary>
+            [JsiiOptional]
+            [JsiiProperty("customActionLambdaConfig", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_arcregionswitch.CfnPlan.CustomActionLambdaConfigurationProperty\"}]}}", true, false)]
+            object? CustomActionLambdaConfig { get => null; }
+            /// <summary>A step that adds capacity to an Amazon EC2 Auto Scaling group in a Region.</summary>
+            [JsiiOptional]
+            [JsiiProperty("ec2AsgCapacityIncreaseConfig", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_arcregionswitch.CfnPlan.Ec2AsgCapacityIncreaseConfigurationProperty\"}]}}", true, false)]
+            object? Ec2AsgCapacityIncreaseConfig { get => null; }
             /// <summary>A step that adds capacity to the Amazon ECS service in an Auto Scaling group based on the target capacity percentage, regardless of whether the work will execute in a Region.</summary>
             [JsiiOptional]
             [JsiiProperty("ecsCapacityIncreaseConfig", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_arcregionswitch.CfnPlan.EcsCapacityIncreaseConfigurationProperty\"}]}}", true, false)]

@@ -597,15 +597,25 @@ namespace Amazon.CDK.BELLATIA.GameLift
 
         /// <summary>
         /// A missing getter here falls back to the default interface implementation and returns
-        /// null. The proxy still supplies all three members declared on the class.
+        /// null.
         /// </summary>
         [JsiiInterface(typeof(CfnContainerFleet.IDeploymentConfigurationProperty), "bellatia-cdk-lib.bellatia_gamelift.CfnContainerFleet.DeploymentConfigurationProperty")]
         public interface IDeploymentConfigurationProperty
         {
+            /// <summary>Resource impairment strategy for the game server container group.</summary>
+            [JsiiOptional]
+            [JsiiProperty("impairmentStrategy", "{\"primitive\":\"string\"}", true, false)]
+            string? ImpairmentStrategy => default;
+
             /// <summary>Estimated percentage of healthy routing destinations required to maintain container fleet.</summary>
             [JsiiOptional]
             [JsiiProperty("minimumHealthyPercentage", "{\"primitive\":\"number\"}", true, false)]
             double? MinimumHealthyPercentage => default;
+
+            /// <summary>Deployment protection policy that determines whether connections to the game server container groups of active fleet instances are protected from disruption caused by scale-in events.</summary>
+            [JsiiOptional]
+            [JsiiProperty("protectionStrategy", "{\"primitive\":\"string\"}", true, false)]
+            string? ProtectionStrategy => default;
 
             /// <summary>
             /// A proxy is created when the engine hands back a JavaScript-owned object that
@@ -627,9 +637,6 @@ namespace Amazon.CDK.BELLATIA.GameLift
                 [JsiiProperty("impairmentStrategy", "{\"primitive\":\"string\"}", true, false)]
                 public string? ImpairmentStrategy
                 {
-                    // The proxy exposes members the interface itself does not declare. They are
-                    // reachable only through the concrete proxy type or through the jsii property
-                    // names.
                     get => GetInstanceProperty<string>("ImpairmentStrategy");
                 }
 
@@ -966,15 +973,35 @@ namespace Amazon.CDK.BELLATIA.GameLift
             [JsiiProperty("name", "{\"primitive\":\"string\"}", false, false)]
             string Name { get; }
 
+            /// <summary>(deprecated) Comparison operator to use when measuring the metric against the threshold value. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
+            [JsiiOptional]
+            [JsiiProperty("comparisonOperator", "{\"primitive\":\"string\"}", true, false)]
+            string? ComparisonOperator => default;
+
             /// <summary>(deprecated) Length of time (in minutes) the metric must be at or beyond the threshold before a scaling event is triggered. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
             [JsiiOptional]
             [JsiiProperty("evaluationPeriods", "{\"primitive\":\"number\"}", true, false)]
             double? EvaluationPeriods => default;
 
+            /// <summary>(deprecated) Short label for a category of scaling action. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
+            [JsiiOptional]
+            [JsiiProperty("policyType", "{\"primitive\":\"string\"}", true, false)]
+            string? PolicyType => default;
+
             /// <summary>(deprecated) Amount of adjustment to make, based on the scaling adjustment type. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
             [JsiiOptional]
             [JsiiProperty("scalingAdjustment", "{\"primitive\":\"number\"}", true, false)]
             double? ScalingAdjustment => default;
+
+            /// <summary>(deprecated) The type of adjustment to make to a fleet's instance count. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
+            [JsiiOptional]
+            [JsiiProperty("scalingAdjustmentType", "{\"primitive\":\"string\"}", true, false)]
+            string? ScalingAdjustmentType => default;
+
+            /// <summary>(deprecated) An object that contains settings for a target-based scaling policy. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
+            [JsiiOptional]
+            [JsiiProperty("targetConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_gamelift.CfnContainerFleet.TargetConfigurationProperty\"}]}}", true, false)]
+            object? TargetConfiguration => default;
 
             /// <summary>(deprecated) Metric value used to trigger a scaling event. <strong>Deprecated:</strong> Autoscaling for container fleets use static scaling</summary>
             [JsiiOptional]

@@ -586,6 +586,22 @@ namespace Amazon.CDK.BELLATIA.Grafana
                 get;
             }
 
+            /// <summary>A list of organizations allowed to access the Amazon Managed Grafana workspace.</summary>
+            [JsiiProperty("allowedOrganizations", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
+            [JsiiOptional]
+            string[]? AllowedOrganizations
+            {
+                get => null;
+            }
+
+            /// <summary>A structure that defines which SAML assertions are to be used to map users and groups in your SAML identity provider (IdP) to the Admin and Editor roles in your Grafana workspace.</summary>
+            [JsiiProperty("assertionAttributes", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_grafana.CfnWorkspace.AssertionAttributesProperty\"}]}}", true)]
+            [JsiiOptional]
+            object? AssertionAttributes
+            {
+                get => null;
+            }
+
             /// <summary>
             /// The duration is a JavaScript number, hence the double. Its unit is not stated in
             /// this code.
@@ -596,6 +612,14 @@ namespace Amazon.CDK.BELLATIA.Grafana
             {
                 // The default body returns null, so implementers of the interface may omit this
                 // member and it is then treated as absent.
+                get => null;
+            }
+
+            /// <summary>A structure that defines which groups in the SAML assertion attribute are to be mapped to the Grafana `Admin` and `Editor` roles in the workspace.</summary>
+            [JsiiProperty("roleValues", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_grafana.CfnWorkspace.RoleValuesProperty\"}]}}", true)]
+            [JsiiOptional]
+            object? RoleValues
+            {
                 get => null;
             }
 

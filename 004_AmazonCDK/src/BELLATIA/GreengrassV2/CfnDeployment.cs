@@ -394,6 +394,14 @@ namespace Amazon.CDK.BELLATIA.GreengrassV2
         [JsiiInterface(nativeType: typeof(IDeploymentComponentUpdatePolicyProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_greengrassv2.CfnDeployment.DeploymentComponentUpdatePolicyProperty")]
         public interface IDeploymentComponentUpdatePolicyProperty
         {
+            /// <summary>You can specify one of the following actions, or specify NONE .</summary>
+            [JsiiProperty(name: "action", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            [JsiiOptional]
+            string? Action
+            {
+                get => default;
+            }
+
             /// <summary>The amount of time in seconds that a component can take to update before the deployment times out.</summary>
             /// <remarks>The default value is 60 seconds. Each component must use this timeout when you perform the following steps: - Notify components that an update is ready. - Wait for all components to confirm that they are ready to update. - Notify components to close in preparation for an update. - Wait for all components to confirm that they're ready to update or the timeout expires. This value must be between 60 and 3600 inclusive.</remarks>
             [JsiiProperty(name: "timeoutInSeconds", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
@@ -724,6 +732,14 @@ namespace Amazon.CDK.BELLATIA.GreengrassV2
         [JsiiInterface(nativeType: typeof(IIoTJobExecutionsRolloutConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_greengrassv2.CfnDeployment.IoTJobExecutionsRolloutConfigProperty")]
         public interface IIoTJobExecutionsRolloutConfigProperty
         {
+            /// <summary>The rate at which pending job notifications increase per minute .. This object contains fields that configure the rate at which the job increases the maximum notification rate.</summary>
+            [JsiiProperty(name: "exponentialRate", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_greengrassv2.CfnDeployment.IoTJobExponentialRolloutRateProperty\"}]}}", isOptional: true)]
+            [JsiiOptional]
+            object? ExponentialRate
+            {
+                get => default;
+            }
+
             /// <summary>The maximum number of devices that receive a pending job notification, per minute.</summary>
             /// <remarks>Omit this property to use the default maximum rate of 1,000 notifications per second.</remarks>
             [JsiiProperty(name: "maximumPerMinute", typeJson: "{\"primitive\":\"number\"}", isOptional: true)]
@@ -736,8 +752,7 @@ namespace Amazon.CDK.BELLATIA.GreengrassV2
             }
 
             /// <summary>
-            /// This proxy exposes the JavaScript-side rollout configuration, including
-            /// ExponentialRate, which this interface does not declare.
+            /// This proxy exposes the JavaScript-side rollout configuration.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [JsiiTypeProxy(nativeType: typeof(IIoTJobExecutionsRolloutConfigProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_greengrassv2.CfnDeployment.IoTJobExecutionsRolloutConfigProperty")]

@@ -205,6 +205,22 @@ namespace Amazon.CDK.BELLATIA.Ivs
                 get;
             }
 
+            /// <summary>A complex type that configures HLS recording of each participant.</summary>
+            [JsiiProperty("hlsConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_ivs.CfnStage.HlsConfigurationProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            public object? HlsConfiguration
+            {
+                get => default;
+            }
+
+            /// <summary>The types of media to be recorded.</summary>
+            [JsiiProperty("mediaTypes", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true, false)]
+            [JsiiOptional]
+            public string[]? MediaTypes
+            {
+                get => default;
+            }
+
             /// <summary>Specifies the duration (in seconds) to wait to automatically end a participant's recording after the participant leaves the stage.</summary>
             /// <remarks>
             ///   <strong>CloudformationProperty</strong>: BELLATIA::IVS::Stage.AutoParticipantRecordingConfiguration.RecordingReconnectWindowSeconds
@@ -215,6 +231,14 @@ namespace Amazon.CDK.BELLATIA.Ivs
             {
                 // A default interface body lets implementers omit this optional member; it then
                 // reads as null, meaning no value is set.
+                get => default;
+            }
+
+            /// <summary>A complex type that allows you to enable/disable the recording of thumbnails for each active participant.</summary>
+            [JsiiProperty("thumbnailConfiguration", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_ivs.CfnStage.ThumbnailConfigurationProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            public object? ThumbnailConfiguration
+            {
                 get => default;
             }
 

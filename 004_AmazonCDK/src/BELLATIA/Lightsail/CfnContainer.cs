@@ -936,10 +936,20 @@ namespace Amazon.CDK.BELLATIA.Lightsail
         [JsiiInterface(typeof(CfnContainer.IPublicEndpointProperty), "bellatia-cdk-lib.bellatia_lightsail.CfnContainer.PublicEndpointProperty")]
         public interface IPublicEndpointProperty
         {
+            /// <summary>The name of the container entry of the deployment that the endpoint configuration applies to.</summary>
+            [JsiiOptional]
+            [JsiiProperty("containerName", "{\"primitive\":\"string\"}", true, false)]
+            string ContainerName => default;
+
             /// <summary>The port of the specified container to which traffic is forwarded to.</summary>
             [JsiiOptional]
             [JsiiProperty("containerPort", "{\"primitive\":\"number\"}", true, false)]
             double? ContainerPort => default;
+
+            /// <summary>An object that describes health-check settings for a container.</summary>
+            [JsiiOptional]
+            [JsiiProperty("healthCheckConfig", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_lightsail.CfnContainer.HealthCheckConfigProperty\"}]}}", true, false)]
+            object HealthCheckConfig => default;
 
             /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>
             [JsiiTypeProxy(typeof(CfnContainer.IPublicEndpointProperty), "bellatia-cdk-lib.bellatia_lightsail.CfnContainer.PublicEndpointProperty")]

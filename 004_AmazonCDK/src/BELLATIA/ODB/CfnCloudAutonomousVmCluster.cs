@@ -292,6 +292,24 @@ namespace Amazon.CDK.BELLATIA.ODB
         [global::Amazon.JSII.Runtime.Deputy.JsiiInterface(nativeType: typeof(CfnCloudAutonomousVmCluster.IMaintenanceWindowProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_odb.CfnCloudAutonomousVmCluster.MaintenanceWindowProperty")]
         public interface IMaintenanceWindowProperty
         {
+            /// <summary>``CfnCloudAutonomousVmCluster.MaintenanceWindowProperty.DaysOfWeek``.</summary>
+            /// <remarks>`DaysOfWeek`.</remarks>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("daysOfWeek", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            virtual string[]? DaysOfWeek
+            {
+                get => default;
+            }
+
+            /// <summary>``CfnCloudAutonomousVmCluster.MaintenanceWindowProperty.HoursOfDay``.</summary>
+            /// <remarks>`HoursOfDay`.</remarks>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("hoursOfDay", "{\"union\":{\"types\":[{\"collection\":{\"elementtype\":{\"primitive\":\"number\"},\"kind\":\"array\"}},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            virtual object? HoursOfDay
+            {
+                get => default;
+            }
+
             /// <summary>``CfnCloudAutonomousVmCluster.MaintenanceWindowProperty.LeadTimeInWeeks``.</summary>
             /// <remarks>`LeadTimeInWeeks`.</remarks>
             [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("leadTimeInWeeks", "{\"primitive\":\"number\"}", true)]
@@ -301,6 +319,33 @@ namespace Amazon.CDK.BELLATIA.ODB
                 // The default member body yields null. An implementer that does not override
                 // LeadTimeInWeeks therefore reports it as unset instead of failing to compile.
                 get => default(double?);
+            }
+
+            /// <summary>``CfnCloudAutonomousVmCluster.MaintenanceWindowProperty.Months``.</summary>
+            /// <remarks>`Months`.</remarks>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("months", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            virtual string[]? Months
+            {
+                get => default;
+            }
+
+            /// <summary>``CfnCloudAutonomousVmCluster.MaintenanceWindowProperty.Preference``.</summary>
+            /// <remarks>`Preference`.</remarks>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("preference", "{\"primitive\":\"string\"}", true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            virtual string? Preference
+            {
+                get => default;
+            }
+
+            /// <summary>``CfnCloudAutonomousVmCluster.MaintenanceWindowProperty.WeeksOfMonth``.</summary>
+            /// <remarks>`WeeksOfMonth`.</remarks>
+            [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("weeksOfMonth", "{\"union\":{\"types\":[{\"collection\":{\"elementtype\":{\"primitive\":\"number\"},\"kind\":\"array\"}},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true)]
+            [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
+            virtual object? WeeksOfMonth
+            {
+                get => default;
             }
 
             /// <summary>
@@ -318,11 +363,6 @@ namespace Amazon.CDK.BELLATIA.ODB
                 {
                 }
 
-                /// <summary>
-                /// DaysOfWeek is exposed only on the proxy and on MaintenanceWindowProperty, not on
-                /// the interface itself. Code holding just an IMaintenanceWindowProperty therefore
-                /// cannot read it without a cast.
-                /// </summary>
                 [global::Amazon.JSII.Runtime.Deputy.JsiiOptional]
                 [global::Amazon.JSII.Runtime.Deputy.JsiiProperty("daysOfWeek", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
                 public string[]? DaysOfWeek

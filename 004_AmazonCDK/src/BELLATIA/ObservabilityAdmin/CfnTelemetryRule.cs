@@ -172,6 +172,22 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
         [JsiiInterface(typeof(CfnTelemetryRule.ITelemetryDestinationConfigurationProperty), "bellatia-cdk-lib.bellatia_observabilityadmin.CfnTelemetryRule.TelemetryDestinationConfigurationProperty")]
         public interface ITelemetryDestinationConfigurationProperty
         {
+            /// <summary>`CfnTelemetryRule.TelemetryDestinationConfigurationProperty.DestinationPattern`.</summary>
+            [JsiiProperty("destinationPattern", "{\"primitive\":\"string\"}", true, false)]
+            [JsiiOptional]
+            string DestinationPattern
+            {
+                get => default;
+            }
+
+            /// <summary>`CfnTelemetryRule.TelemetryDestinationConfigurationProperty.DestinationType`.</summary>
+            [JsiiProperty("destinationType", "{\"primitive\":\"string\"}", true, false)]
+            [JsiiOptional]
+            string DestinationType
+            {
+                get => default;
+            }
+
             /// <summary>`CfnTelemetryRule.TelemetryDestinationConfigurationProperty.RetentionInDays`.</summary>
             [JsiiProperty("retentionInDays", "{\"primitive\":\"number\"}", true, false)]
             [JsiiOptional]
@@ -179,6 +195,14 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
             {
                 // This default implementation returns null, so implementers may omit
                 // RetentionInDays and it is treated as unset.
+                get => default;
+            }
+
+            /// <summary>`CfnTelemetryRule.TelemetryDestinationConfigurationProperty.VpcFlowLogParameters`.</summary>
+            [JsiiProperty("vpcFlowLogParameters", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_observabilityadmin.CfnTelemetryRule.VPCFlowLogParametersProperty\"}]}}", true, false)]
+            [JsiiOptional]
+            object VpcFlowLogParameters
+            {
                 get => default;
             }
 
@@ -415,6 +439,14 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
         [JsiiInterface(typeof(CfnTelemetryRule.IVPCFlowLogParametersProperty), "bellatia-cdk-lib.bellatia_observabilityadmin.CfnTelemetryRule.VPCFlowLogParametersProperty")]
         public interface IVPCFlowLogParametersProperty
         {
+            /// <summary>`CfnTelemetryRule.VPCFlowLogParametersProperty.LogFormat`.</summary>
+            [JsiiProperty("logFormat", "{\"primitive\":\"string\"}", true, false)]
+            [JsiiOptional]
+            string LogFormat
+            {
+                get => default;
+            }
+
             /// <summary>`CfnTelemetryRule.VPCFlowLogParametersProperty.MaxAggregationInterval`.</summary>
             [JsiiProperty("maxAggregationInterval", "{\"primitive\":\"number\"}", true, false)]
             [JsiiOptional]
@@ -422,6 +454,14 @@ namespace Amazon.CDK.BELLATIA.ObservabilityAdmin
             {
                 // This default returns null, so implementers that skip MaxAggregationInterval
                 // leave it unset.
+                get => default;
+            }
+
+            /// <summary>`CfnTelemetryRule.VPCFlowLogParametersProperty.TrafficType`.</summary>
+            [JsiiProperty("trafficType", "{\"primitive\":\"string\"}", true, false)]
+            [JsiiOptional]
+            string TrafficType
+            {
                 get => default;
             }
 

@@ -95,6 +95,14 @@ namespace Amazon.CDK.BELLATIA.Pipes
         [JsiiInterface(typeof(IEcsContainerOverrideProperty), "bellatia-cdk-lib.bellatia_pipes.CfnPipe.EcsContainerOverrideProperty")]
         public interface IEcsContainerOverrideProperty
         {
+            /// <summary>The command to send to the container that overrides the default command from the Docker image or the task definition.</summary>
+            [JsiiOptional]
+            [JsiiProperty("command", "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", true)]
+            string[] Command
+            {
+                get => null;
+            }
+
             /// <summary>The number of `cpu` units reserved for the container, instead of the default value from the task definition.</summary>
             [JsiiOptional]
             [JsiiProperty("cpu", "{\"primitive\":\"number\"}", true)]
@@ -102,6 +110,22 @@ namespace Amazon.CDK.BELLATIA.Pipes
             {
                 // Default interface members return null, so an implementer only has to supply the
                 // members it sets. An unset optional value reads as null, not zero.
+                get => null;
+            }
+
+            /// <summary>The environment variables to send to the container.</summary>
+            [JsiiOptional]
+            [JsiiProperty("environment", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_pipes.CfnPipe.EcsEnvironmentVariableProperty\"}]}},\"kind\":\"array\"}}]}}", true)]
+            object Environment
+            {
+                get => null;
+            }
+
+            /// <summary>A list of files containing the environment variables to pass to a container, instead of the value from the container definition.</summary>
+            [JsiiOptional]
+            [JsiiProperty("environmentFiles", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_pipes.CfnPipe.EcsEnvironmentFileProperty\"}]}},\"kind\":\"array\"}}]}}", true)]
+            object EnvironmentFiles
+            {
                 get => null;
             }
 
@@ -120,6 +144,22 @@ namespace Amazon.CDK.BELLATIA.Pipes
             double? MemoryReservation
             {
                 // Null means no soft limit override.
+                get => null;
+            }
+
+            /// <summary>The name of the container that receives the override.</summary>
+            [JsiiOptional]
+            [JsiiProperty("name", "{\"primitive\":\"string\"}", true)]
+            string Name
+            {
+                get => null;
+            }
+
+            /// <summary>The type and amount of a resource to assign to a container, instead of the default value from the task definition.</summary>
+            [JsiiOptional]
+            [JsiiProperty("resourceRequirements", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_pipes.CfnPipe.EcsResourceRequirementProperty\"}]}},\"kind\":\"array\"}}]}}", true)]
+            object ResourceRequirements
+            {
                 get => null;
             }
 

@@ -953,6 +953,16 @@ namespace Amazon.CDK.BELLATIA.RTBFabric
             /// <strong>Stability:</strong> <span style="font-weight: bold; color: blue;">Stable</span>
             /// </remarks>
             [JsiiOptional]
+            [JsiiProperty("reason", "{\"primitive\":\"string\"}", true)]
+            string? Reason
+            {
+                get => default;
+            }
+
+            /// <remarks>
+            /// <strong>Stability:</strong> <span style="font-weight: bold; color: blue;">Stable</span>
+            /// </remarks>
+            [JsiiOptional]
             [JsiiProperty("reasonCode", "{\"primitive\":\"number\"}", true)]
             double? ReasonCode
             {

@@ -1129,6 +1129,17 @@ namespace Amazon.CDK.BELLATIA.RedshiftServerless
                 }
             }
 
+            /// <summary>The status of the performance target.</summary>
+            [JsiiOptional]
+            [JsiiProperty("status", "{\"primitive\":\"string\"}", true)]
+            string? Status
+            {
+                get
+                {
+                    return null;
+                }
+            }
+
             /// <summary>Internal class for <see cref="Amazon.CDK.BELLATIA.RedshiftServerless.CfnWorkgroup.IPerformanceTargetProperty" />.</summary>
             [JsiiTypeProxy(typeof(IPerformanceTargetProperty), "bellatia-cdk-lib.bellatia_redshiftserverless.CfnWorkgroup.PerformanceTargetProperty")]
             internal sealed class _Proxy : DeputyBase, IPerformanceTargetProperty

@@ -22,6 +22,30 @@ namespace Amazon.CDK.BELLATIA.S3
         [JsiiInterface(nativeType: typeof(IRuleProperty), fullyQualifiedName: "bellatia-cdk-lib.bellatia_s3.CfnBucket.RuleProperty")]
         public partial interface IRuleProperty
         {
+            /// <summary>Specifies a lifecycle rule that stops incomplete multipart uploads to an Amazon S3 bucket.</summary>
+            [JsiiProperty("abortIncompleteMultipartUpload", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.bellatia_s3.CfnBucket.AbortIncompleteMultipartUploadProperty\"},{\"fqn\":\"bellatia-cdk-lib.IResolvable\"}]}}", true, false)]
+            [JsiiOptional]
+            object/*!*/? AbortIncompleteMultipartUpload
+            {
+                get => null;
+            }
+
+            /// <summary>Indicates when objects are deleted from Amazon S3 and Amazon Glacier.</summary>
+            [JsiiProperty("expirationDate", "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"primitive\":\"date\"}]}}", true, false)]
+            [JsiiOptional]
+            object/*!*/? ExpirationDate
+            {
+                get => null;
+            }
+
+            /// <summary>Indicates the number of days after creation when objects are deleted from Amazon S3 and Amazon Glacier.</summary>
+            [JsiiProperty("expirationInDays", "{\"primitive\":\"number\"}", true, false)]
+            [JsiiOptional]
+            double?/*!*/ ExpirationInDays
+            {
+                get => null;
+            }
+
             /// <summary>Indicates whether Amazon S3 will remove a delete marker with no noncurrent versions.</summary>
             /// <remarks>
             /// If set to true, the delete marker will be expired; if set to false the policy takes no action. This cannot be specified with `Days` or `Date` in a `Lifecycle Expiration Policy` .
@@ -96,6 +120,13 @@ namespace Amazon.CDK.BELLATIA.S3
             {
                 // Returns null when the rule should not be limited by key prefix.
                 get => null;
+            }
+
+            /// <summary>If `Enabled` , the rule is currently being applied.</summary>
+            [JsiiProperty("status", "{\"primitive\":\"string\"}", false, false)]
+            string/*!*/ Status
+            {
+                get;
             }
 
             /// <summary>Tags to use to identify a subset of objects to which the lifecycle rule applies.</summary>

@@ -1407,6 +1407,86 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
         [JsiiInterface(typeof(CfnModelCard.IModelPackageDetailsProperty), "bellatia-cdk-lib.bellatia_sagemaker.CfnModelCard.ModelPackageDetailsProperty")]
         public interface IModelPackageDetailsProperty
         {
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ApprovalDescription`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "approvalDescription", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ApprovalDescription
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.CreatedBy`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "createdBy", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnModelCard.ModelPackageCreatorProperty\"}]}}", isOptional: true)]
+            object? CreatedBy
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.Domain`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "domain", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? Domain
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.InferenceSpecification`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "inferenceSpecification", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnModelCard.InferenceSpecificationProperty\"}]}}", isOptional: true)]
+            object? InferenceSpecification
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ModelApprovalStatus`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelApprovalStatus", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelApprovalStatus
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ModelPackageArn`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelPackageArn", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelPackageArn
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ModelPackageDescription`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelPackageDescription", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelPackageDescription
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ModelPackageGroupName`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelPackageGroupName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelPackageGroupName
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ModelPackageName`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelPackageName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelPackageName
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.ModelPackageStatus`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelPackageStatus", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelPackageStatus
+            {
+                get => null;
+            }
+
             /// <remarks>
             /// <para>There is one collection within model-package-details collection. The CloudFormation template syntax is as follows.</para>
             /// 
@@ -1446,6 +1526,22 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
                 // A default interface member: an implementer that does not declare
                 // ModelPackageVersion gets this getter, which returns null, so the version is left
                 // out.
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.SourceAlgorithms`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "sourceAlgorithms", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"collection\":{\"elementtype\":{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnModelCard.SourceAlgorithmProperty\"}]}},\"kind\":\"array\"}}]}}", isOptional: true)]
+            object? SourceAlgorithms
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelPackageDetailsProperty.Task`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "task", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? Task
+            {
                 get => null;
             }
 
@@ -4874,6 +4970,70 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
         [JsiiInterface(typeof(CfnModelCard.IModelOverviewProperty), "bellatia-cdk-lib.bellatia_sagemaker.CfnModelCard.ModelOverviewProperty")]
         public interface IModelOverviewProperty
         {
+            /// <summary>`CfnModelCard.ModelOverviewProperty.AlgorithmType`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "algorithmType", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? AlgorithmType
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.InferenceEnvironment`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "inferenceEnvironment", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"bellatia-cdk-lib.IResolvable\"},{\"fqn\":\"bellatia-cdk-lib.bellatia_sagemaker.CfnModelCard.InferenceEnvironmentProperty\"}]}}", isOptional: true)]
+            object? InferenceEnvironment
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ModelArtifact`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelArtifact", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}", isOptional: true)]
+            string[]? ModelArtifact
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ModelCreator`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelCreator", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelCreator
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ModelDescription`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelDescription", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelDescription
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ModelId`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelId", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelId
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ModelName`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelName", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelName
+            {
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ModelOwner`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "modelOwner", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ModelOwner
+            {
+                get => null;
+            }
+
             /// <remarks>
             /// <para>The CloudFormation template syntax is as follows. There is one collection within **model-overview** collection. The CloudFormation template syntax is as follows:.</para>
             /// 
@@ -4901,6 +5061,14 @@ namespace Amazon.CDK.BELLATIA.Sagemaker
             {
                 // A default interface member: implementers that do not declare ModelVersion return
                 // null, so the version is left out.
+                get => null;
+            }
+
+            /// <summary>`CfnModelCard.ModelOverviewProperty.ProblemType`.</summary>
+            [JsiiOptional]
+            [JsiiProperty(name: "problemType", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+            string? ProblemType
+            {
                 get => null;
             }
 
