@@ -54,7 +54,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// Avoids the following error: The function.. can't be configured with the specified file system because the specified access point doesn't exist.
         /// </remarks>
         [JsiiOptional]
-        [JsiiProperty("dependency", "{\"collection\":{\"elementtype\":{\"fqn\":\"bellatia-cdk-lib.IDependable\"},\"kind\":\"array\"}}", true)]
+        [JsiiProperty("dependency", "{\"collection\":{\"elementtype\":{\"fqn\":\"constructs.IDependable\"},\"kind\":\"array\"}}", true)]
         public Constructs.IDependable[]? Dependency
         {
             // Returns a new array view of the host's list, or null when no dependencies were

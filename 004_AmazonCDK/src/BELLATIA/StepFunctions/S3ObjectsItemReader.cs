@@ -76,12 +76,12 @@ namespace Amazon.CDK.BELLATIA.StepFunctions
         }
 
         /// <summary>The bucket where the S3 objects are stored.</summary>
-        [JsiiProperty(name: "bucket", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_s3.IBucket\"}")]
-        public virtual Amazon.CDK.BELLATIA.S3.IBucket Bucket
+        [JsiiOptional]
+        [JsiiProperty(name: "bucket", typeJson: "{\"fqn\":\"bellatia-cdk-lib.bellatia_s3.IBucket\"}", isOptional: true)]
+        public virtual Amazon.CDK.BELLATIA.S3.IBucket? Bucket
         {
-            // Not nullable here although the props allow a null bucket, so the runtime has to
-            // supply a value when this is read.
-            get => GetInstanceProperty<Amazon.CDK.BELLATIA.S3.IBucket>()!;
+            // Null when the reader was given only a BucketNamePath, as its props allow.
+            get => GetInstanceProperty<Amazon.CDK.BELLATIA.S3.IBucket?>();
         }
 
         /// <summary>The resource arn.</summary>
